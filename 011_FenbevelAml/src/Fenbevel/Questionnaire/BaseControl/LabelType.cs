@@ -1,0 +1,55 @@
+namespace Fenbevel.Questionnaire.BaseControl
+{
+    /// <summary>
+    /// 文本控件可设置的类型
+    /// </summary>
+    public enum LabelType
+    {
+        /// <summary>
+        /// 小标题
+        /// </summary>
+        SubHeading,
+
+        /// <summary>
+        /// Numbered after SubHeading, so every later member here has a different integer value than
+        /// in the HGManage LabelType.
+        /// </summary>
+        SubExamHeading,
+
+        /// <summary>
+        /// 文章阅读款式1
+        /// </summary>
+        StraightMatter1,
+
+        /// <summary>
+        /// 文章阅读款式2
+        /// </summary>
+        StraightMatter2,
+
+        /// <summary>
+        /// 文章阅读款式20
+        /// </summary>
+        StraightMatter20,
+
+        /// <summary>
+        /// 风险提示款式
+        /// </summary>
+        Notice,
+
+        /// <summary>
+        /// 投资建议
+        /// </summary>
+        Advice,
+
+        /// <summary>
+        /// Sits before Default, so Default's underlying value differs between the two LabelType
+        /// enums.
+        /// </summary>
+        ViewFont,
+
+        /// <summary>
+        /// 默认
+        /// </summary>
+        Default
+    }
+}

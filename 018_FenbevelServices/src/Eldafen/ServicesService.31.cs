@@ -1,0 +1,91 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.ComponentModel;
+using System.Web.Services.Description;
+
+namespace Fenbevel.Services.Eldafen {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
+    public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        /// <remarks/>
+        public event SCRMgiftCustInfoCompletedEventHandler SCRMgiftCustInfoCompleted;
+        
+        /// <remarks/>
+        public event SCRMgiftPresentListCompletedEventHandler SCRMgiftPresentListCompleted;
+        
+        /// <remarks/>
+        public event SCRMgiftGetSXTJCompletedEventHandler SCRMgiftGetSXTJCompleted;
+        
+        /// <remarks/>
+        public event SCRMgiftGetLYTJCompletedEventHandler SCRMgiftGetLYTJCompleted;
+        
+        /// <remarks/>
+        public event SCRMgiftGetElementNameByIdCompletedEventHandler SCRMgiftGetElementNameByIdCompleted;
+        
+        /// <remarks/>
+        public event SCRMgiftGetNameByIdCompletedEventHandler SCRMgiftGetNameByIdCompleted;
+        
+        /// <remarks/>
+        public event SCRMGiftValueSaveCompletedEventHandler SCRMGiftValueSaveCompleted;
+        
+        /// <remarks/>
+        public event SCRMCustModelInfoQueryCompletedEventHandler SCRMCustModelInfoQueryCompleted;
+        
+        /// <remarks/>
+        public event SCRMCustModelGiftSaveCompletedEventHandler SCRMCustModelGiftSaveCompleted;
+        
+        /// <remarks/>
+        public event SCRMGetGiftByModelCompletedEventHandler SCRMGetGiftByModelCompleted;
+        
+        /// <remarks/>
+        public event SCRMGiftSelectSaveCompletedEventHandler SCRMGiftSelectSaveCompleted;
+        
+        /// <remarks/>
+        public event SCRMIfAccessControlCompletedEventHandler SCRMIfAccessControlCompleted;
+        
+        /// <remarks/>
+        public event SCRMSalaryTaxGetInfoCompletedEventHandler SCRMSalaryTaxGetInfoCompleted;
+        
+        /// <remarks/>
+        public event SCRMBrokerTaxSetSaveCompletedEventHandler SCRMBrokerTaxSetSaveCompleted;
+        
+        /// <remarks/>
+        public event SCRMGetCustElementCompletedEventHandler SCRMGetCustElementCompleted;
+        
+        /// <remarks/>
+        public event SCRMCustAnalyseSaveCompletedEventHandler SCRMCustAnalyseSaveCompleted;
+        
+        /// <remarks/>
+        public event SCDgetCustInfoCompletedEventHandler SCDgetCustInfoCompleted;
+        
+        /// <remarks/>
+        public event SCDupdateCustInfoCompletedEventHandler SCDupdateCustInfoCompleted;
+        
+        /// <remarks/>
+        public event SCDInsertCustComplainCompletedEventHandler SCDInsertCustComplainCompleted;
+        
+        /// <remarks/>
+        public event SCDInsertPreOpenAccCompletedEventHandler SCDInsertPreOpenAccCompleted;
+        
+        /// <remarks/>
+        public event SCDgetCustSubListCompletedEventHandler SCDgetCustSubListCompleted;
+        
+        /// <remarks/>
+        public event SCDgetCurrentCustSubListCompletedEventHandler SCDgetCurrentCustSubListCompleted;
+        
+        /// <remarks/>
+        public event SCDInsertSubListCompletedEventHandler SCDInsertSubListCompleted;
+        
+        /// <remarks/>
+        public event SCDDeleteSubListCompletedEventHandler SCDDeleteSubListCompleted;
+        
+        /// <remarks/>
+        public event SCDgetCurrentChiCangCompletedEventHandler SCDgetCurrentChiCangCompleted;
+    }
+}
