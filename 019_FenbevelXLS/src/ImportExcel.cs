@@ -54,8 +54,10 @@ namespace Fenbevel.XLS
                     m_objBook.Close(false, m_objOpt, m_objOpt);
                 if (m_objExcel != null)
                     m_objExcel.Quit();
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_objBook);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_objExcel);
+                if (m_objBook != null && System.Runtime.InteropServices.Marshal.IsComObject(m_objBook))
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_objBook);
+                if (m_objExcel != null && System.Runtime.InteropServices.Marshal.IsComObject(m_objExcel))
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_objExcel);
                 m_objOpt = null;
                 m_objSheet = null;
                 m_objSheets = null;
