@@ -160,7 +160,7 @@ namespace Fenbevel.BccConnection
                 if (_drtpClient != null)
                     _state = DataConnectionState.Open;
             }
-            catch (DataConnectionException e)
+            catch (Fenbevel.Core.TechnicalException e)
             {
                 throw e;
             }
@@ -277,7 +277,7 @@ namespace Fenbevel.BccConnection
                 pos = 0;
                 _fieldDescriptors = CheckFields();
             }
-            catch (DataConnectionException e)
+            catch (Fenbevel.Core.TechnicalException e)
             {
                 throw e;
             }

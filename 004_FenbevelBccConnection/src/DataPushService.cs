@@ -32,7 +32,7 @@ namespace Fenbevel.BccConnection
             // A new server and thread are created only when no thread exists or the previous one
             // has stopped; a call while the thread is running is ignored, including any new IP,
             // port or function list.
-            if (pushCheckThread == null || pushCheckThread.ThreadState == ThreadState.Stopped)
+            if (pushCheckThread == null || !pushCheckThread.IsAlive)
             {
                 try
                 {
@@ -65,7 +65,7 @@ namespace Fenbevel.BccConnection
         public static void Stop()
         {
             // Does nothing if Start was never called or the thread already ended.
-            if (pushCheckThread != null && pushCheckThread.ThreadState != ThreadState.Stopped)
+            if (pushCheckThread != null && pushCheckThread.IsAlive)
             {
                 // 终止推送检查线程
                 pushCheckThread.Abort();

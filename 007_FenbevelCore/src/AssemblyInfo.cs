@@ -32,3 +32,4 @@ using System.Runtime.InteropServices;
 //
 [assembly: AssemblyVersion("1.0.0.0")]
 [assembly: NeutralResourcesLanguage("zh-CN")]
+[assembly: InternalsVisibleTo("Fenbevel.Core.Tests")]

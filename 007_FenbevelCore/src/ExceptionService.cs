@@ -94,7 +94,7 @@ namespace Fenbevel.Core {
                 throw handlingException;
             }
             catch (Exception ex){
-                throw new ExceptionHandlingConfigureException(string.Format("异常处理服务配置错误:\r\n{0})", ex.Message), ex);
+                throw new ExceptionHandlingConfigureException(string.Format("异常处理服务配置错误:\r\n{0}", ex.Message), ex);
             }
         }
 

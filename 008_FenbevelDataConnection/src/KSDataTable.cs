@@ -234,6 +234,7 @@ namespace Fenbevel.DataConnection
             {
                 if (!_pushOnly)
                 {
+                    _conn.Params.Clear();
                     foreach (CommandParam param in _params)
                     {
                         if (_protocolFile != null)
@@ -334,7 +335,7 @@ namespace Fenbevel.DataConnection
             {
                 retValue = GetRow(row)[col];
             }
-            catch (DataConnectionException dce)
+            catch (Fenbevel.Core.TechnicalException dce)
             {
                 throw dce;
             }

@@ -57,11 +57,11 @@ namespace Fenbevel.Task
                     //调度串行队列
                     lock (_seriesQueue)
                     {
-                        // Dequeue throws on an empty queue; that exception ends the drain loop, so
-                        // each pass pushes every series task once.
+                        // The loop ends when the queue is empty, so each pass pushes every series
+                        // task once.
                         try
                         {
-                            while (true)
+                            while (_seriesQueue.Count > 0)
                             {
                                 // Series tasks go to the pool in added order but may run
                                 // concurrently on different workers.

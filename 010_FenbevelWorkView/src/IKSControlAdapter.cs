@@ -5,20 +5,6 @@ using System.Windows.Forms;
 namespace Fenbevel.WorkView
 {
     /// <summary>
-    /// This interface is used for link the your work field to your control.
-    /// </summary>
-    public interface IKSControlAdapter
-    {
-
-        //These properties are used to work field to link your control.
-        KSWorkField Field { get; set; }
-        Control Ctl { get; set; }
-        IKSFieldConverter Converter { get; set; }
-
-
-    }
-
-    /// <summary>
     /// Binds one work field to one control. Each setter detaches handlers from the old object
     /// before attaching to the new one, so reassigning never leaves duplicate or stale
     /// subscriptions.

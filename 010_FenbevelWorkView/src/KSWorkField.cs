@@ -5,6 +5,7 @@ namespace Fenbevel.WorkView
 {
     using System.Windows.Forms;
     using Fenbevel.Core;
+    using ApplicationContext = Fenbevel.Core.ApplicationContext;
 
     using Fenbevel.DataConnection;
     using System.ComponentModel;

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Fenbevel.Core;
+using ApplicationContext = Fenbevel.Core.ApplicationContext;
 using System.Text.RegularExpressions;
 
 namespace Fenbevel.WorkView
@@ -301,6 +302,7 @@ namespace Fenbevel.WorkView
                         {
                             ret = false;
                             _errorMessage = string.Format("此输入项超过输入范围限制(最小长度:{0} 最大长度:{1})", _minLength, _maxLength);
+                            goto ext;
                         }
                         else
                         {

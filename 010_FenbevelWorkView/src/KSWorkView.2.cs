@@ -37,7 +37,7 @@ namespace Fenbevel.WorkView
 	/// You can use call
 	/// data connection modules to send/receive data. 
 	/// </remarks>
-	public class KSWorkView : Component 
+	public partial class KSWorkView : Component 
 	{
 		/// <summary>
 		/// The empty-string defaults match the DefaultValue attributes on Name and Description, so

@@ -11,7 +11,7 @@ namespace Fenbevel.Data
 		{
 			// Cache adds no extension. Use the GetExt suffix so ReadData picks the same format.
 			filename=GetFullPath(filename);
-			if (dpol.Equals(DataCachePolic.Binary))
+			if (dpol.Equals(DataCachePolic.Binary) || dpol.Equals(DataCachePolic.Minute))
 				DataSetType.SaveBinaryFile(dset,filename);
 			else if (dpol.Equals(DataCachePolic.XML))
 				dset.WriteXml(filename,XmlWriteMode.WriteSchema);
@@ -30,7 +30,10 @@ namespace Fenbevel.Data
 			{
 				dpol=GetDataCachePolic(filename);
 			}
-			if (dpol.Equals(DataCachePolic.Binary))
+			// A Minute cache is valid for one minute after it was written.
+			if (dpol.Equals(DataCachePolic.Minute) && File.GetLastWriteTime(filename).AddMinutes(1) < DateTime.Now)
+				throw new Exception("没有缓存数据");
+			if (dpol.Equals(DataCachePolic.Binary) || dpol.Equals(DataCachePolic.Minute))
 			{
 				ds=DataSetType.ReadBinaryFile(filename);
 			}
@@ -61,6 +64,14 @@ namespace Fenbevel.Data
 				return ".bin";
 			else if (dcpc.Equals(DataCachePolic.EncryptCode))
 				return ".enc";
+			else if (dcpc.Equals(DataCachePolic.Minute))
+				return ".min";
+			else if (dcpc.Equals(DataCachePolic.DATACACHE))
+				return ".dat";
+			else if (dcpc.Equals(DataCachePolic.IMAGE))
+				return ".img";
+			else if (dcpc.Equals(DataCachePolic.EleServerPic))
+				return ".pic";
 			else
 				return ".xml";
 		}
@@ -70,6 +81,8 @@ namespace Fenbevel.Data
 				return DataCachePolic.Binary;
 			else if(fileext.EndsWith(".enc"))
 				return DataCachePolic.EncryptCode;
+			else if(fileext.EndsWith(".min"))
+				return DataCachePolic.Minute;
 			else
 				return DataCachePolic.XML;
 		}

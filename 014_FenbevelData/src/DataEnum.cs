@@ -2,7 +2,7 @@ namespace Fenbevel.Data
 {
     #region 缓存类型
     /// <summary>
-    /// Describes how table data is cached; none of the classes shown here reads it.
+    /// Describes how table data is cached; DataCache and CacheConfig read it.
     /// </summary>
     public enum DataCachePolic
     {
@@ -21,7 +21,42 @@ namespace Fenbevel.Data
         /// <summary>
         /// 使用加密代码缓存，存储时经过加密处理
         /// </summary>
-        EncryptCode
+        EncryptCode,
+        /// <summary>
+        /// 使用二进制缓存，缓存一分钟内有效
+        /// </summary>
+        Minute,
+        /// <summary>
+        /// 离线数据缓存文件
+        /// </summary>
+        DATACACHE,
+        /// <summary>
+        /// 影像缓存文件
+        /// </summary>
+        IMAGE,
+        /// <summary>
+        /// 待上传影像服务器的影像缓存文件
+        /// </summary>
+        EleServerPic
+    }
+
+    /// <summary>
+    /// 服务返回数据集的传输形式
+    /// </summary>
+    public enum DataZipType
+    {
+        /// <summary>
+        /// 字节数组
+        /// </summary>
+        Byte,
+        /// <summary>
+        /// 压缩
+        /// </summary>
+        Zip,
+        /// <summary>
+        /// 不压缩
+        /// </summary>
+        None
     }
 
     /// <summary>
@@ -53,7 +88,11 @@ namespace Fenbevel.Data
         /// <summary>
         /// WebService服务
         /// </summary>
-        WebService
+        WebService,
+        /// <summary>
+        /// 数据库类型为GBase数据库
+        /// </summary>
+        GBase
     }
     #endregion
 }
