@@ -325,6 +325,7 @@ namespace Fenbevel.Client
             this.Controls.Add(this.topPanel);
             this.Controls.Add(this.mainMenu);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.IsMdiContainer = true;
             this.Name = "FrmMain";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ZENLAVEL软件系统";

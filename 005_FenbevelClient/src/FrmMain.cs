@@ -4,7 +4,7 @@ using System.Drawing;
 
 using System.Windows.Forms;
 using Fenbevel.Core;
-using Fenbevel.Tasks;
+using Fenbevel.Task;
 using System.Runtime.InteropServices;
 
 namespace Fenbevel.Client

@@ -7,6 +7,7 @@ namespace Fenbevel.Client
 	using System.Threading;
 	using Fenbevel.Task;
 	using Fenbevel.Core;
+	using ApplicationContext = Fenbevel.Core.ApplicationContext;
 	#endregion
 
 	/// <summary>
@@ -139,6 +140,11 @@ namespace Fenbevel.Client
 				FactoryService.InitializeService(null, "FACTORY_KEY_PLACEHOLDER");
 				FactoryService.Load();
 			}
+			#endregion
+
+			#region exception service
+			ExceptionService.InitializeService(_exceptionPath);
+			ExceptionService.Load();
 			#endregion
             		
 			#region resource service

@@ -1,9 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 using Fenbevel.Data;
-using Fenbevel.ClientBase.DataType;
-using Fenbevel.TradeReport.Common;
-using Fenbevel.TradeReport.Common.WebService;
 
 namespace Fenbevel.Services
 {

@@ -6,7 +6,7 @@ using System.Net;
 
 namespace Fenbevel.Services
 {
-    public class WebServiceProxy : BaseService
+    public partial class WebServiceProxy : BaseService
     {
         private int curSearchCount = 0;
         private static NorveVia eldafenservice;

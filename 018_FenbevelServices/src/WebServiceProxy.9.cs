@@ -347,13 +347,5 @@ namespace Fenbevel.Services
         public override DataSet GetYcInfoFromStk(string[] market_code, string[] stock_code, string[] yc_price) {           
             return new DataSetType(eldafenservice.GetYcInfoFromStk(market_code, stock_code, yc_price)).dataset;
         }
-
-        private static NorveVia eldafenservice = null;
-        private static NorveVia assistantservice = null;
-
-        #region  核心业务接口（客户缓存数据）
-        //缓存客户信息
-        private static string[] CacheClientInfo = null;  
-        #endregion
     }
 }

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace Fenbevel.Common.CommonControl
+namespace Fenbevel.Common
 {
     /// <summary>
     /// Subclass of ComboBox with no added behavior; the constructor only calls the base.

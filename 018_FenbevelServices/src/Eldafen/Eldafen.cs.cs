@@ -19,11 +19,11 @@ namespace Fenbevel.Services.Eldafen {
         /// dropped, and so is any error it carried.
         /// </summary>
         private void OnFCSMgetTeamListOperationCompleted(object arg) {
-            if ((this.FCSMgetTeamListCompleted != null)) {
+            if ((this.rp != null)) {
                 // The argument posted back by InvokeAsync is always an InvokeCompletedEventArgs,
                 // so this cast holds for any callback registered through the Async methods below.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetTeamListCompleted(this, new FCSMgetTeamListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rp(this, new FCSMgetTeamListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -68,11 +68,11 @@ namespace Fenbevel.Services.Eldafen {
         /// Runs on the captured context, not on the network thread.
         /// </summary>
         private void OnFCSMgetTeamListnewOperationCompleted(object arg) {
-            if ((this.FCSMgetTeamListnewCompleted != null)) {
+            if ((this.rq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and the caller's state are passed through unchanged,
                 // so the subscriber must check Error before using the result.
-                this.FCSMgetTeamListnewCompleted(this, new FCSMgetTeamListnewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rq(this, new FCSMgetTeamListnewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -119,10 +119,10 @@ namespace Fenbevel.Services.Eldafen {
         /// the user state.
         /// </summary>
         private void OnFCSMSalaryElementSaveOperationCompleted(object arg) {
-            if ((this.FCSMSalaryElementSaveCompleted != null)) {
+            if ((this.rr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // AsyncCompletedEventArgs is used because there is no result to hand on.
-                this.FCSMSalaryElementSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -150,9 +150,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSalaryElementSave_newOperationCompleted(object arg) {
-            if ((this.FCSMSalaryElementSave_newCompleted != null)) {
+            if ((this.rs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMSalaryElementSave_newCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -185,9 +185,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSalaryModelSaveOperationCompleted(object arg) {
-            if ((this.FCSMSalaryModelSaveCompleted != null)) {
+            if ((this.rt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMSalaryModelSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -214,9 +214,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSalaryModelSave_newOperationCompleted(object arg) {
-            if ((this.FCSMSalaryModelSave_newCompleted != null)) {
+            if ((this.ru != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMSalaryModelSave_newCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ru(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,9 +241,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetSalaryModelListOperationCompleted(object arg) {
-            if ((this.FCSMgetSalaryModelListCompleted != null)) {
+            if ((this.rv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetSalaryModelListCompleted(this, new FCSMgetSalaryModelListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rv(this, new FCSMgetSalaryModelListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -266,9 +266,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetSalaryModelList_newOperationCompleted(object arg) {
-            if ((this.FCSMgetSalaryModelList_newCompleted != null)) {
+            if ((this.rw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetSalaryModelList_newCompleted(this, new FCSMgetSalaryModelList_newCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rw(this, new FCSMgetSalaryModelList_newCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetSalaryModelSetByIDOperationCompleted(object arg) {
-            if ((this.FCSMgetSalaryModelSetByIDCompleted != null)) {
+            if ((this.rx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetSalaryModelSetByIDCompleted(this, new FCSMgetSalaryModelSetByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rx(this, new FCSMgetSalaryModelSetByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -324,9 +324,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetSalaryformulaByIDOperationCompleted(object arg) {
-            if ((this.FCSMgetSalaryformulaByIDCompleted != null)) {
+            if ((this.ry != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetSalaryformulaByIDCompleted(this, new FCSMgetSalaryformulaByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ry(this, new FCSMgetSalaryformulaByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetformulamodelByIDOperationCompleted(object arg) {
-            if ((this.FCSMgetformulamodelByIDCompleted != null)) {
+            if ((this.rz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetformulamodelByIDCompleted(this, new FCSMgetformulamodelByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rz(this, new FCSMgetformulamodelByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -396,9 +396,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSalaryModelSetSaveOperationCompleted(object arg) {
-            if ((this.FCSMSalaryModelSetSaveCompleted != null)) {
+            if ((this.sa != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMSalaryModelSetSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sa(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -425,9 +425,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSalaryModelSetSave_newOperationCompleted(object arg) {
-            if ((this.FCSMSalaryModelSetSave_newCompleted != null)) {
+            if ((this.sb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMSalaryModelSetSave_newCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -454,9 +454,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFormulaModelSaveOperationCompleted(object arg) {
-            if ((this.FCSMFormulaModelSaveCompleted != null)) {
+            if ((this.sc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMFormulaModelSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,9 +480,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSalaryEelementDelOperationCompleted(object arg) {
-            if ((this.FCSMSalaryEelementDelCompleted != null)) {
+            if ((this.sd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMSalaryEelementDelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -505,9 +505,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSalaryEelementDel_newOperationCompleted(object arg) {
-            if ((this.FCSMSalaryEelementDel_newCompleted != null)) {
+            if ((this.se != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMSalaryEelementDel_newCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.se(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -530,9 +530,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSalaryModelDelOperationCompleted(object arg) {
-            if ((this.FCSMSalaryModelDelCompleted != null)) {
+            if ((this.sf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMSalaryModelDelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -555,9 +555,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSalaryModelSetDelOperationCompleted(object arg) {
-            if ((this.FCSMSalaryModelSetDelCompleted != null)) {
+            if ((this.sg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMSalaryModelSetDelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -581,9 +581,9 @@ namespace Fenbevel.Services.Eldafen {
         
         private void OnFCSMsalaryformuladelOperationCompleted(object arg) {
             // As with the other events, the error is reported only if someone is subscribed.
-            if ((this.FCSMsalaryformuladelCompleted != null)) {
+            if ((this.sh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMsalaryformuladelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -7,10 +7,6 @@ namespace Fenbevel.Services.Eldafen {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public void GetAllBrokerListByDeptAsync(string deptId, object userState) {
@@ -22,9 +18,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnGetAllBrokerListByDeptOperationCompleted(object arg) {
-            if ((this.GetAllBrokerListByDeptCompleted != null)) {
+            if ((this.ve != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllBrokerListByDeptCompleted(this, new GetAllBrokerListByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ve(this, new GetAllBrokerListByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -50,9 +46,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetTrunkOperationCompleted(object arg) {
-            if ((this.CRMCommFuncgetTrunkCompleted != null)) {
+            if ((this.vf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CRMCommFuncgetTrunkCompleted(this, new CRMCommFuncgetTrunkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vf(this, new CRMCommFuncgetTrunkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -78,9 +74,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetSalaryPeriodOperationCompleted(object arg) {
-            if ((this.CRMCommFuncgetSalaryPeriodCompleted != null)) {
+            if ((this.vg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CRMCommFuncgetSalaryPeriodCompleted(this, new CRMCommFuncgetSalaryPeriodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vg(this, new CRMCommFuncgetSalaryPeriodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -108,9 +104,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetBranchByUserOperationCompleted(object arg) {
-            if ((this.CRMCommFuncgetBranchByUserCompleted != null)) {
+            if ((this.vh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CRMCommFuncgetBranchByUserCompleted(this, new CRMCommFuncgetBranchByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vh(this, new CRMCommFuncgetBranchByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -140,9 +136,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetNetByUserOperationCompleted(object arg) {
-            if ((this.CRMCommFuncgetNetByUserCompleted != null)) {
+            if ((this.vi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CRMCommFuncgetNetByUserCompleted(this, new CRMCommFuncgetNetByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vi(this, new CRMCommFuncgetNetByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -171,9 +167,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetNetByUser1OperationCompleted(object arg) {
-            if ((this.CRMCommFuncgetNetByUser1Completed != null)) {
+            if ((this.vj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CRMCommFuncgetNetByUser1Completed(this, new CRMCommFuncgetNetByUser1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vj(this, new CRMCommFuncgetNetByUser1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -199,9 +195,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetAllDeptOperationCompleted(object arg) {
-            if ((this.SCRMgetAllDeptCompleted != null)) {
+            if ((this.vk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetAllDeptCompleted(this, new SCRMgetAllDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vk(this, new SCRMgetAllDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -229,9 +225,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetShowListByTypeOperationCompleted(object arg) {
-            if ((this.SCRMgetShowListByTypeCompleted != null)) {
+            if ((this.vl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetShowListByTypeCompleted(this, new SCRMgetShowListByTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vl(this, new SCRMgetShowListByTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -259,9 +255,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetUpperDeptListByUserIdOperationCompleted(object arg) {
-            if ((this.SCRMgetUpperDeptListByUserIdCompleted != null)) {
+            if ((this.vm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetUpperDeptListByUserIdCompleted(this, new SCRMgetUpperDeptListByUserIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vm(this, new SCRMgetUpperDeptListByUserIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -291,9 +287,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetLowerUserByDeptAndUserOperationCompleted(object arg) {
-            if ((this.CRMCommFuncgetLowerUserByDeptAndUserCompleted != null)) {
+            if ((this.vn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CRMCommFuncgetLowerUserByDeptAndUserCompleted(this, new CRMCommFuncgetLowerUserByDeptAndUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vn(this, new CRMCommFuncgetLowerUserByDeptAndUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,9 +315,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetCommNameOperationCompleted(object arg) {
-            if ((this.CRMCommFuncgetCommNameCompleted != null)) {
+            if ((this.vo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CRMCommFuncgetCommNameCompleted(this, new CRMCommFuncgetCommNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vo(this, new CRMCommFuncgetCommNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -347,9 +343,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetLastTradeDateOperationCompleted(object arg) {
-            if ((this.CRMCommFuncgetLastTradeDateCompleted != null)) {
+            if ((this.vp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CRMCommFuncgetLastTradeDateCompleted(this, new CRMCommFuncgetLastTradeDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vp(this, new CRMCommFuncgetLastTradeDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -377,9 +373,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnGetTeamLeaderByDeptOperationCompleted(object arg) {
-            if ((this.GetTeamLeaderByDeptCompleted != null)) {
+            if ((this.vq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTeamLeaderByDeptCompleted(this, new GetTeamLeaderByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vq(this, new GetTeamLeaderByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +407,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetCustInfoOperationCompleted(object arg) {
-            if ((this.SCRMgetCustInfoCompleted != null)) {
+            if ((this.vr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetCustInfoCompleted(this, new SCRMgetCustInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vr(this, new SCRMgetCustInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -447,9 +443,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetCustInfoOtherOperationCompleted(object arg) {
-            if ((this.SCRMgetCustInfoOtherCompleted != null)) {
+            if ((this.vs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetCustInfoOtherCompleted(this, new SCRMgetCustInfoOtherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vs(this, new SCRMgetCustInfoOtherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -479,9 +475,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetStocknameOperationCompleted(object arg) {
-            if ((this.SCRMgetStocknameCompleted != null)) {
+            if ((this.vt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetStocknameCompleted(this, new SCRMgetStocknameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vt(this, new SCRMgetStocknameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -511,9 +507,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMpswdSaveOperationCompleted(object arg) {
-            if ((this.SCRMpswdSaveCompleted != null)) {
+            if ((this.vu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMpswdSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -541,9 +537,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetUserTypeListOperationCompleted(object arg) {
-            if ((this.getUserTypeListCompleted != null)) {
+            if ((this.vv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUserTypeListCompleted(this, new getUserTypeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vv(this, new getUserTypeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -150,50 +150,6 @@ namespace Fenbevel.Services.Eldafen {
             add { AddCompletedHandler(ref wa, value); }
             remove { RemoveCompletedHandler(ref wa, value); }
         }
-        
-        /// <summary>
-        /// Adds a handler to the delegate stored in the given field without taking a lock. It
-        /// combines the delegate it last read and publishes the result only if the field still
-        /// holds that same delegate. If another thread swapped the field in between,
-        /// CompareExchange returns the newer value and the loop retries on top of it, so no
-        /// concurrent subscription is lost.
-        /// </summary>
-        private static void AddCompletedHandler<T>(ref T handlers, T value) where T : class {
-            T current = handlers;
-            T expected;
-            do {
-                expected = current;
-                // Delegate.Combine treats a null on either side as empty, so the first subscriber
-                // to a null field yields just that handler. Adding a null value leaves the list
-                // unchanged. The casts through object are needed because T is only constrained to
-                // class, not to Delegate.
-                T combined = (T)(object)Delegate.Combine((Delegate)(object)expected, (Delegate)(object)value);
-                // CompareExchange compares by reference, not by delegate equality. Because Combine
-                // always builds a new instance, a stale read can never match by accident.
-                current = Interlocked.CompareExchange(ref handlers, combined, expected);
-            } while (current != expected);
-        }
-        
-        /// <summary>
-        /// Mirrors AddCompletedHandler, with the same retry loop and the same lock-free guarantee
-        /// for concurrent unsubscribes.
-        /// </summary>
-        private static void RemoveCompletedHandler<T>(ref T handlers, T value) where T : class {
-            T current = handlers;
-            T expected;
-            do {
-                expected = current;
-                // Delegate.Remove drops only the last occurrence of value. If a handler was added
-                // twice, one removal leaves one copy still subscribed. Removing a handler that is
-                // not present returns the list unchanged. Removing the only handler returns null,
-                // so the field goes back to its empty state.
-                T remaining = (T)(object)Delegate.Remove((Delegate)(object)expected, (Delegate)(object)value);
-                // When Remove changes nothing, the swap still succeeds because the same reference
-                // is written back. The loop therefore ends even for a handler that was never
-                // subscribed.
-                current = Interlocked.CompareExchange(ref handlers, remaining, expected);
-            } while (current != expected);
-        }
     }
 }
 

@@ -7,27 +7,6 @@ namespace Fenbevel.Services.Eldafen {
     
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        /// <summary>
-        /// Each completion event stores its handlers separately, so subscribing here never delivers
-        /// completions of any other call. A handler added twice runs twice and needs two removals.
-        /// Removing a handler that was never added changes nothing.
-        /// </summary>
-        public event memberDeleteCompletedEventHandler memberDeleteCompleted {
-            add { es += value; }
-            // Remove should receive the same delegate that was added; a new lambda with the same
-            // body does not match and leaves the original subscribed.
-            remove { es -= value; }
-        }
-        
-        /// <summary>
-        /// The two import events, dxfDataImport and zyDataImport, are kept apart, so a caller that
-        /// runs both imports has to subscribe to each one.
-        /// </summary>
-        public event dxfDataImportCompletedEventHandler dxfDataImportCompleted {
-            add { et += value; }
-            remove { et -= value; }
-        }
-        
         public event zyDataImportCompletedEventHandler zyDataImportCompleted {
             add { eu += value; }
             remove { eu -= value; }

@@ -44,11 +44,11 @@ namespace Fenbevel.Services.Eldafen {
         private void Onlogin1OperationCompleted(object arg) {
             // If no handler is attached to login1Completed when the call finishes, the result and
             // any error are dropped silently.
-            if ((this.login1Completed != null)) {
+            if ((this.d != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This runs through the SendOrPostCallback given to InvokeAsync, so the event is
                 // raised on the caller's synchronization context when one was captured.
-                this.login1Completed(this, new login1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.d(this, new login1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -71,11 +71,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnlogoutOperationCompleted(object arg) {
-            if ((this.logoutCompleted != null)) {
+            if ((this.f != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // void operations carry no Results, so a plain AsyncCompletedEventArgs is enough;
                 // only Error, Cancelled and UserState reach the handler.
-                this.logoutCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.f(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,11 +100,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnlockUserOperationCompleted(object arg) {
-            if ((this.lockUserCompleted != null)) {
+            if ((this.g != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // lockUser returns nothing, so only Error tells the handler whether the call
                 // failed.
-                this.lockUserCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.g(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -129,10 +129,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetLoginUserIDOperationCompleted(object arg) {
-            if ((this.getLoginUserIDCompleted != null)) {
+            if ((this.h != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the returned ID is discarded.
-                this.getLoginUserIDCompleted(this, new getLoginUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.h(this, new getLoginUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,10 +160,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnIsUserPasswordExpiredOperationCompleted(object arg) {
-            if ((this.IsUserPasswordExpiredCompleted != null)) {
+            if ((this.i != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the expiry result is discarded.
-                this.IsUserPasswordExpiredCompleted(this, new IsUserPasswordExpiredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.i(this, new IsUserPasswordExpiredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -190,10 +190,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetDictionaryOperationCompleted(object arg) {
-            if ((this.getDictionaryCompleted != null)) {
+            if ((this.j != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the dictionary bytes are discarded.
-                this.getDictionaryCompleted(this, new getDictionaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.j(this, new getDictionaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,9 +216,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetSysParamsDictOperationCompleted(object arg) {
-            if ((this.getSysParamsDictCompleted != null)) {
+            if ((this.k != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getSysParamsDictCompleted(this, new getSysParamsDictCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.k(this, new getSysParamsDictCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -246,10 +246,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetInterFaceOperationCompleted(object arg) {
-            if ((this.getInterFaceCompleted != null)) {
+            if ((this.l != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the returned bytes are discarded.
-                this.getInterFaceCompleted(this, new getInterFaceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.l(this, new getInterFaceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -272,9 +272,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetMenuOperationCompleted(object arg) {
-            if ((this.getMenuCompleted != null)) {
+            if ((this.m != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getMenuCompleted(this, new getMenuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.m(this, new getMenuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetPlugInOperationCompleted(object arg) {
-            if ((this.getPlugInCompleted != null)) {
+            if ((this.n != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getPlugInCompleted(this, new getPlugInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.n(this, new getPlugInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -333,10 +333,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetSearchResultOperationCompleted(object arg) {
-            if ((this.getSearchResultCompleted != null)) {
+            if ((this.o != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the search bytes are discarded.
-                this.getSearchResultCompleted(this, new getSearchResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.o(this, new getSearchResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,10 +378,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnmodifyResultFieldDataOperationCompleted(object arg) {
-            if ((this.modifyResultFieldDataCompleted != null)) {
+            if ((this.p != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the bool result is discarded.
-                this.modifyResultFieldDataCompleted(this, new modifyResultFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.p(this, new modifyResultFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -414,10 +414,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnauditResultFieldDataOperationCompleted(object arg) {
-            if ((this.auditResultFieldDataCompleted != null)) {
+            if ((this.q != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the audit reply is discarded.
-                this.auditResultFieldDataCompleted(this, new auditResultFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.q(this, new auditResultFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,9 +441,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetAllUserAndRiskNameOperationCompleted(object arg) {
-            if ((this.getAllUserAndRiskNameCompleted != null)) {
+            if ((this.r != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAllUserAndRiskNameCompleted(this, new getAllUserAndRiskNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.r(this, new getAllUserAndRiskNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -470,10 +470,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetAllexplainUserOperationCompleted(object arg) {
-            if ((this.getAllexplainUserCompleted != null)) {
+            if ((this.s != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the returned bytes are discarded.
-                this.getAllexplainUserCompleted(this, new getAllexplainUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.s(this, new getAllexplainUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -520,10 +520,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsetPostilStatusOperationCompleted(object arg) {
-            if ((this.setPostilStatusCompleted != null)) {
+            if ((this.t != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // setPostilStatus returns nothing, so only Error shows success or failure.
-                this.setPostilStatusCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.t(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -572,9 +572,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsetPostilManualOperationCompleted(object arg) {
-            if ((this.setPostilManualCompleted != null)) {
+            if ((this.u != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.setPostilManualCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.u(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -602,10 +602,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetNewRiskNameOperationCompleted(object arg) {
-            if ((this.getNewRiskNameCompleted != null)) {
+            if ((this.v != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the returned bytes are discarded.
-                this.getNewRiskNameCompleted(this, new getNewRiskNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.v(this, new getNewRiskNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -647,10 +647,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnmodifyPostilOperationCompleted(object arg) {
-            if ((this.modifyPostilCompleted != null)) {
+            if ((this.w != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the reply string is discarded.
-                this.modifyPostilCompleted(this, new modifyPostilCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.w(this, new modifyPostilCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -696,11 +696,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnmodifyPostil1OperationCompleted(object arg) {
-            if ((this.modifyPostil1Completed != null)) {
+            if ((this.x != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The modifyPostil1 operation returns nothing, so this handler gets only error,
                 // cancellation and userState.
-                this.modifyPostil1Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.x(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

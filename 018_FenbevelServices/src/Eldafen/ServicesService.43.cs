@@ -7,10 +7,6 @@ namespace Fenbevel.Services.Eldafen {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         private void OngetImageRoleRightsListOperationCompleted(object arg) {

@@ -6,10 +6,6 @@ using System.Xml.Serialization;
 
 namespace Fenbevel.Services.Eldafen {
     /// <remarks/>
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback deleteFieldDataOperationCompleted;
@@ -55,66 +51,6 @@ namespace Fenbevel.Services.Eldafen {
         private System.Threading.SendOrPostCallback memberDeleteOperationCompleted;
         
         private System.Threading.SendOrPostCallback dxfDataImportOperationCompleted;
-        
-        /// <remarks/>
-        public event deleteFieldDataCompletedEventHandler deleteFieldDataCompleted;
-        
-        /// <remarks/>
-        public event updateFieldDataCompletedEventHandler updateFieldDataCompleted;
-        
-        /// <remarks/>
-        public event searchSpParamDataCompletedEventHandler searchSpParamDataCompleted;
-        
-        /// <remarks/>
-        public event addSpParamDataCompletedEventHandler addSpParamDataCompleted;
-        
-        /// <remarks/>
-        public event deleteSpParamDataCompletedEventHandler deleteSpParamDataCompleted;
-        
-        /// <remarks/>
-        public event updateSpParamDataCompletedEventHandler updateSpParamDataCompleted;
-        
-        /// <remarks/>
-        public event getTaskGroupCompletedEventHandler getTaskGroupCompleted;
-        
-        /// <remarks/>
-        public event taskListQueryCompletedEventHandler taskListQueryCompleted;
-        
-        /// <remarks/>
-        public event parmInfoQueryCompletedEventHandler parmInfoQueryCompleted;
-        
-        /// <remarks/>
-        public event getTaskPauseCompletedEventHandler getTaskPauseCompleted;
-        
-        /// <remarks/>
-        public event taskDeleteCompletedEventHandler taskDeleteCompleted;
-        
-        /// <remarks/>
-        public event taskMoveCompletedEventHandler taskMoveCompleted;
-        
-        /// <remarks/>
-        public event taskPauseCompletedEventHandler taskPauseCompleted;
-        
-        /// <remarks/>
-        public event taskDefineSaveCompletedEventHandler taskDefineSaveCompleted;
-        
-        /// <remarks/>
-        public event parmSpecSaveCompletedEventHandler parmSpecSaveCompleted;
-        
-        /// <remarks/>
-        public event memberTypeQueryCompletedEventHandler memberTypeQueryCompleted;
-        
-        /// <remarks/>
-        public event groupInfoQueryCompletedEventHandler groupInfoQueryCompleted;
-        
-        /// <remarks/>
-        public event groupMemberQueryCompletedEventHandler groupMemberQueryCompleted;
-        
-        /// <remarks/>
-        public event groupMemberspecQueryCompletedEventHandler groupMemberspecQueryCompleted;
-        
-        /// <remarks/>
-        public event memberAddCompletedEventHandler memberAddCompleted;
         
         /// <remarks/>
         public event memberDeleteCompletedEventHandler memberDeleteCompleted;

@@ -6,10 +6,6 @@ namespace Fenbevel.Services.Eldafen {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OngetProjectFunctionInfoOperationCompleted(object arg) {
@@ -420,9 +416,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnopReportImportOperationCompleted(object arg) {
-            if ((this.opReportImportCompleted != null)) {
+            if ((this.gx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.opReportImportCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -449,9 +445,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnopGetNewGroupIDOperationCompleted(object arg) {
-            if ((this.opGetNewGroupIDCompleted != null)) {
+            if ((this.gy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.opGetNewGroupIDCompleted(this, new opGetNewGroupIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gy(this, new opGetNewGroupIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -474,9 +470,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnopGetCheckUserOperationCompleted(object arg) {
-            if ((this.opGetCheckUserCompleted != null)) {
+            if ((this.gz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.opGetCheckUserCompleted(this, new opGetCheckUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gz(this, new opGetCheckUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -501,9 +497,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnopGetCheckStatusOperationCompleted(object arg) {
-            if ((this.opGetCheckStatusCompleted != null)) {
+            if ((this.ha != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.opGetCheckStatusCompleted(this, new opGetCheckStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ha(this, new opGetCheckStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -528,9 +524,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnopCheckOperationCompleted(object arg) {
-            if ((this.opCheckCompleted != null)) {
+            if ((this.hb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.opCheckCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -563,9 +559,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnopGetCheckMemoListOperationCompleted(object arg) {
-            if ((this.opGetCheckMemoListCompleted != null)) {
+            if ((this.hc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.opGetCheckMemoListCompleted(this, new opGetCheckMemoListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hc(this, new opGetCheckMemoListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

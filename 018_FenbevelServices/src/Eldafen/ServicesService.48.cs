@@ -34,12 +34,12 @@ namespace Fenbevel.Services.Eldafen {
         /// any error.
         /// </summary>
         private void OnbuildSHOperationCompleted(object arg) {
-            if ((this.buildSHCompleted != null)) {
+            if ((this.hd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // buildSH returns nothing, so only the error, the cancel flag and the caller's
                 // userState are passed on. Callers must check Error before treating the build as
                 // done.
-                this.buildSHCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -75,9 +75,9 @@ namespace Fenbevel.Services.Eldafen {
         /// unnoticed in asynchronous use.
         /// </summary>
         private void OndeleteAmlFilesOperationCompleted(object arg) {
-            if ((this.deleteAmlFilesCompleted != null)) {
+            if ((this.he != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteAmlFilesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.he(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,9 +122,9 @@ namespace Fenbevel.Services.Eldafen {
         /// handler is attached.
         /// </summary>
         private void OnbuildSSOperationCompleted(object arg) {
-            if ((this.buildSSCompleted != null)) {
+            if ((this.hf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.buildSSCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,9 +173,9 @@ namespace Fenbevel.Services.Eldafen {
         /// only when one is subscribed.
         /// </summary>
         private void OnsetAmlPostilStatusOperationCompleted(object arg) {
-            if ((this.setAmlPostilStatusCompleted != null)) {
+            if ((this.hg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.setAmlPostilStatusCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -212,9 +212,9 @@ namespace Fenbevel.Services.Eldafen {
         /// This runs on the captured context. Without a handler, the confirmation outcome is lost.
         /// </summary>
         private void OnamlDepAffirmOperationCompleted(object arg) {
-            if ((this.amlDepAffirmCompleted != null)) {
+            if ((this.hh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.amlDepAffirmCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -250,11 +250,11 @@ namespace Fenbevel.Services.Eldafen {
         /// used here because this call returns data.
         /// </summary>
         private void OngetAmlGroupOperationCompleted(object arg) {
-            if ((this.getAmlGroupCompleted != null)) {
+            if ((this.hi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // invokeArgs.Results is handed over as is. Reading the result from it while Error
                 // is set is not meaningful.
-                this.getAmlGroupCompleted(this, new getAmlGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hi(this, new getAmlGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -290,10 +290,10 @@ namespace Fenbevel.Services.Eldafen {
         /// Results are passed through in the typed args so the handler can read the returned bytes.
         /// </summary>
         private void OngetDeliveranceListOperationCompleted(object arg) {
-            if ((this.getDeliveranceListCompleted != null)) {
+            if ((this.hj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event fires only when a handler is attached.
-                this.getDeliveranceListCompleted(this, new getDeliveranceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hj(this, new getDeliveranceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -345,9 +345,9 @@ namespace Fenbevel.Services.Eldafen {
         /// handler.
         /// </summary>
         private void OnaddDeliveranceOperationCompleted(object arg) {
-            if ((this.addDeliveranceCompleted != null)) {
+            if ((this.hk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addDeliveranceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -391,9 +391,9 @@ namespace Fenbevel.Services.Eldafen {
         /// The outcome is dropped when no handler is attached.
         /// </summary>
         private void OnaddReportOperationCompleted(object arg) {
-            if ((this.addReportCompleted != null)) {
+            if ((this.hl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addReportCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -427,10 +427,10 @@ namespace Fenbevel.Services.Eldafen {
         /// This wraps Results so the handler can read the returned bytes.
         /// </summary>
         private void OngetAmlFunctionOperationCompleted(object arg) {
-            if ((this.getAmlFunctionCompleted != null)) {
+            if ((this.hm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event fires only when a handler is subscribed.
-                this.getAmlFunctionCompleted(this, new getAmlFunctionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hm(this, new getAmlFunctionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -472,9 +472,9 @@ namespace Fenbevel.Services.Eldafen {
         /// There is no return value. Errors reach the caller only through a subscribed handler.
         /// </summary>
         private void OnBuildDSHOperationCompleted(object arg) {
-            if ((this.BuildDSHCompleted != null)) {
+            if ((this.hn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BuildDSHCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -582,9 +582,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Only the error and cancel state are reported, and only to a subscribed handler.
         /// </summary>
         private void OnBuildICSHOperationCompleted(object arg) {
-            if ((this.BuildICSHCompleted != null)) {
+            if ((this.ho != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BuildICSHCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ho(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -621,9 +621,9 @@ namespace Fenbevel.Services.Eldafen {
         /// handler.
         /// </summary>
         private void OngetDeletePackDataOperationCompleted(object arg) {
-            if ((this.getDeletePackDataCompleted != null)) {
+            if ((this.hp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDeletePackDataCompleted(this, new getDeletePackDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hp(this, new getDeletePackDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -659,9 +659,9 @@ namespace Fenbevel.Services.Eldafen {
         /// This passes Results through for the handler, and fires only when one is subscribed.
         /// </summary>
         private void OngetCIPackDataOperationCompleted(object arg) {
-            if ((this.getCIPackDataCompleted != null)) {
+            if ((this.hq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCIPackDataCompleted(this, new getCIPackDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hq(this, new getCIPackDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -700,9 +700,9 @@ namespace Fenbevel.Services.Eldafen {
         /// This wraps Results in the typed args. It is dropped when no handler is attached.
         /// </summary>
         private void OngetAmlFilesListOperationCompleted(object arg) {
-            if ((this.getAmlFilesListCompleted != null)) {
+            if ((this.hr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAmlFilesListCompleted(this, new getAmlFilesListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hr(this, new getAmlFilesListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -741,9 +741,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Results are passed on for the handler to read, and only if one is subscribed.
         /// </summary>
         private void OngetAmlFiledataOperationCompleted(object arg) {
-            if ((this.getAmlFiledataCompleted != null)) {
+            if ((this.hs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAmlFiledataCompleted(this, new getAmlFiledataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hs(this, new getAmlFiledataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -777,9 +777,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Without a subscribed handler, an error from setting the flag is not reported anywhere.
         /// </summary>
         private void OnsetAmlAuditFlagOperationCompleted(object arg) {
-            if ((this.setAmlAuditFlagCompleted != null)) {
+            if ((this.ht != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.setAmlAuditFlagCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ht(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -53,12 +53,12 @@ namespace Fenbevel.Services.Eldafen
         private void OngetAmlDictEntryOperationCompleted(object arg) {
             // If nobody subscribed to the completed event, the result, including any error, is
             // silently dropped. Subscribe before starting the call.
-            if ((this.getAmlDictEntryCompleted != null)) {
+            if ((this.hu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The Results array is handed to the typed event args unchanged. Reading the
                 // result from those args when Error is set or Cancelled is true throws, so
                 // handlers must check those first.
-                this.getAmlDictEntryCompleted(this, new getAmlDictEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hu(this, new getAmlDictEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -89,9 +89,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OngetClientCorpOperationCompleted(object arg) {
-            if ((this.getClientCorpCompleted != null)) {
+            if ((this.hv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getClientCorpCompleted(this, new getClientCorpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hv(this, new getClientCorpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -118,9 +118,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OngetClientStockerholderOperationCompleted(object arg) {
-            if ((this.getClientStockerholderCompleted != null)) {
+            if ((this.hw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getClientStockerholderCompleted(this, new getClientStockerholderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hw(this, new getClientStockerholderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -158,9 +158,9 @@ namespace Fenbevel.Services.Eldafen
         /// UserState.
         /// </summary>
         private void OndeleteClientSTKOperationCompleted(object arg) {
-            if ((this.deleteClientSTKCompleted != null)) {
+            if ((this.hx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteClientSTKCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -203,9 +203,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OnsaveClientSTKOperationCompleted(object arg) {
-            if ((this.saveClientSTKCompleted != null)) {
+            if ((this.hy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveClientSTKCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -234,9 +234,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OndeleteClientCorpOperationCompleted(object arg) {
-            if ((this.deleteClientCorpCompleted != null)) {
+            if ((this.hz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteClientCorpCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -277,9 +277,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OnsaveClientCorpOperationCompleted(object arg) {
-            if ((this.saveClientCorpCompleted != null)) {
+            if ((this.ia != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveClientCorpCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ia(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -306,9 +306,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OngetAmlPostilMemoInfoOperationCompleted(object arg) {
-            if ((this.getAmlPostilMemoInfoCompleted != null)) {
+            if ((this.ib != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAmlPostilMemoInfoCompleted(this, new getAmlPostilMemoInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ib(this, new getAmlPostilMemoInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -337,9 +337,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OnisAddDeliveranceOperationCompleted(object arg) {
-            if ((this.isAddDeliveranceCompleted != null)) {
+            if ((this.ic != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.isAddDeliveranceCompleted(this, new isAddDeliveranceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ic(this, new isAddDeliveranceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -362,9 +362,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OnisAddClientInfoOperationCompleted(object arg) {
-            if ((this.isAddClientInfoCompleted != null)) {
+            if ((this.ie != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.isAddClientInfoCompleted(this, new isAddClientInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ie(this, new isAddClientInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -403,11 +403,11 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OnsaveAmlReportJourOperationCompleted(object arg) {
-            if ((this.saveAmlReportJourCompleted != null)) {
+            if ((this.ig != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args wrap the raw Results, so the string array is available only
                 // through the generated Result property after the error and cancel checks.
-                this.saveAmlReportJourCompleted(this, new saveAmlReportJourCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ig(this, new saveAmlReportJourCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -432,9 +432,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OngetAmlReportJourFilesOperationCompleted(object arg) {
-            if ((this.getAmlReportJourFilesCompleted != null)) {
+            if ((this.ih != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAmlReportJourFilesCompleted(this, new getAmlReportJourFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ih(this, new getAmlReportJourFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -459,9 +459,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OngetAmlReportJourFileOperationCompleted(object arg) {
-            if ((this.getAmlReportJourFileCompleted != null)) {
+            if ((this.ii != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAmlReportJourFileCompleted(this, new getAmlReportJourFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ii(this, new getAmlReportJourFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -486,9 +486,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OnsaveAmlReportTableOperationCompleted(object arg) {
-            if ((this.saveAmlReportTableCompleted != null)) {
+            if ((this.ij != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveAmlReportTableCompleted(this, new saveAmlReportTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ij(this, new saveAmlReportTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -513,9 +513,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OngetAmlReportTableUnitCodeOperationCompleted(object arg) {
-            if ((this.getAmlReportTableUnitCodeCompleted != null)) {
+            if ((this.ik != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAmlReportTableUnitCodeCompleted(this, new getAmlReportTableUnitCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ik(this, new getAmlReportTableUnitCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -542,9 +542,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OngetReportTableExcelOperationCompleted(object arg) {
-            if ((this.getReportTableExcelCompleted != null)) {
+            if ((this.il != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getReportTableExcelCompleted(this, new getReportTableExcelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.il(this, new getReportTableExcelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -569,9 +569,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OndelReprtTableExcelOperationCompleted(object arg) {
-            if ((this.delReprtTableExcelCompleted != null)) {
+            if ((this.im != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.delReprtTableExcelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.im(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -598,9 +598,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OngetAmlReportTableOperationCompleted(object arg) {
-            if ((this.getAmlReportTableCompleted != null)) {
+            if ((this.io != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAmlReportTableCompleted(this, new getAmlReportTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.io(this, new getAmlReportTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -8,10 +8,6 @@ namespace Fenbevel.Services.Eldafen {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -40,9 +36,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckSecTypeOperationCompleted(object arg) {
-            if ((this.getCheckSecTypeCompleted != null)) {
+            if ((this.jl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCheckSecTypeCompleted(this, new getCheckSecTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jl(this, new getCheckSecTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -70,9 +66,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveCheckTypeOperationCompleted(object arg) {
-            if ((this.saveCheckTypeCompleted != null)) {
+            if ((this.jm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveCheckTypeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -98,9 +94,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckPlateOperationCompleted(object arg) {
-            if ((this.getCheckPlateCompleted != null)) {
+            if ((this.jn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCheckPlateCompleted(this, new getCheckPlateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jn(this, new getCheckPlateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -128,9 +124,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckPlateContentOperationCompleted(object arg) {
-            if ((this.getCheckPlateContentCompleted != null)) {
+            if ((this.jo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCheckPlateContentCompleted(this, new getCheckPlateContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jo(this, new getCheckPlateContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,9 +156,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsavePlateOperationCompleted(object arg) {
-            if ((this.savePlateCompleted != null)) {
+            if ((this.jp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.savePlateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,9 +188,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckPlateDoneOperationCompleted(object arg) {
-            if ((this.getCheckPlateDoneCompleted != null)) {
+            if ((this.jq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCheckPlateDoneCompleted(this, new getCheckPlateDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jq(this, new getCheckPlateDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -222,9 +218,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckPlateContentDoneOperationCompleted(object arg) {
-            if ((this.getCheckPlateContentDoneCompleted != null)) {
+            if ((this.jr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCheckPlateContentDoneCompleted(this, new getCheckPlateContentDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jr(this, new getCheckPlateContentDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,9 +256,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnaddCheckPlateFileOperationCompleted(object arg) {
-            if ((this.addCheckPlateFileCompleted != null)) {
+            if ((this.js != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addCheckPlateFileCompleted(this, new addCheckPlateFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.js(this, new addCheckPlateFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -294,9 +290,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveCheckPlateContentDoneOperationCompleted(object arg) {
-            if ((this.saveCheckPlateContentDoneCompleted != null)) {
+            if ((this.jt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveCheckPlateContentDoneCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -324,9 +320,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnDelCheckPlateDetailFileOperationCompleted(object arg) {
-            if ((this.DelCheckPlateDetailFileCompleted != null)) {
+            if ((this.ju != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DelCheckPlateDetailFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ju(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -352,9 +348,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OndelCheckPlateContentDoneOperationCompleted(object arg) {
-            if ((this.delCheckPlateContentDoneCompleted != null)) {
+            if ((this.jv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.delCheckPlateContentDoneCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -384,9 +380,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveCheckMemoDoneOperationCompleted(object arg) {
-            if ((this.saveCheckMemoDoneCompleted != null)) {
+            if ((this.jw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveCheckMemoDoneCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -418,9 +414,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetLReportSecTypeOperationCompleted(object arg) {
-            if ((this.getLReportSecTypeCompleted != null)) {
+            if ((this.jx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLReportSecTypeCompleted(this, new getLReportSecTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jx(this, new getLReportSecTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -450,9 +446,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetLReportTopTypeOperationCompleted(object arg) {
-            if ((this.getLReportTopTypeCompleted != null)) {
+            if ((this.jy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLReportTopTypeCompleted(this, new getLReportTopTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jy(this, new getLReportTopTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -482,9 +478,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveLReportTypeOperationCompleted(object arg) {
-            if ((this.saveLReportTypeCompleted != null)) {
+            if ((this.jz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveLReportTypeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -512,9 +508,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetDeptinfoOperationCompleted(object arg) {
-            if ((this.getDeptinfoCompleted != null)) {
+            if ((this.ka != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDeptinfoCompleted(this, new getDeptinfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ka(this, new getDeptinfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -544,9 +540,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetLReportPlateOperationCompleted(object arg) {
-            if ((this.getLReportPlateCompleted != null)) {
+            if ((this.kb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLReportPlateCompleted(this, new getLReportPlateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kb(this, new getLReportPlateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -576,9 +572,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetLReportAllSecTypeOperationCompleted(object arg) {
-            if ((this.getLReportAllSecTypeCompleted != null)) {
+            if ((this.kc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLReportAllSecTypeCompleted(this, new getLReportAllSecTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kc(this, new getLReportAllSecTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -606,9 +602,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetLReportPlateContentOperationCompleted(object arg) {
-            if ((this.getLReportPlateContentCompleted != null)) {
+            if ((this.kd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLReportPlateContentCompleted(this, new getLReportPlateContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kd(this, new getLReportPlateContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

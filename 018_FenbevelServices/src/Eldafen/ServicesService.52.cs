@@ -41,11 +41,11 @@ namespace Fenbevel.Services.Eldafen {
             // If nothing is subscribed, the outcome is dropped, including any fault in
             // invokeArgs.Error. A caller that needs to see failures must subscribe before starting
             // the call.
-            if ((this.saveLReportPlateCompleted != null)) {
+            if ((this.ke != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation has no result, so plain AsyncCompletedEventArgs carries only
                 // the error, the cancel flag and the caller's state.
-                this.saveLReportPlateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ke(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -93,9 +93,9 @@ namespace Fenbevel.Services.Eldafen {
         /// the call failed, Error is set and reading the result from those args is not meaningful.
         /// </summary>
         private void OngetLReportPlateDoneOperationCompleted(object arg) {
-            if ((this.getLReportPlateDoneCompleted != null)) {
+            if ((this.kf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLReportPlateDoneCompleted(this, new getLReportPlateDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kf(this, new getLReportPlateDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,9 +134,9 @@ namespace Fenbevel.Services.Eldafen {
         /// subscriber means the result and any error are discarded.
         /// </summary>
         private void OngetLReportPlateContentNewOperationCompleted(object arg) {
-            if ((this.getLReportPlateContentNewCompleted != null)) {
+            if ((this.kg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLReportPlateContentNewCompleted(this, new getLReportPlateContentNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kg(this, new getLReportPlateContentNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -174,9 +174,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Wraps Results so the typed event args can expose the returned bytes.
         /// </summary>
         private void OngetLReportPlateProblemDetailOperationCompleted(object arg) {
-            if ((this.getLReportPlateProblemDetailCompleted != null)) {
+            if ((this.kh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLReportPlateProblemDetailCompleted(this, new getLReportPlateProblemDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kh(this, new getLReportPlateProblemDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,9 +216,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Completion for getLReportPlateContentDone. It is dropped when no handler is attached.
         /// </summary>
         private void OngetLReportPlateContentDoneOperationCompleted(object arg) {
-            if ((this.getLReportPlateContentDoneCompleted != null)) {
+            if ((this.ki != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLReportPlateContentDoneCompleted(this, new getLReportPlateContentDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ki(this, new getLReportPlateContentDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -270,9 +270,9 @@ namespace Fenbevel.Services.Eldafen {
         /// The typed args carry the server's returned string alongside the error and cancel flag.
         /// </summary>
         private void OnsaveLReportPlateContentDoneOperationCompleted(object arg) {
-            if ((this.saveLReportPlateContentDoneCompleted != null)) {
+            if ((this.kj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveLReportPlateContentDoneCompleted(this, new saveLReportPlateContentDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kj(this, new saveLReportPlateContentDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -313,9 +313,9 @@ namespace Fenbevel.Services.Eldafen {
         /// hides a failed delete.
         /// </summary>
         private void OndelLReportPlateDetailFileOperationCompleted(object arg) {
-            if ((this.delLReportPlateDetailFileCompleted != null)) {
+            if ((this.kk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.delLReportPlateDetailFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +349,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Reports through plain AsyncCompletedEventArgs because there is no result.
         /// </summary>
         private void OndelLReportPlateContentDoneOperationCompleted(object arg) {
-            if ((this.delLReportPlateContentDoneCompleted != null)) {
+            if ((this.kl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.delLReportPlateContentDoneCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -389,9 +389,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Typed completion args expose the returned bytes from Results.
         /// </summary>
         private void OngetEvaluateTopTypeOperationCompleted(object arg) {
-            if ((this.getEvaluateTopTypeCompleted != null)) {
+            if ((this.km != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getEvaluateTopTypeCompleted(this, new getEvaluateTopTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.km(this, new getEvaluateTopTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -430,9 +430,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Completion for getEvaluateSecType.
         /// </summary>
         private void OngetEvaluateSecTypeOperationCompleted(object arg) {
-            if ((this.getEvaluateSecTypeCompleted != null)) {
+            if ((this.kn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getEvaluateSecTypeCompleted(this, new getEvaluateSecTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kn(this, new getEvaluateSecTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -471,9 +471,9 @@ namespace Fenbevel.Services.Eldafen {
         /// A void operation, so there is no result to wrap.
         /// </summary>
         private void OnsaveEvaluateTypeOperationCompleted(object arg) {
-            if ((this.saveEvaluateTypeCompleted != null)) {
+            if ((this.ko != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveEvaluateTypeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ko(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -511,9 +511,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Completion for getEvaluateAllSecType.
         /// </summary>
         private void OngetEvaluateAllSecTypeOperationCompleted(object arg) {
-            if ((this.getEvaluateAllSecTypeCompleted != null)) {
+            if ((this.kp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getEvaluateAllSecTypeCompleted(this, new getEvaluateAllSecTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kp(this, new getEvaluateAllSecTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -550,9 +550,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Completion for getEvaluatePlate.
         /// </summary>
         private void OngetEvaluatePlateOperationCompleted(object arg) {
-            if ((this.getEvaluatePlateCompleted != null)) {
+            if ((this.kq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getEvaluatePlateCompleted(this, new getEvaluatePlateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kq(this, new getEvaluatePlateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -587,9 +587,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Completion for getEvaluatePlateContent.
         /// </summary>
         private void OngetEvaluatePlateContentOperationCompleted(object arg) {
-            if ((this.getEvaluatePlateContentCompleted != null)) {
+            if ((this.kr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getEvaluatePlateContentCompleted(this, new getEvaluatePlateContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kr(this, new getEvaluatePlateContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -631,9 +631,9 @@ namespace Fenbevel.Services.Eldafen {
         /// A void save, so only error, cancel and state are delivered.
         /// </summary>
         private void OnsaveEvaluatePlateOperationCompleted(object arg) {
-            if ((this.saveEvaluatePlateCompleted != null)) {
+            if ((this.ks != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveEvaluatePlateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ks(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -671,9 +671,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Completion for getEvaluatePlateDone.
         /// </summary>
         private void OngetEvaluatePlateDoneOperationCompleted(object arg) {
-            if ((this.getEvaluatePlateDoneCompleted != null)) {
+            if ((this.kt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getEvaluatePlateDoneCompleted(this, new getEvaluatePlateDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kt(this, new getEvaluatePlateDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -708,9 +708,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Completion for getEvaluatePlateContentNew.
         /// </summary>
         private void OngetEvaluatePlateContentNewOperationCompleted(object arg) {
-            if ((this.getEvaluatePlateContentNewCompleted != null)) {
+            if ((this.ku != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getEvaluatePlateContentNewCompleted(this, new getEvaluatePlateContentNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ku(this, new getEvaluatePlateContentNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -745,9 +745,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Completion for getEvaluatePlateProblemDetail.
         /// </summary>
         private void OngetEvaluatePlateProblemDetailOperationCompleted(object arg) {
-            if ((this.getEvaluatePlateProblemDetailCompleted != null)) {
+            if ((this.kv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getEvaluatePlateProblemDetailCompleted(this, new getEvaluatePlateProblemDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kv(this, new getEvaluatePlateProblemDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

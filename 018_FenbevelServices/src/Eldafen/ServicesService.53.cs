@@ -27,13 +27,13 @@ namespace Fenbevel.Services.Eldafen {
         /// cancelled. It does nothing if no handler is attached, so any result or error is dropped.
         /// </summary>
         private void OngetEvaluatePlateContentDoneOperationCompleted(object arg) {
-            if ((this.getEvaluatePlateContentDoneCompleted != null)) {
+            if ((this.kw != null)) {
                 // The base class always passes InvokeCompletedEventArgs here, so the direct cast
                 // holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed on without being read. If Error is set, the typed event args
                 // reject reads of the result, so handlers must check Error and Cancelled first.
-                this.getEvaluatePlateContentDoneCompleted(this, new getEvaluatePlateContentDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kw(this, new getEvaluatePlateContentDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -87,9 +87,9 @@ namespace Fenbevel.Services.Eldafen {
         /// through the typed event args.
         /// </summary>
         private void OnsaveEvaluatePlateContentDoneOperationCompleted(object arg) {
-            if ((this.saveEvaluatePlateContentDoneCompleted != null)) {
+            if ((this.kx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveEvaluatePlateContentDoneCompleted(this, new saveEvaluatePlateContentDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kx(this, new saveEvaluatePlateContentDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -121,11 +121,11 @@ namespace Fenbevel.Services.Eldafen {
         /// which holds only the error, the cancelled flag and the user state.
         /// </summary>
         private void OndelEvaluatePlateContentDoneOperationCompleted(object arg) {
-            if ((this.delEvaluatePlateContentDoneCompleted != null)) {
+            if ((this.ky != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error may be set even though there is no result to read. Handlers should check
                 // it before treating the delete as done.
-                this.delEvaluatePlateContentDoneCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ky(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -164,9 +164,9 @@ namespace Fenbevel.Services.Eldafen {
         /// args.
         /// </summary>
         private void OnCheckPlateExistOperationCompleted(object arg) {
-            if ((this.CheckPlateExistCompleted != null)) {
+            if ((this.kz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckPlateExistCompleted(this, new CheckPlateExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kz(this, new CheckPlateExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,9 +196,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCheckTypeExistOperationCompleted(object arg) {
-            if ((this.CheckTypeExistCompleted != null)) {
+            if ((this.la != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckTypeExistCompleted(this, new CheckTypeExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.la(this, new CheckTypeExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,9 +228,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCheckSecTypeExistOperationCompleted(object arg) {
-            if ((this.CheckSecTypeExistCompleted != null)) {
+            if ((this.lb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckSecTypeExistCompleted(this, new CheckSecTypeExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lb(this, new CheckSecTypeExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -261,9 +261,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetTemplateClassOperationCompleted(object arg) {
-            if ((this.getTemplateClassCompleted != null)) {
+            if ((this.lc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTemplateClassCompleted(this, new getTemplateClassCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lc(this, new getTemplateClassCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -290,9 +290,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngettkquestionTypeOperationCompleted(object arg) {
-            if ((this.gettkquestionTypeCompleted != null)) {
+            if ((this.ld != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gettkquestionTypeCompleted(this, new gettkquestionTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ld(this, new gettkquestionTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -322,9 +322,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetExamViewOperationCompleted(object arg) {
-            if ((this.getExamViewCompleted != null)) {
+            if ((this.le != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getExamViewCompleted(this, new getExamViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.le(this, new getExamViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -354,9 +354,9 @@ namespace Fenbevel.Services.Eldafen {
         /// state.
         /// </summary>
         private void OntestImportOperationCompleted(object arg) {
-            if ((this.testImportCompleted != null)) {
+            if ((this.lf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.testImportCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -382,9 +382,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckPointPlateOperationCompleted(object arg) {
-            if ((this.getCheckPointPlateCompleted != null)) {
+            if ((this.lg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCheckPointPlateCompleted(this, new getCheckPointPlateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lg(this, new getCheckPointPlateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -412,9 +412,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckPointNewOperationCompleted(object arg) {
-            if ((this.getCheckPointNewCompleted != null)) {
+            if ((this.lh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCheckPointNewCompleted(this, new getCheckPointNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lh(this, new getCheckPointNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,9 +443,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckPointOperationCompleted(object arg) {
-            if ((this.getCheckPointCompleted != null)) {
+            if ((this.li != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCheckPointCompleted(this, new getCheckPointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.li(this, new getCheckPointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -471,9 +471,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckPointTypeOperationCompleted(object arg) {
-            if ((this.getCheckPointTypeCompleted != null)) {
+            if ((this.lj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCheckPointTypeCompleted(this, new getCheckPointTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lj(this, new getCheckPointTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -499,9 +499,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckBranchOperationCompleted(object arg) {
-            if ((this.getCheckBranchCompleted != null)) {
+            if ((this.lk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCheckBranchCompleted(this, new getCheckBranchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lk(this, new getCheckBranchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -548,9 +548,9 @@ namespace Fenbevel.Services.Eldafen {
         /// event args.
         /// </summary>
         private void OnsaveCheckPointTemplateOperationCompleted(object arg) {
-            if ((this.saveCheckPointTemplateCompleted != null)) {
+            if ((this.ll != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveCheckPointTemplateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ll(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -576,9 +576,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OndelCheckPointTemplateOperationCompleted(object arg) {
-            if ((this.delCheckPointTemplateCompleted != null)) {
+            if ((this.lm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.delCheckPointTemplateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -610,9 +610,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckPointByDeptOperationCompleted(object arg) {
-            if ((this.getCheckPointByDeptCompleted != null)) {
+            if ((this.ln != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCheckPointByDeptCompleted(this, new getCheckPointByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ln(this, new getCheckPointByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -649,9 +649,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Void completion; handlers must read Error to know whether the fill was stored.
         /// </summary>
         private void OnsaveCheckPointFillOperationCompleted(object arg) {
-            if ((this.saveCheckPointFillCompleted != null)) {
+            if ((this.lo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveCheckPointFillCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -679,9 +679,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckPointTemplateOperationCompleted(object arg) {
-            if ((this.getCheckPointTemplateCompleted != null)) {
+            if ((this.lp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCheckPointTemplateCompleted(this, new getCheckPointTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lp(this, new getCheckPointTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

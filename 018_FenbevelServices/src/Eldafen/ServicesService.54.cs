@@ -7,16 +7,12 @@ namespace Fenbevel.Services.Eldafen {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OncheckPointExistOperationCompleted(object arg) {
-            if ((this.checkPointExistCompleted != null)) {
+            if ((this.lq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.checkPointExistCompleted(this, new checkPointExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lq(this, new checkPointExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -46,9 +42,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckPointDeptMemoOperationCompleted(object arg) {
-            if ((this.getCheckPointDeptMemoCompleted != null)) {
+            if ((this.lr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCheckPointDeptMemoCompleted(this, new getCheckPointDeptMemoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lr(this, new getCheckPointDeptMemoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -76,9 +72,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnGetHqFromChgOperationCompleted(object arg) {
-            if ((this.GetHqFromChgCompleted != null)) {
+            if ((this.ls != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetHqFromChgCompleted(this, new GetHqFromChgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ls(this, new GetHqFromChgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -108,9 +104,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnGetClientFromStkOperationCompleted(object arg) {
-            if ((this.GetClientFromStkCompleted != null)) {
+            if ((this.lt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetClientFromStkCompleted(this, new GetClientFromStkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lt(this, new GetClientFromStkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -140,9 +136,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnGetStkInfoFromStkOperationCompleted(object arg) {
-            if ((this.GetStkInfoFromStkCompleted != null)) {
+            if ((this.lu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetStkInfoFromStkCompleted(this, new GetStkInfoFromStkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lu(this, new GetStkInfoFromStkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -174,9 +170,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnGetYcInfoFromStkOperationCompleted(object arg) {
-            if ((this.GetYcInfoFromStkCompleted != null)) {
+            if ((this.lv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetYcInfoFromStkCompleted(this, new GetYcInfoFromStkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lv(this, new GetYcInfoFromStkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,9 +202,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetFileDataOperationCompleted(object arg) {
-            if ((this.getFileDataCompleted != null)) {
+            if ((this.lw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFileDataCompleted(this, new getFileDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lw(this, new getFileDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -236,9 +232,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetIBRoleListOperationCompleted(object arg) {
-            if ((this.getIBRoleListCompleted != null)) {
+            if ((this.lx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getIBRoleListCompleted(this, new getIBRoleListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lx(this, new getIBRoleListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -266,9 +262,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveIBUserProjectOperationCompleted(object arg) {
-            if ((this.saveIBUserProjectCompleted != null)) {
+            if ((this.ly != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveIBUserProjectCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ly(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,9 +294,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnibExistProjectOperationCompleted(object arg) {
-            if ((this.ibExistProjectCompleted != null)) {
+            if ((this.lz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ibExistProjectCompleted(this, new ibExistProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lz(this, new ibExistProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -328,9 +324,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveIBProjectOperationCompleted(object arg) {
-            if ((this.saveIBProjectCompleted != null)) {
+            if ((this.ma != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveIBProjectCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ma(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -358,9 +354,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveIBInfoAvisoOperationCompleted(object arg) {
-            if ((this.saveIBInfoAvisoCompleted != null)) {
+            if ((this.mb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveIBInfoAvisoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -388,9 +384,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveIBSceneCheckOperationCompleted(object arg) {
-            if ((this.saveIBSceneCheckCompleted != null)) {
+            if ((this.mc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveIBSceneCheckCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -418,9 +414,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveIBDeclareCheckOperationCompleted(object arg) {
-            if ((this.saveIBDeclareCheckCompleted != null)) {
+            if ((this.md != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveIBDeclareCheckCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.md(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -448,9 +444,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveIBOfferingOperationCompleted(object arg) {
-            if ((this.saveIBOfferingCompleted != null)) {
+            if ((this.me != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveIBOfferingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.me(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -478,9 +474,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveIBSuperviseOperationCompleted(object arg) {
-            if ((this.saveIBSuperviseCompleted != null)) {
+            if ((this.mf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveIBSuperviseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -510,9 +506,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetIBCheckResultOperationCompleted(object arg) {
-            if ((this.getIBCheckResultCompleted != null)) {
+            if ((this.mg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getIBCheckResultCompleted(this, new getIBCheckResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mg(this, new getIBCheckResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -546,9 +542,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveIBCheckResultOperationCompleted(object arg) {
-            if ((this.saveIBCheckResultCompleted != null)) {
+            if ((this.mh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveIBCheckResultCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -576,9 +572,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveIBInfoAvisoExcelOperationCompleted(object arg) {
-            if ((this.saveIBInfoAvisoExcelCompleted != null)) {
+            if ((this.mi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveIBInfoAvisoExcelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -604,9 +600,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OndeleteIBFilesOperationCompleted(object arg) {
-            if ((this.deleteIBFilesCompleted != null)) {
+            if ((this.mj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteIBFilesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

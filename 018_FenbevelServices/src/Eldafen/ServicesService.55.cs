@@ -7,16 +7,12 @@ namespace Fenbevel.Services.Eldafen {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnibDeleteFiles1OperationCompleted(object arg) {
-            if ((this.ibDeleteFiles1Completed != null)) {
+            if ((this.mk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ibDeleteFiles1Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -42,9 +38,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetIBFileTypeOperationCompleted(object arg) {
-            if ((this.getIBFileTypeCompleted != null)) {
+            if ((this.ml != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getIBFileTypeCompleted(this, new getIBFileTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ml(this, new getIBFileTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -72,9 +68,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetIBFileListOperationCompleted(object arg) {
-            if ((this.getIBFileListCompleted != null)) {
+            if ((this.mm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getIBFileListCompleted(this, new getIBFileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mm(this, new getIBFileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -102,9 +98,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnibGetFileList1OperationCompleted(object arg) {
-            if ((this.ibGetFileList1Completed != null)) {
+            if ((this.mn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ibGetFileList1Completed(this, new ibGetFileList1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mn(this, new ibGetFileList1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -140,9 +136,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OncreateFileOnServerOperationCompleted(object arg) {
-            if ((this.createFileOnServerCompleted != null)) {
+            if ((this.mo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.createFileOnServerCompleted(this, new createFileOnServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mo(this, new createFileOnServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -178,9 +174,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnibCreateFileOnServer1OperationCompleted(object arg) {
-            if ((this.ibCreateFileOnServer1Completed != null)) {
+            if ((this.mp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ibCreateFileOnServer1Completed(this, new ibCreateFileOnServer1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mp(this, new ibCreateFileOnServer1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -210,9 +206,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnuploadIBFileOperationCompleted(object arg) {
-            if ((this.uploadIBFileCompleted != null)) {
+            if ((this.mq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uploadIBFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -240,9 +236,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetFileInfoOperationCompleted(object arg) {
-            if ((this.getFileInfoCompleted != null)) {
+            if ((this.mr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFileInfoCompleted(this, new getFileInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mr(this, new getFileInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -270,9 +266,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckModelOperationCompleted(object arg) {
-            if ((this.getCheckModelCompleted != null)) {
+            if ((this.ms != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCheckModelCompleted(this, new getCheckModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ms(this, new getCheckModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,9 +294,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnchangeFileOperationCompleted(object arg) {
-            if ((this.changeFileCompleted != null)) {
+            if ((this.mt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.changeFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -326,9 +322,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetNewProjIDOperationCompleted(object arg) {
-            if ((this.getNewProjIDCompleted != null)) {
+            if ((this.mu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getNewProjIDCompleted(this, new getNewProjIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mu(this, new getNewProjIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -358,9 +354,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnuploadTemplateFileOperationCompleted(object arg) {
-            if ((this.uploadTemplateFileCompleted != null)) {
+            if ((this.mv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uploadTemplateFileCompleted(this, new uploadTemplateFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mv(this, new uploadTemplateFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -388,9 +384,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetTemplateFileOperationCompleted(object arg) {
-            if ((this.getTemplateFileCompleted != null)) {
+            if ((this.mw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTemplateFileCompleted(this, new getTemplateFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mw(this, new getTemplateFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -418,9 +414,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetIBInfoAvisoOperationCompleted(object arg) {
-            if ((this.getIBInfoAvisoCompleted != null)) {
+            if ((this.mx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getIBInfoAvisoCompleted(this, new getIBInfoAvisoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mx(this, new getIBInfoAvisoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -450,9 +446,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetIBTradeSetOperationCompleted(object arg) {
-            if ((this.getIBTradeSetCompleted != null)) {
+            if ((this.my != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getIBTradeSetCompleted(this, new getIBTradeSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.my(this, new getIBTradeSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -490,9 +486,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveIBTradeSetOperationCompleted(object arg) {
-            if ((this.saveIBTradeSetCompleted != null)) {
+            if ((this.mz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveIBTradeSetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -522,9 +518,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnibExistProjectOldOperationCompleted(object arg) {
-            if ((this.ibExistProjectOldCompleted != null)) {
+            if ((this.na != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ibExistProjectOldCompleted(this, new ibExistProjectOldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.na(this, new ibExistProjectOldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -552,9 +548,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnibSaveProjectOldOperationCompleted(object arg) {
-            if ((this.ibSaveProjectOldCompleted != null)) {
+            if ((this.nb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ibSaveProjectOldCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -580,9 +576,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnibGetNewProjIDOldOperationCompleted(object arg) {
-            if ((this.ibGetNewProjIDOldCompleted != null)) {
+            if ((this.nc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ibGetNewProjIDOldCompleted(this, new ibGetNewProjIDOldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nc(this, new ibGetNewProjIDOldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -610,9 +606,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnibGetFileInfo1OperationCompleted(object arg) {
-            if ((this.ibGetFileInfo1Completed != null)) {
+            if ((this.nd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ibGetFileInfo1Completed(this, new ibGetFileInfo1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nd(this, new ibGetFileInfo1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -638,9 +634,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetSeqOperationCompleted(object arg) {
-            if ((this.getSeqCompleted != null)) {
+            if ((this.ne != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getSeqCompleted(this, new getSeqCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ne(this, new getSeqCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -5,10 +5,6 @@ namespace Fenbevel.Services.Eldafen {
     using System.Web.Services;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://AuditManage.service.fenbevel.com", ResponseNamespace="http://127.0.0.1:8099/eldafen/services/Services")]
@@ -30,9 +26,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsearchFunctionDefineOperationCompleted(object arg) {
-            if ((this.searchFunctionDefineCompleted != null)) {
+            if ((this.nf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.searchFunctionDefineCompleted(this, new searchFunctionDefineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nf(this, new searchFunctionDefineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -55,9 +51,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsearchFunctionIdNewOperationCompleted(object arg) {
-            if ((this.searchFunctionIdNewCompleted != null)) {
+            if ((this.ng != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.searchFunctionIdNewCompleted(this, new searchFunctionIdNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ng(this, new searchFunctionIdNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -80,9 +76,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OninsertFunctionOperationCompleted(object arg) {
-            if ((this.insertFunctionCompleted != null)) {
+            if ((this.nh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.insertFunctionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -105,9 +101,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OndeleteFunctionOperationCompleted(object arg) {
-            if ((this.deleteFunctionCompleted != null)) {
+            if ((this.ni != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteFunctionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ni(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -132,9 +128,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OncreateFunctionTableOperationCompleted(object arg) {
-            if ((this.createFunctionTableCompleted != null)) {
+            if ((this.nj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.createFunctionTableCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -161,9 +157,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsearchTestDataOperationCompleted(object arg) {
-            if ((this.searchTestDataCompleted != null)) {
+            if ((this.nk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.searchTestDataCompleted(this, new searchTestDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nk(this, new searchTestDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +184,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsearchFunctionColumnOperationCompleted(object arg) {
-            if ((this.searchFunctionColumnCompleted != null)) {
+            if ((this.nl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.searchFunctionColumnCompleted(this, new searchFunctionColumnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nl(this, new searchFunctionColumnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,9 +209,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OninsertFunctionColumnOperationCompleted(object arg) {
-            if ((this.insertFunctionColumnCompleted != null)) {
+            if ((this.nm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.insertFunctionColumnCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -240,9 +236,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OndeleteFunctionColumnOperationCompleted(object arg) {
-            if ((this.deleteFunctionColumnCompleted != null)) {
+            if ((this.nn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteFunctionColumnCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -267,9 +263,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OndeleteTestDataOperationCompleted(object arg) {
-            if ((this.deleteTestDataCompleted != null)) {
+            if ((this.no != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteTestDataCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.no(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -294,9 +290,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnupdateFunctionStatusOperationCompleted(object arg) {
-            if ((this.updateFunctionStatusCompleted != null)) {
+            if ((this.np != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateFunctionStatusCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.np(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -321,9 +317,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OncreateFunctionSPOperationCompleted(object arg) {
-            if ((this.createFunctionSPCompleted != null)) {
+            if ((this.nq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.createFunctionSPCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -348,9 +344,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OncallFunctionSPOperationCompleted(object arg) {
-            if ((this.callFunctionSPCompleted != null)) {
+            if ((this.nr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.callFunctionSPCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -373,9 +369,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnreleaseFunctionOperationCompleted(object arg) {
-            if ((this.releaseFunctionCompleted != null)) {
+            if ((this.ns != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.releaseFunctionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ns(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -398,9 +394,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsearchFunctionParamOperationCompleted(object arg) {
-            if ((this.searchFunctionParamCompleted != null)) {
+            if ((this.nt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.searchFunctionParamCompleted(this, new searchFunctionParamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nt(this, new searchFunctionParamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -427,9 +423,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsearchParamFilterOperationCompleted(object arg) {
-            if ((this.searchParamFilterCompleted != null)) {
+            if ((this.nu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.searchParamFilterCompleted(this, new searchParamFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nu(this, new searchParamFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -452,9 +448,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OninsertFunctionParamOperationCompleted(object arg) {
-            if ((this.insertFunctionParamCompleted != null)) {
+            if ((this.nv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.insertFunctionParamCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -479,9 +475,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsearchTaskDefineOperationCompleted(object arg) {
-            if ((this.searchTaskDefineCompleted != null)) {
+            if ((this.nw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.searchTaskDefineCompleted(this, new searchTaskDefineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nw(this, new searchTaskDefineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -504,9 +500,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsearchTaskIdNewOperationCompleted(object arg) {
-            if ((this.searchTaskIdNewCompleted != null)) {
+            if ((this.nx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.searchTaskIdNewCompleted(this, new searchTaskIdNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nx(this, new searchTaskIdNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,9 +525,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsearchTaskCodeNewOperationCompleted(object arg) {
-            if ((this.searchTaskCodeNewCompleted != null)) {
+            if ((this.ny != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.searchTaskCodeNewCompleted(this, new searchTaskCodeNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ny(this, new searchTaskCodeNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -554,9 +550,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OninsertTaskDefineOperationCompleted(object arg) {
-            if ((this.insertTaskDefineCompleted != null)) {
+            if ((this.nz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.insertTaskDefineCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -6,10 +6,6 @@ namespace Fenbevel.Services.Eldafen {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public void searchFuncAlarmDefineAsync(object userState) {
@@ -20,9 +16,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsearchFuncAlarmDefineOperationCompleted(object arg) {
-            if ((this.searchFuncAlarmDefineCompleted != null)) {
+            if ((this.oa != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.searchFuncAlarmDefineCompleted(this, new searchFuncAlarmDefineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.oa(this, new searchFuncAlarmDefineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -47,9 +43,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsetFuncAlarmEnableOperationCompleted(object arg) {
-            if ((this.setFuncAlarmEnableCompleted != null)) {
+            if ((this.ob != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.setFuncAlarmEnableCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ob(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -74,9 +70,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsearchFuncAlarmSetOperationCompleted(object arg) {
-            if ((this.searchFuncAlarmSetCompleted != null)) {
+            if ((this.oc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.searchFuncAlarmSetCompleted(this, new searchFuncAlarmSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.oc(this, new searchFuncAlarmSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -99,9 +95,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OndeleteFuncAlarmSetOperationCompleted(object arg) {
-            if ((this.deleteFuncAlarmSetCompleted != null)) {
+            if ((this.od != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteFuncAlarmSetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.od(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -124,9 +120,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OninsertFuncAlarmSetOperationCompleted(object arg) {
-            if ((this.insertFuncAlarmSetCompleted != null)) {
+            if ((this.oe != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.insertFuncAlarmSetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.oe(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,9 +147,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsearchFuncAlarmScaleSetOperationCompleted(object arg) {
-            if ((this.searchFuncAlarmScaleSetCompleted != null)) {
+            if ((this.of != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.searchFuncAlarmScaleSetCompleted(this, new searchFuncAlarmScaleSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.of(this, new searchFuncAlarmScaleSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -176,9 +172,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OndeleteFuncAlarmScaleSetOperationCompleted(object arg) {
-            if ((this.deleteFuncAlarmScaleSetCompleted != null)) {
+            if ((this.og != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteFuncAlarmScaleSetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.og(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -201,9 +197,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OninsertFuncAlarmScaleSetOperationCompleted(object arg) {
-            if ((this.insertFuncAlarmScaleSetCompleted != null)) {
+            if ((this.oh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.insertFuncAlarmScaleSetCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.oh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -226,9 +222,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnbusiTypeQueryOperationCompleted(object arg) {
-            if ((this.busiTypeQueryCompleted != null)) {
+            if ((this.oi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.busiTypeQueryCompleted(this, new busiTypeQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.oi(this, new busiTypeQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -253,9 +249,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnbusiViewQueryOperationCompleted(object arg) {
-            if ((this.busiViewQueryCompleted != null)) {
+            if ((this.oj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.busiViewQueryCompleted(this, new busiViewQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.oj(this, new busiViewQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -280,9 +276,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnbusiTypeSetOperationCompleted(object arg) {
-            if ((this.busiTypeSetCompleted != null)) {
+            if ((this.ok != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.busiTypeSetCompleted(this, new busiTypeSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ok(this, new busiTypeSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -305,9 +301,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnbusiTypeDelOperationCompleted(object arg) {
-            if ((this.busiTypeDelCompleted != null)) {
+            if ((this.ol != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.busiTypeDelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ol(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +326,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnbusiTypeInfoSaveOperationCompleted(object arg) {
-            if ((this.busiTypeInfoSaveCompleted != null)) {
+            if ((this.om != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.busiTypeInfoSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.om(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -355,9 +351,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnbusiTypeCancelOperationCompleted(object arg) {
-            if ((this.busiTypeCancelCompleted != null)) {
+            if ((this.oo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.busiTypeCancelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.oo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -382,9 +378,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetReportTemplateOperationCompleted(object arg) {
-            if ((this.getReportTemplateCompleted != null)) {
+            if ((this.op != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getReportTemplateCompleted(this, new getReportTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.op(this, new getReportTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,9 +403,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetReportsInfoOperationCompleted(object arg) {
-            if ((this.getReportsInfoCompleted != null)) {
+            if ((this.oq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getReportsInfoCompleted(this, new getReportsInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.oq(this, new getReportsInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -438,9 +434,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveCheckExpressionOperationCompleted(object arg) {
-            if ((this.saveCheckExpressionCompleted != null)) {
+            if ((this.os != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveCheckExpressionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.os(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -465,9 +461,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckExpressionOperationCompleted(object arg) {
-            if ((this.getCheckExpressionCompleted != null)) {
+            if ((this.ot != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCheckExpressionCompleted(this, new getCheckExpressionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ot(this, new getCheckExpressionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -490,9 +486,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMangetImageInfoTypeOperationCompleted(object arg) {
-            if ((this.ImgMangetImageInfoTypeCompleted != null)) {
+            if ((this.ou != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgMangetImageInfoTypeCompleted(this, new ImgMangetImageInfoTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ou(this, new ImgMangetImageInfoTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,9 +513,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManimageInfoTypeAddOperationCompleted(object arg) {
-            if ((this.ImgManimageInfoTypeAddCompleted != null)) {
+            if ((this.ov != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgManimageInfoTypeAddCompleted(this, new ImgManimageInfoTypeAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ov(this, new ImgManimageInfoTypeAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -542,9 +538,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManimageInfoTypeUpdateOperationCompleted(object arg) {
-            if ((this.ImgManimageInfoTypeUpdateCompleted != null)) {
+            if ((this.ow != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgManimageInfoTypeUpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ow(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -53,11 +53,11 @@ namespace Fenbevel.Services.Eldafen {
         /// delete goes unnoticed.
         /// </summary>
         private void OnImgManimageInfoTypeDeleteOperationCompleted(object arg) {
-            if ((this.ImgManimageInfoTypeDeleteCompleted != null)) {
+            if ((this.ox != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Operations without a return value report through plain AsyncCompletedEventArgs.
                 // Only Error and Cancelled show whether the call worked.
-                this.ImgManimageInfoTypeDeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ox(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -88,9 +88,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMangetImageFindKeyInputConfigOperationCompleted(object arg) {
-            if ((this.ImgMangetImageFindKeyInputConfigCompleted != null)) {
+            if ((this.oy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgMangetImageFindKeyInputConfigCompleted(this, new ImgMangetImageFindKeyInputConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.oy(this, new ImgMangetImageFindKeyInputConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -119,9 +119,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManimageBusinessKeySaveOperationCompleted(object arg) {
-            if ((this.ImgManimageBusinessKeySaveCompleted != null)) {
+            if ((this.oz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgManimageBusinessKeySaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.oz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -161,9 +161,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMangetImageInfoByKeyOperationCompleted(object arg) {
-            if ((this.ImgMangetImageInfoByKeyCompleted != null)) {
+            if ((this.pa != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgMangetImageInfoByKeyCompleted(this, new ImgMangetImageInfoByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pa(this, new ImgMangetImageInfoByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -198,9 +198,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancustBaseInfoSearchOperationCompleted(object arg) {
-            if ((this.ImgMancustBaseInfoSearchCompleted != null)) {
+            if ((this.pb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgMancustBaseInfoSearchCompleted(this, new ImgMancustBaseInfoSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pb(this, new ImgMancustBaseInfoSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -235,9 +235,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManAddCustBaseOperationCompleted(object arg) {
-            if ((this.ImgManAddCustBaseCompleted != null)) {
+            if ((this.pc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgManAddCustBaseCompleted(this, new ImgManAddCustBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pc(this, new ImgManAddCustBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,9 +268,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancustBaseInfoPicQueryFromImgNoOperationCompleted(object arg) {
-            if ((this.ImgMancustBaseInfoPicQueryFromImgNoCompleted != null)) {
+            if ((this.pd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgMancustBaseInfoPicQueryFromImgNoCompleted(this, new ImgMancustBaseInfoPicQueryFromImgNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pd(this, new ImgMancustBaseInfoPicQueryFromImgNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -303,9 +303,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancustBaseInfoPicQueryOperationCompleted(object arg) {
-            if ((this.ImgMancustBaseInfoPicQueryCompleted != null)) {
+            if ((this.pe != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgMancustBaseInfoPicQueryCompleted(this, new ImgMancustBaseInfoPicQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pe(this, new ImgMancustBaseInfoPicQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -338,9 +338,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancustBaseInfoCertPicQueryOperationCompleted(object arg) {
-            if ((this.ImgMancustBaseInfoCertPicQueryCompleted != null)) {
+            if ((this.pf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgMancustBaseInfoCertPicQueryCompleted(this, new ImgMancustBaseInfoCertPicQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pf(this, new ImgMancustBaseInfoCertPicQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -373,9 +373,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManmodifyFullInfoOperationCompleted(object arg) {
-            if ((this.ImgManmodifyFullInfoCompleted != null)) {
+            if ((this.pg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgManmodifyFullInfoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -427,9 +427,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancustCertInfoAddOperationCompleted(object arg) {
-            if ((this.ImgMancustCertInfoAddCompleted != null)) {
+            if ((this.ph != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgMancustCertInfoAddCompleted(this, new ImgMancustCertInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ph(this, new ImgMancustCertInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -472,9 +472,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancustPlusInfoAddOperationCompleted(object arg) {
-            if ((this.ImgMancustPlusInfoAddCompleted != null)) {
+            if ((this.pi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgMancustPlusInfoAddCompleted(this, new ImgMancustPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pi(this, new ImgMancustPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManBranchPlusInfoAddOperationCompleted(object arg) {
-            if ((this.ImgManBranchPlusInfoAddCompleted != null)) {
+            if ((this.pk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgManBranchPlusInfoAddCompleted(this, new ImgManBranchPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pk(this, new ImgManBranchPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -551,9 +551,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancustPlusInfoDelOperationCompleted(object arg) {
-            if ((this.ImgMancustPlusInfoDelCompleted != null)) {
+            if ((this.pl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgMancustPlusInfoDelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -584,9 +584,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancustCertInfoDelOperationCompleted(object arg) {
-            if ((this.ImgMancustCertInfoDelCompleted != null)) {
+            if ((this.pm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgMancustCertInfoDelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -24,14 +24,14 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMangetUploadImageAmountOperationCompleted(object arg) {
-            if ((this.ImgMangetUploadImageAmountCompleted != null)) {
+            if ((this.pn != null)) {
                 // The base class always hands the callback an InvokeCompletedEventArgs, so this
                 // cast holds for every completion it raises.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // If no handler is attached when the reply arrives, the result is dropped,
                 // including any Error. Attach the handler before starting the call. Handlers
                 // should check Error and Cancelled before reading a result.
-                this.ImgMangetUploadImageAmountCompleted(this, new ImgMangetUploadImageAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pn(this, new ImgMangetUploadImageAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -83,11 +83,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancheckUpdateOperationCompleted(object arg) {
-            if ((this.ImgMancheckUpdateCompleted != null)) {
+            if ((this.po != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This operation returns nothing, so the handler gets plain
                 // AsyncCompletedEventArgs that carry only Error, Cancelled and the state.
-                this.ImgMancheckUpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.po(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -121,11 +121,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManbatCheckUpdateOperationCompleted(object arg) {
-            if ((this.ImgManbatCheckUpdateCompleted != null)) {
+            if ((this.pp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Success here means only that the service accepted the batch. No per-item result
                 // comes back.
-                this.ImgManbatCheckUpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -155,9 +155,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManremoveCustCheckStateOperationCompleted(object arg) {
-            if ((this.ImgManremoveCustCheckStateCompleted != null)) {
+            if ((this.pq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgManremoveCustCheckStateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,9 +196,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancapitalModifyOperationCompleted(object arg) {
-            if ((this.ImgMancapitalModifyCompleted != null)) {
+            if ((this.pr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgMancapitalModifyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -230,9 +230,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancapitalDeleteOperationCompleted(object arg) {
-            if ((this.ImgMancapitalDeleteCompleted != null)) {
+            if ((this.ps != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgMancapitalDeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ps(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,11 +268,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManinfoQueryQueryCommOperationCompleted(object arg) {
-            if ((this.ImgManinfoQueryQueryCommCompleted != null)) {
+            if ((this.pt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed through so the event args can expose the returned bytes. The
                 // void operations have no such value to pass.
-                this.ImgManinfoQueryQueryCommCompleted(this, new ImgManinfoQueryQueryCommCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pt(this, new ImgManinfoQueryQueryCommCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManinfoBorrowQueryCommOperationCompleted(object arg) {
-            if ((this.ImgManinfoBorrowQueryCommCompleted != null)) {
+            if ((this.pu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgManinfoBorrowQueryCommCompleted(this, new ImgManinfoBorrowQueryCommCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pu(this, new ImgManinfoBorrowQueryCommCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManinfoAddOperationCompleted(object arg) {
-            if ((this.ImgManinfoAddCompleted != null)) {
+            if ((this.pv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgManinfoAddCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,9 +367,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManinfoBorrowAddOperationCompleted(object arg) {
-            if ((this.ImgManinfoBorrowAddCompleted != null)) {
+            if ((this.pw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgManinfoBorrowAddCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -398,9 +398,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManinfoUpdateOperationCompleted(object arg) {
-            if ((this.ImgManinfoUpdateCompleted != null)) {
+            if ((this.px != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgManinfoUpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.px(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -428,9 +428,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManinfoBorrowUpdateOperationCompleted(object arg) {
-            if ((this.ImgManinfoBorrowUpdateCompleted != null)) {
+            if ((this.py != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgManinfoBorrowUpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.py(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -466,9 +466,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnimageAuditCheckOperationCompleted(object arg) {
-            if ((this.imageAuditCheckCompleted != null)) {
+            if ((this.pz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.imageAuditCheckCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.pz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +500,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetimageAuditInfoOperationCompleted(object arg) {
-            if ((this.getimageAuditInfoCompleted != null)) {
+            if ((this.qa != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getimageAuditInfoCompleted(this, new getimageAuditInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qa(this, new getimageAuditInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -534,9 +534,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetImageListInfoHFOperationCompleted(object arg) {
-            if ((this.getImageListInfoHFCompleted != null)) {
+            if ((this.qb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getImageListInfoHFCompleted(this, new getImageListInfoHFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qb(this, new getImageListInfoHFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -568,9 +568,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetImageHFOperationCompleted(object arg) {
-            if ((this.getImageHFCompleted != null)) {
+            if ((this.qc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getImageHFCompleted(this, new getImageHFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qc(this, new getImageHFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -600,9 +600,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutgetImageInfoTypeOperationCompleted(object arg) {
-            if ((this.ImgFutgetImageInfoTypeCompleted != null)) {
+            if ((this.qd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutgetImageInfoTypeCompleted(this, new ImgFutgetImageInfoTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qd(this, new ImgFutgetImageInfoTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -637,9 +637,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutimageInfoTypeAddOperationCompleted(object arg) {
-            if ((this.ImgFutimageInfoTypeAddCompleted != null)) {
+            if ((this.qe != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutimageInfoTypeAddCompleted(this, new ImgFutimageInfoTypeAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qe(this, new ImgFutimageInfoTypeAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -669,9 +669,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutimageInfoTypeUpdateOperationCompleted(object arg) {
-            if ((this.ImgFutimageInfoTypeUpdateCompleted != null)) {
+            if ((this.qf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutimageInfoTypeUpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -9,10 +9,6 @@ namespace Fenbevel.Services.Eldafen {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -87,95 +83,6 @@ namespace Fenbevel.Services.Eldafen {
             remove { io -= value; }
         }
         
-        /// <remarks/>
-        public event saveAmlReportTableDCompletedEventHandler saveAmlReportTableDCompleted {
-            add { ip += value; }
-            remove { ip -= value; }
-        }
-        
-        /// <remarks/>
-        public event getAMLCICustInfoCompletedEventHandler getAMLCICustInfoCompleted {
-            add { iq += value; }
-            remove { iq -= value; }
-        }
-        
-        /// <remarks/>
-        public event getAMLCIItemListCompletedEventHandler getAMLCIItemListCompleted {
-            add { ir += value; }
-            remove { ir -= value; }
-        }
-        
-        /// <remarks/>
-        public event saveAMLCIIdentifyAddCompletedEventHandler saveAMLCIIdentifyAddCompleted {
-            add { it += value; }
-            remove { it -= value; }
-        }
-        
-        /// <remarks/>
-        public event getRuleNameCompletedEventHandler getRuleNameCompleted {
-            add { iu += value; }
-            remove { iu -= value; }
-        }
-        
-        /// <remarks/>
-        public event getRuleDetailCompletedEventHandler getRuleDetailCompleted {
-            add { iv += value; }
-            remove { iv -= value; }
-        }
-        
-        /// <remarks/>
-        public event getRuleParamCompletedEventHandler getRuleParamCompleted {
-            add { iw += value; }
-            remove { iw -= value; }
-        }
-        
-        /// <remarks/>
-        public event addRuleItemCompletedEventHandler addRuleItemCompleted {
-            add { ix += value; }
-            remove { ix -= value; }
-        }
-        
-        /// <remarks/>
-        public event getAlarmMessageCompletedEventHandler getAlarmMessageCompleted {
-            add { iy += value; }
-            remove { iy -= value; }
-        }
-        
-        /// <remarks/>
-        public event alarmIfRepeatCompletedEventHandler alarmIfRepeatCompleted {
-            add { iz += value; }
-            remove { iz -= value; }
-        }
-        
-        /// <remarks/>
-        public event getKeyWordsListCompletedEventHandler getKeyWordsListCompleted {
-            add { ja += value; }
-            remove { ja -= value; }
-        }
-        
-        /// <remarks/>
-        public event keyWordsSaveCompletedEventHandler keyWordsSaveCompleted {
-            add { jb += value; }
-            remove { jb -= value; }
-        }
-        
-        /// <remarks/>
-        public event getKeyWordsNumCompletedEventHandler getKeyWordsNumCompleted {
-            add { jc += value; }
-            remove { jc -= value; }
-        }
-        
-        /// <remarks/>
-        public event getItemDetailCompletedEventHandler getItemDetailCompleted {
-            add { jd += value; }
-            remove { jd -= value; }
-        }
-        
-        /// <remarks/>
-        public event getItemKeyWordsCompletedEventHandler getItemKeyWordsCompleted {
-            add { je += value; }
-            remove { je -= value; }
-        }
     }
 }
 

@@ -6,16 +6,12 @@ namespace Fenbevel.Services.Eldafen {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnImgFutimageInfoTypeDeleteOperationCompleted(object arg) {
-            if ((this.ImgFutimageInfoTypeDeleteCompleted != null)) {
+            if ((this.qg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutimageInfoTypeDeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -38,9 +34,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutgetImageFindKeyInputConfigOperationCompleted(object arg) {
-            if ((this.ImgFutgetImageFindKeyInputConfigCompleted != null)) {
+            if ((this.qh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutgetImageFindKeyInputConfigCompleted(this, new ImgFutgetImageFindKeyInputConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qh(this, new ImgFutgetImageFindKeyInputConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -63,9 +59,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutimageBusinessKeySaveOperationCompleted(object arg) {
-            if ((this.ImgFutimageBusinessKeySaveCompleted != null)) {
+            if ((this.qi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutimageBusinessKeySaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -96,9 +92,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutgetImageInfoByKeyOperationCompleted(object arg) {
-            if ((this.ImgFutgetImageInfoByKeyCompleted != null)) {
+            if ((this.qj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutgetImageInfoByKeyCompleted(this, new ImgFutgetImageInfoByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qj(this, new ImgFutgetImageInfoByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -125,9 +121,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutcustBaseInfoSearchOperationCompleted(object arg) {
-            if ((this.ImgFutcustBaseInfoSearchCompleted != null)) {
+            if ((this.qk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutcustBaseInfoSearchCompleted(this, new ImgFutcustBaseInfoSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qk(this, new ImgFutcustBaseInfoSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -158,9 +154,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutAddCustBaseOperationCompleted(object arg) {
-            if ((this.ImgFutAddCustBaseCompleted != null)) {
+            if ((this.ql != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutAddCustBaseCompleted(this, new ImgFutAddCustBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ql(this, new ImgFutAddCustBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -185,9 +181,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutcustBaseInfoPicQueryFromImgNoOperationCompleted(object arg) {
-            if ((this.ImgFutcustBaseInfoPicQueryFromImgNoCompleted != null)) {
+            if ((this.qm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutcustBaseInfoPicQueryFromImgNoCompleted(this, new ImgFutcustBaseInfoPicQueryFromImgNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qm(this, new ImgFutcustBaseInfoPicQueryFromImgNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -214,9 +210,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutcustBaseInfoPicQueryOperationCompleted(object arg) {
-            if ((this.ImgFutcustBaseInfoPicQueryCompleted != null)) {
+            if ((this.qn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutcustBaseInfoPicQueryCompleted(this, new ImgFutcustBaseInfoPicQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qn(this, new ImgFutcustBaseInfoPicQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -243,9 +239,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutmodifyFullInfoOperationCompleted(object arg) {
-            if ((this.ImgFutmodifyFullInfoCompleted != null)) {
+            if ((this.qo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutmodifyFullInfoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -282,9 +278,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutcustPlusInfoAddOperationCompleted(object arg) {
-            if ((this.ImgFutcustPlusInfoAddCompleted != null)) {
+            if ((this.qp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutcustPlusInfoAddCompleted(this, new ImgFutcustPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qp(this, new ImgFutcustPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -321,9 +317,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutBranchPlusInfoAddOperationCompleted(object arg) {
-            if ((this.ImgFutBranchPlusInfoAddCompleted != null)) {
+            if ((this.qr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutBranchPlusInfoAddCompleted(this, new ImgFutBranchPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qr(this, new ImgFutBranchPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -348,9 +344,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutcustPlusInfoDelOperationCompleted(object arg) {
-            if ((this.ImgFutcustPlusInfoDelCompleted != null)) {
+            if ((this.qs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutcustPlusInfoDelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -375,9 +371,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutgetUploadImageAmountOperationCompleted(object arg) {
-            if ((this.ImgFutgetUploadImageAmountCompleted != null)) {
+            if ((this.qt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutgetUploadImageAmountCompleted(this, new ImgFutgetUploadImageAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qt(this, new ImgFutgetUploadImageAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -406,9 +402,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutcheckUpdateOperationCompleted(object arg) {
-            if ((this.ImgFutcheckUpdateCompleted != null)) {
+            if ((this.qu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutcheckUpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -433,9 +429,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutbatCheckUpdateOperationCompleted(object arg) {
-            if ((this.ImgFutbatCheckUpdateCompleted != null)) {
+            if ((this.qv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutbatCheckUpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -458,9 +454,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutremoveCustCheckStateOperationCompleted(object arg) {
-            if ((this.ImgFutremoveCustCheckStateCompleted != null)) {
+            if ((this.qw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutremoveCustCheckStateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -483,9 +479,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutCustModifyOperationCompleted(object arg) {
-            if ((this.ImgFutCustModifyCompleted != null)) {
+            if ((this.qx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutCustModifyCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

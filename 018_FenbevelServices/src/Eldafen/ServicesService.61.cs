@@ -6,10 +6,6 @@ namespace Fenbevel.Services.Eldafen {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public void ImgFutCustDeleteAsync(string opType, string custNo, object userState) {
@@ -22,9 +18,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutCustDeleteOperationCompleted(object arg) {
-            if ((this.ImgFutCustDeleteCompleted != null)) {
+            if ((this.qy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutCustDeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -51,9 +47,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutBrokerBaseInfoSearchOperationCompleted(object arg) {
-            if ((this.ImgFutBrokerBaseInfoSearchCompleted != null)) {
+            if ((this.qz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutBrokerBaseInfoSearchCompleted(this, new ImgFutBrokerBaseInfoSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.qz(this, new ImgFutBrokerBaseInfoSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -84,9 +80,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImFutAddBrokerBaseOperationCompleted(object arg) {
-            if ((this.ImFutAddBrokerBaseCompleted != null)) {
+            if ((this.ra != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImFutAddBrokerBaseCompleted(this, new ImFutAddBrokerBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ra(this, new ImFutAddBrokerBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -113,9 +109,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutmodifyFullInfoBrokerOperationCompleted(object arg) {
-            if ((this.ImgFutmodifyFullInfoBrokerCompleted != null)) {
+            if ((this.rb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutmodifyFullInfoBrokerCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -152,9 +148,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutbrokerPlusInfoAddOperationCompleted(object arg) {
-            if ((this.ImgFutbrokerPlusInfoAddCompleted != null)) {
+            if ((this.rc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutbrokerPlusInfoAddCompleted(this, new ImgFutbrokerPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rc(this, new ImgFutbrokerPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -191,9 +187,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutDeptCodePlusInfoAddOperationCompleted(object arg) {
-            if ((this.ImgFutDeptCodePlusInfoAddCompleted != null)) {
+            if ((this.rd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutDeptCodePlusInfoAddCompleted(this, new ImgFutDeptCodePlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rd(this, new ImgFutDeptCodePlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,9 +214,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutGetUploadImageAmountBrokerOperationCompleted(object arg) {
-            if ((this.ImgFutGetUploadImageAmountBrokerCompleted != null)) {
+            if ((this.re != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutGetUploadImageAmountBrokerCompleted(this, new ImgFutGetUploadImageAmountBrokerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.re(this, new ImgFutGetUploadImageAmountBrokerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -245,9 +241,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutbrokerBaseInfoPicQueryFromImgNoOperationCompleted(object arg) {
-            if ((this.ImgFutbrokerBaseInfoPicQueryFromImgNoCompleted != null)) {
+            if ((this.rf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutbrokerBaseInfoPicQueryFromImgNoCompleted(this, new ImgFutbrokerBaseInfoPicQueryFromImgNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rf(this, new ImgFutbrokerBaseInfoPicQueryFromImgNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -274,9 +270,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutbrokerBaseInfoPicQueryOperationCompleted(object arg) {
-            if ((this.ImgFutbrokerBaseInfoPicQueryCompleted != null)) {
+            if ((this.rg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutbrokerBaseInfoPicQueryCompleted(this, new ImgFutbrokerBaseInfoPicQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rg(this, new ImgFutbrokerBaseInfoPicQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -305,9 +301,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutBrokercheckUpdateOperationCompleted(object arg) {
-            if ((this.ImgFutBrokercheckUpdateCompleted != null)) {
+            if ((this.rh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutBrokercheckUpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +326,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutremoveBrokerCheckStateOperationCompleted(object arg) {
-            if ((this.ImgFutremoveBrokerCheckStateCompleted != null)) {
+            if ((this.ri != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutremoveBrokerCheckStateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ri(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -357,9 +353,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutbrokerPlusInfoDelOperationCompleted(object arg) {
-            if ((this.ImgFutbrokerPlusInfoDelCompleted != null)) {
+            if ((this.rj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImgFutbrokerPlusInfoDelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -382,9 +378,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetSalaryElementOperationCompleted(object arg) {
-            if ((this.FCSMgetSalaryElementCompleted != null)) {
+            if ((this.rk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetSalaryElementCompleted(this, new FCSMgetSalaryElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rk(this, new FCSMgetSalaryElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,9 +403,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetdefineFunctionOperationCompleted(object arg) {
-            if ((this.FCSMgetdefineFunctionCompleted != null)) {
+            if ((this.rl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetdefineFunctionCompleted(this, new FCSMgetdefineFunctionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rl(this, new FCSMgetdefineFunctionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,9 +428,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetdefineFunctionparamOperationCompleted(object arg) {
-            if ((this.FCSMgetdefineFunctionparamCompleted != null)) {
+            if ((this.rm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetdefineFunctionparamCompleted(this, new FCSMgetdefineFunctionparamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rm(this, new FCSMgetdefineFunctionparamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -457,9 +453,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetDepartmentListOperationCompleted(object arg) {
-            if ((this.FCSMgetDepartmentListCompleted != null)) {
+            if ((this.rn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetDepartmentListCompleted(this, new FCSMgetDepartmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.rn(this, new FCSMgetDepartmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -482,9 +478,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetRelTypeOperationCompleted(object arg) {
-            if ((this.FCSMgetRelTypeCompleted != null)) {
+            if ((this.ro != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetRelTypeCompleted(this, new FCSMgetRelTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ro(this, new FCSMgetRelTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -43,11 +43,11 @@ namespace Fenbevel.Services.Eldafen {
     	private void OnFCSMformulaModelDelOperationCompleted(object arg) {
     		// With no subscriber the result is dropped silently. That includes a server fault
     		// carried in Error, so nothing surfaces unless a handler is attached before the call.
-    		if ((this.FCSMformulaModelDelCompleted != null)) {
+    		if ((this.si != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
     			// A void operation returns nothing, so plain AsyncCompletedEventArgs is enough.
     			// Handlers should check Error and Cancelled before treating the delete as done.
-    			this.FCSMformulaModelDelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.si(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
 
@@ -80,11 +80,11 @@ namespace Fenbevel.Services.Eldafen {
 		}
 		
 		private void OnFCSMgetElementFormulaByIDOperationCompleted(object arg) {
-			if ((this.FCSMgetElementFormulaByIDCompleted != null)) {
+			if ((this.sj != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// The typed event args wrap invokeArgs.Results. Reading the result from them after
 				// an error rethrows that error, so check Error first.
-				this.FCSMgetElementFormulaByIDCompleted(this, new FCSMgetElementFormulaByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.sj(this, new FCSMgetElementFormulaByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -113,9 +113,9 @@ namespace Fenbevel.Services.Eldafen {
 		}
 		
 		private void OnFCSMgetElementFormulaByID_newOperationCompleted(object arg) {
-			if ((this.FCSMgetElementFormulaByID_newCompleted != null)) {
+			if ((this.sk != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.FCSMgetElementFormulaByID_newCompleted(this, new FCSMgetElementFormulaByID_newCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.sk(this, new FCSMgetElementFormulaByID_newCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -144,9 +144,9 @@ namespace Fenbevel.Services.Eldafen {
 		}
 		
 		private void OnFCSMgetMOdelFormulaByIDOperationCompleted(object arg) {
-			if ((this.FCSMgetMOdelFormulaByIDCompleted != null)) {
+			if ((this.sl != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.FCSMgetMOdelFormulaByIDCompleted(this, new FCSMgetMOdelFormulaByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.sl(this, new FCSMgetMOdelFormulaByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -171,9 +171,9 @@ namespace Fenbevel.Services.Eldafen {
 		}
 		
 		private void OnFCSMgetMOdelFormulaByID_newOperationCompleted(object arg) {
-			if ((this.FCSMgetMOdelFormulaByID_newCompleted != null)) {
+			if ((this.sm != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.FCSMgetMOdelFormulaByID_newCompleted(this, new FCSMgetMOdelFormulaByID_newCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.sm(this, new FCSMgetMOdelFormulaByID_newCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -205,9 +205,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMCustRelExamOperationCompleted(object arg) {
-    		if ((this.FCSMCustRelExamCompleted != null)) {
+    		if ((this.sn != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.FCSMCustRelExamCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.sn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -238,9 +238,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMSalaryCarryOperationCompleted(object arg) {
-    		if ((this.FCSMSalaryCarryCompleted != null)) {
+    		if ((this.so != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.FCSMSalaryCarryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.so(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -269,9 +269,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMgetSalaryTastInfoOperationCompleted(object arg) {
-    		if ((this.FCSMgetSalaryTastInfoCompleted != null)) {
+    		if ((this.sp != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.FCSMgetSalaryTastInfoCompleted(this, new FCSMgetSalaryTastInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.sp(this, new FCSMgetSalaryTastInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -304,9 +304,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMSalaryTastCarryOperationCompleted(object arg) {
-    		if ((this.FCSMSalaryTastCarryCompleted != null)) {
+    		if ((this.sq != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.FCSMSalaryTastCarryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.sq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -345,9 +345,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMSalaryTastCheckOperationCompleted(object arg) {
-    		if ((this.FCSMSalaryTastCheckCompleted != null)) {
+    		if ((this.sr != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.FCSMSalaryTastCheckCompleted(this, new FCSMSalaryTastCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.sr(this, new FCSMSalaryTastCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -372,9 +372,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMgetSalaryCheckInfoOperationCompleted(object arg) {
-    		if ((this.FCSMgetSalaryCheckInfoCompleted != null)) {
+    		if ((this.ss != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.FCSMgetSalaryCheckInfoCompleted(this, new FCSMgetSalaryCheckInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.ss(this, new FCSMgetSalaryCheckInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -403,9 +403,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMSalaryAccountOperationCompleted(object arg) {
-    		if ((this.FCSMSalaryAccountCompleted != null)) {
+    		if ((this.st != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.FCSMSalaryAccountCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.st(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -434,9 +434,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMSalaryModelSetCheckOperationCompleted(object arg) {
-    		if ((this.FCSMSalaryModelSetCheckCompleted != null)) {
+    		if ((this.su != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.FCSMSalaryModelSetCheckCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.su(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -465,9 +465,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMgetModelOperationCompleted(object arg) {
-    		if ((this.FCSMgetModelCompleted != null)) {
+    		if ((this.sv != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.FCSMgetModelCompleted(this, new FCSMgetModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.sv(this, new FCSMgetModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -494,9 +494,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMgetCustServiceParamsOperationCompleted(object arg) {
-    		if ((this.FCSMgetCustServiceParamsCompleted != null)) {
+    		if ((this.sw != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.FCSMgetCustServiceParamsCompleted(this, new FCSMgetCustServiceParamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.sw(this, new FCSMgetCustServiceParamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -535,9 +535,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMcommcheckOperationCompleted(object arg) {
-    		if ((this.FCSMcommcheckCompleted != null)) {
+    		if ((this.sx != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.FCSMcommcheckCompleted(this, new FCSMcommcheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.sx(this, new FCSMcommcheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -566,9 +566,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMgetTeamInfoByTeamIDOperationCompleted(object arg) {
-    		if ((this.FCSMgetTeamInfoByTeamIDCompleted != null)) {
+    		if ((this.sy != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.FCSMgetTeamInfoByTeamIDCompleted(this, new FCSMgetTeamInfoByTeamIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.sy(this, new FCSMgetTeamInfoByTeamIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -603,9 +603,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMSaveTeamOperationCompleted(object arg) {
-    		if ((this.FCSMSaveTeamCompleted != null)) {
+    		if ((this.sz != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.FCSMSaveTeamCompleted(this, new FCSMSaveTeamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.sz(this, new FCSMSaveTeamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	

@@ -5,15 +5,11 @@ namespace Fenbevel.Services.Eldafen {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnFCSMTeamDelOperationCompleted(object arg) {
-            if ((this.FCSMTeamDelCompleted != null)) {
+            if ((this.ta != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMTeamDelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ta(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -40,9 +36,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMaddteamuserOperationCompleted(object arg) {
-            if ((this.FCSMaddteamuserCompleted != null)) {
+            if ((this.tb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMaddteamuserCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -63,9 +59,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmEmployeeCostSaveCSOperationCompleted(object arg) {
-            if ((this.FCSMFrmEmployeeCostSaveCSCompleted != null)) {
+            if ((this.tc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMFrmEmployeeCostSaveCSCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -90,9 +86,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmEmployeeCostSaveOperationCompleted(object arg) {
-            if ((this.FCSMFrmEmployeeCostSaveCompleted != null)) {
+            if ((this.td != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMFrmEmployeeCostSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.td(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -117,9 +113,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmEmployeeCostUpdateOperationCompleted(object arg) {
-            if ((this.FCSMFrmEmployeeCostUpdateCompleted != null)) {
+            if ((this.te != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMFrmEmployeeCostUpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.te(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -140,9 +136,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmEmployeeCostDeleteOperationCompleted(object arg) {
-            if ((this.FCSMFrmEmployeeCostDeleteCompleted != null)) {
+            if ((this.tf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMFrmEmployeeCostDeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,9 +161,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmCustServerInfoSaveOperationCompleted(object arg) {
-            if ((this.FCSMFrmCustServerInfoSaveCompleted != null)) {
+            if ((this.tg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMFrmCustServerInfoSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -190,9 +186,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmCustServerInfoAddOperationCompleted(object arg) {
-            if ((this.FCSMFrmCustServerInfoAddCompleted != null)) {
+            if ((this.th != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMFrmCustServerInfoAddCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.th(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -215,9 +211,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetPeriodListOperationCompleted(object arg) {
-            if ((this.FCSMgetPeriodListCompleted != null)) {
+            if ((this.ti != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetPeriodListCompleted(this, new FCSMgetPeriodListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ti(this, new FCSMgetPeriodListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -242,9 +238,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmEmployeeCostSaveCS1OperationCompleted(object arg) {
-            if ((this.FCSMFrmEmployeeCostSaveCS1Completed != null)) {
+            if ((this.tj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMFrmEmployeeCostSaveCS1Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,9 +265,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetPeriodOperationCompleted(object arg) {
-            if ((this.FCSMgetPeriodCompleted != null)) {
+            if ((this.tk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetPeriodCompleted(this, new FCSMgetPeriodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tk(this, new FCSMgetPeriodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -294,9 +290,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnaddSqlOperationCompleted(object arg) {
-            if ((this.addSqlCompleted != null)) {
+            if ((this.tl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addSqlCompleted(this, new addSqlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tl(this, new addSqlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,9 +315,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetMarketCodeExOperationCompleted(object arg) {
-            if ((this.getMarketCodeExCompleted != null)) {
+            if ((this.tm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getMarketCodeExCompleted(this, new getMarketCodeExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tm(this, new getMarketCodeExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -344,9 +340,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmCustBatchExportOperationCompleted(object arg) {
-            if ((this.FCSMFrmCustBatchExportCompleted != null)) {
+            if ((this.tn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMFrmCustBatchExportCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -369,9 +365,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetEvalateElementOperationCompleted(object arg) {
-            if ((this.FCSMgetEvalateElementCompleted != null)) {
+            if ((this.to != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetEvalateElementCompleted(this, new FCSMgetEvalateElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.to(this, new FCSMgetEvalateElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -410,9 +406,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMEvaluateElementSaveOperationCompleted(object arg) {
-            if ((this.FCSMEvaluateElementSaveCompleted != null)) {
+            if ((this.tp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMEvaluateElementSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -437,9 +433,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetEvaluteElemtByIDOperationCompleted(object arg) {
-            if ((this.FCSMgetEvaluteElemtByIDCompleted != null)) {
+            if ((this.tq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetEvaluteElemtByIDCompleted(this, new FCSMgetEvaluteElemtByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tq(this, new FCSMgetEvaluteElemtByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -462,9 +458,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetBranchListOperationCompleted(object arg) {
-            if ((this.FCSMgetBranchListCompleted != null)) {
+            if ((this.tr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetBranchListCompleted(this, new FCSMgetBranchListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tr(this, new FCSMgetBranchListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -489,9 +485,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetEvaluteSchemeByIDOperationCompleted(object arg) {
-            if ((this.FCSMgetEvaluteSchemeByIDCompleted != null)) {
+            if ((this.ts != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetEvaluteSchemeByIDCompleted(this, new FCSMgetEvaluteSchemeByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ts(this, new FCSMgetEvaluteSchemeByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -524,9 +520,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMEvaluateSchemeSaveOperationCompleted(object arg) {
-            if ((this.FCSMEvaluateSchemeSaveCompleted != null)) {
+            if ((this.tt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMEvaluateSchemeSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -20,9 +20,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetEvaluateSchemeListOperationCompleted(object arg) {
-            if ((this.FCSMgetEvaluateSchemeListCompleted != null)) {
+            if ((this.tu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetEvaluateSchemeListCompleted(this, new FCSMgetEvaluateSchemeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tu(this, new FCSMgetEvaluateSchemeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -45,9 +45,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetEvaluateCustGroupListOperationCompleted(object arg) {
-            if ((this.FCSMgetEvaluateCustGroupListCompleted != null)) {
+            if ((this.tv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetEvaluateCustGroupListCompleted(this, new FCSMgetEvaluateCustGroupListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tv(this, new FCSMgetEvaluateCustGroupListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -72,9 +72,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetSchemeFormulaByIDOperationCompleted(object arg) {
-            if ((this.FCSMgetSchemeFormulaByIDCompleted != null)) {
+            if ((this.tw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetSchemeFormulaByIDCompleted(this, new FCSMgetSchemeFormulaByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tw(this, new FCSMgetSchemeFormulaByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -99,9 +99,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetSchemeModelOperationCompleted(object arg) {
-            if ((this.FCSMgetSchemeModelCompleted != null)) {
+            if ((this.tx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetSchemeModelCompleted(this, new FCSMgetSchemeModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tx(this, new FCSMgetSchemeModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,9 +136,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMEvaluateSchemeDetailSaveOperationCompleted(object arg) {
-            if ((this.FCSMEvaluateSchemeDetailSaveCompleted != null)) {
+            if ((this.ty != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMEvaluateSchemeDetailSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ty(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -163,9 +163,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetEvalSchemeDetailSetByIDOperationCompleted(object arg) {
-            if ((this.FCSMgetEvalSchemeDetailSetByIDCompleted != null)) {
+            if ((this.tz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetEvalSchemeDetailSetByIDCompleted(this, new FCSMgetEvalSchemeDetailSetByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tz(this, new FCSMgetEvalSchemeDetailSetByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmHWElemtValueBatchExportOperationCompleted(object arg) {
-            if ((this.FCSMFrmHWElemtValueBatchExportCompleted != null)) {
+            if ((this.ua != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMFrmHWElemtValueBatchExportCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ua(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -215,9 +215,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFormulaCheckOperationCompleted(object arg) {
-            if ((this.FCSMFormulaCheckCompleted != null)) {
+            if ((this.ub != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMFormulaCheckCompleted(this, new FCSMFormulaCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ub(this, new FCSMFormulaCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -242,9 +242,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetFormualParamsOperationCompleted(object arg) {
-            if ((this.FCSMgetFormualParamsCompleted != null)) {
+            if ((this.uc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetFormualParamsCompleted(this, new FCSMgetFormualParamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uc(this, new FCSMgetFormualParamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMEvaluateTaskStartOperationCompleted(object arg) {
-            if ((this.FCSMEvaluateTaskStartCompleted != null)) {
+            if ((this.ud != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMEvaluateTaskStartCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ud(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSystemOperLogQueryOperationCompleted(object arg) {
-            if ((this.FCSMSystemOperLogQueryCompleted != null)) {
+            if ((this.ue != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMSystemOperLogQueryCompleted(this, new FCSMSystemOperLogQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ue(this, new FCSMSystemOperLogQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -325,9 +325,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmCustGroupCustAddOperationCompleted(object arg) {
-            if ((this.FCSMFrmCustGroupCustAddCompleted != null)) {
+            if ((this.uf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMFrmCustGroupCustAddCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -352,9 +352,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmGetCustGroupCustInfoOperationCompleted(object arg) {
-            if ((this.FCSMFrmGetCustGroupCustInfoCompleted != null)) {
+            if ((this.ug != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMFrmGetCustGroupCustInfoCompleted(this, new FCSMFrmGetCustGroupCustInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ug(this, new FCSMFrmGetCustGroupCustInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,9 +379,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetCustInfoOperationCompleted(object arg) {
-            if ((this.FCSMgetCustInfoCompleted != null)) {
+            if ((this.uh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetCustInfoCompleted(this, new FCSMgetCustInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uh(this, new FCSMgetCustInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -408,9 +408,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSaveCustInfoOperationCompleted(object arg) {
-            if ((this.FCSMSaveCustInfoCompleted != null)) {
+            if ((this.ui != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMSaveCustInfoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ui(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -433,9 +433,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetLatencyCustNoOperationCompleted(object arg) {
-            if ((this.FCSMgetLatencyCustNoCompleted != null)) {
+            if ((this.uj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetLatencyCustNoCompleted(this, new FCSMgetLatencyCustNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uj(this, new FCSMgetLatencyCustNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,9 +460,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetTableCountOperationCompleted(object arg) {
-            if ((this.FCSMgetTableCountCompleted != null)) {
+            if ((this.uk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetTableCountCompleted(this, new FCSMgetTableCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uk(this, new FCSMgetTableCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -489,9 +489,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMCommProcedureUpdateOperationCompleted(object arg) {
-            if ((this.FCSMCommProcedureUpdateCompleted != null)) {
+            if ((this.ul != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMCommProcedureUpdateCompleted(this, new FCSMCommProcedureUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ul(this, new FCSMCommProcedureUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -25,11 +25,11 @@ namespace Fenbevel.Services.Eldafen {
         private void OnFCSMGetDataSetbyCommatextOperationCompleted(object arg) {
             // With no subscriber, the result and any error of the finished call are dropped
             // without notice.
-            if ((this.FCSMGetDataSetbyCommatextCompleted != null)) {
+            if ((this.um != null)) {
                 // The cast holds because this method is only ever handed to InvokeAsync as its
                 // completion callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMGetDataSetbyCommatextCompleted(this, new FCSMGetDataSetbyCommatextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.um(this, new FCSMGetDataSetbyCommatextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -73,9 +73,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMcommupdateOperationCompleted(object arg) {
-            if ((this.FCSMcommupdateCompleted != null)) {
+            if ((this.un != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMcommupdateCompleted(this, new FCSMcommupdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.un(this, new FCSMcommupdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,11 +109,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFutureCommExecOperationCompleted(object arg) {
-            if ((this.FCSMFutureCommExecCompleted != null)) {
+            if ((this.uo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation has no Results, so only Error, Cancelled and UserState are
                 // forwarded, using the plain AsyncCompletedEventArgs.
-                this.FCSMFutureCommExecCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMCustGroupUpdateOperationCompleted(object arg) {
-            if ((this.FCSMCustGroupUpdateCompleted != null)) {
+            if ((this.up != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMCustGroupUpdateCompleted(this, new FCSMCustGroupUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.up(this, new FCSMCustGroupUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -190,9 +190,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetCustGroupCodeOperationCompleted(object arg) {
-            if ((this.FCSMgetCustGroupCodeCompleted != null)) {
+            if ((this.uq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetCustGroupCodeCompleted(this, new FCSMgetCustGroupCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uq(this, new FCSMgetCustGroupCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -224,9 +224,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetCustGroupInfoOperationCompleted(object arg) {
-            if ((this.FCSMgetCustGroupInfoCompleted != null)) {
+            if ((this.ur != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetCustGroupInfoCompleted(this, new FCSMgetCustGroupInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ur(this, new FCSMgetCustGroupInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -259,9 +259,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetCustGroupInfo1OperationCompleted(object arg) {
-            if ((this.FCSMgetCustGroupInfo1Completed != null)) {
+            if ((this.us != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetCustGroupInfo1Completed(this, new FCSMgetCustGroupInfo1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.us(this, new FCSMgetCustGroupInfo1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -296,9 +296,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetCustGroupInfo2OperationCompleted(object arg) {
-            if ((this.FCSMgetCustGroupInfo2Completed != null)) {
+            if ((this.ut != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetCustGroupInfo2Completed(this, new FCSMgetCustGroupInfo2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ut(this, new FCSMgetCustGroupInfo2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +330,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetCustGroupRelCountOperationCompleted(object arg) {
-            if ((this.FCSMgetCustGroupRelCountCompleted != null)) {
+            if ((this.uu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FCSMgetCustGroupRelCountCompleted(this, new FCSMgetCustGroupRelCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uu(this, new FCSMgetCustGroupRelCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -360,11 +360,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMdelCustGroupOperationCompleted(object arg) {
-            if ((this.FCSMdelCustGroupCompleted != null)) {
+            if ((this.uv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Like the other void operation, only error and cancellation state reach the
                 // handler.
-                this.FCSMdelCustGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -393,9 +393,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetShowListOperationCompleted(object arg) {
-            if ((this.SCRMgetShowListCompleted != null)) {
+            if ((this.uw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetShowListCompleted(this, new SCRMgetShowListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uw(this, new SCRMgetShowListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -425,9 +425,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetDeptLimitOperationCompleted(object arg) {
-            if ((this.SCRMgetDeptLimitCompleted != null)) {
+            if ((this.ux != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetDeptLimitCompleted(this, new SCRMgetDeptLimitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ux(this, new SCRMgetDeptLimitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -456,9 +456,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetUserByDeptOperationCompleted(object arg) {
-            if ((this.CRMCommFuncgetUserByDeptCompleted != null)) {
+            if ((this.uy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CRMCommFuncgetUserByDeptCompleted(this, new CRMCommFuncgetUserByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uy(this, new CRMCommFuncgetUserByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -488,9 +488,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnGetDeptListByUserOperationCompleted(object arg) {
-            if ((this.GetDeptListByUserCompleted != null)) {
+            if ((this.uz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDeptListByUserCompleted(this, new GetDeptListByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uz(this, new GetDeptListByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -520,9 +520,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetBranchTreeByUserOperationCompleted(object arg) {
-            if ((this.CRMCommFuncgetBranchTreeByUserCompleted != null)) {
+            if ((this.va != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CRMCommFuncgetBranchTreeByUserCompleted(this, new CRMCommFuncgetBranchTreeByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.va(this, new CRMCommFuncgetBranchTreeByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -550,9 +550,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetNetTreeByUserOperationCompleted(object arg) {
-            if ((this.CRMCommFuncgetNetTreeByUserCompleted != null)) {
+            if ((this.vb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CRMCommFuncgetNetTreeByUserCompleted(this, new CRMCommFuncgetNetTreeByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vb(this, new CRMCommFuncgetNetTreeByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -580,9 +580,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetUserDeptOperationCompleted(object arg) {
-            if ((this.SCRMgetUserDeptCompleted != null)) {
+            if ((this.vc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetUserDeptCompleted(this, new SCRMgetUserDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vc(this, new SCRMgetUserDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -612,9 +612,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnGetBrokerListByDeptOperationCompleted(object arg) {
-            if ((this.GetBrokerListByDeptCompleted != null)) {
+            if ((this.vd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetBrokerListByDeptCompleted(this, new GetBrokerListByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vd(this, new GetBrokerListByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

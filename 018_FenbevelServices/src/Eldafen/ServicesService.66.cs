@@ -7,15 +7,11 @@ namespace Fenbevel.Services.Eldafen {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnSCRMUserInfoManageAddGetDeptListOperationCompleted(object arg) {
-            if ((this.SCRMUserInfoManageAddGetDeptListCompleted != null)) {
+            if ((this.vw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMUserInfoManageAddGetDeptListCompleted(this, new SCRMUserInfoManageAddGetDeptListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vw(this, new SCRMUserInfoManageAddGetDeptListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -45,9 +41,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMUserInfoManageAddGetRoleListOperationCompleted(object arg) {
-            if ((this.SCRMUserInfoManageAddGetRoleListCompleted != null)) {
+            if ((this.vx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMUserInfoManageAddGetRoleListCompleted(this, new SCRMUserInfoManageAddGetRoleListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vx(this, new SCRMUserInfoManageAddGetRoleListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -98,9 +94,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMUserInfoManageAddSaveOperationCompleted(object arg) {
-            if ((this.SCRMUserInfoManageAddSaveCompleted != null)) {
+            if ((this.vy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMUserInfoManageAddSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -128,9 +124,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMUserInfoManageCustRangeSetGetRangeListOperationCompleted(object arg) {
-            if ((this.SCRMUserInfoManageCustRangeSetGetRangeListCompleted != null)) {
+            if ((this.vz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMUserInfoManageCustRangeSetGetRangeListCompleted(this, new SCRMUserInfoManageCustRangeSetGetRangeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.vz(this, new SCRMUserInfoManageCustRangeSetGetRangeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,9 +156,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMUserInfoManageCustRangeSetSaveOperationCompleted(object arg) {
-            if ((this.SCRMUserInfoManageCustRangeSetSaveCompleted != null)) {
+            if ((this.wa != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMUserInfoManageCustRangeSetSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.wa(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -25,26 +25,6 @@ namespace Fenbevel.Services.Eldafen {
 
         private System.Threading.SendOrPostCallback SCRMClientLostManageAddGetInfoOperationCompleted;
 
-        public event SCRMClientGroupAddClientFromOtherGroupGetInfoCompletedEventHandler SCRMClientGroupAddClientFromOtherGroupGetInfoCompleted;
-        
-        public event SCRMClientGroupAddClientFromOtherGroupSaveCompletedEventHandler SCRMClientGroupAddClientFromOtherGroupSaveCompleted;
-        
-        public event SCRMCustGroupFinaServAddCompletedEventHandler SCRMCustGroupFinaServAddCompleted;
-        
-        public event SCRMCustGroupVistAddSaveCompletedEventHandler SCRMCustGroupVistAddSaveCompleted;
-        
-        public event SCRMCustGroupConsultAddSaveCompletedEventHandler SCRMCustGroupConsultAddSaveCompleted;
-        
-        public event SCRMLatentCustAddCompletedEventHandler SCRMLatentCustAddCompleted;
-        
-        public event SCRMLatentOrganAddCompletedEventHandler SCRMLatentOrganAddCompleted;
-        
-        public event SCRMLatentCustEditCompletedEventHandler SCRMLatentCustEditCompleted;
-        
-        public event SCRMLatentOrganEditCompletedEventHandler SCRMLatentOrganEditCompleted;
-
-        public event SCRMClientLostManageAddGetInfoCompletedEventHandler SCRMClientLostManageAddGetInfoCompleted;
-
         /// <summary>
         /// Raises the GetInfo event with the raw result array. The typed event-args class reads its
         /// value from invokeArgs.Results. Nothing happens if no handler is attached.

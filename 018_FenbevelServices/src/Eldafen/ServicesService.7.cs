@@ -7,10 +7,6 @@ namespace Fenbevel.Services.Eldafen {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         private static void SubscribeHandler<T>(ref T field, T value) where T : class {
@@ -33,43 +29,7 @@ namespace Fenbevel.Services.Eldafen {
             } while ((object)current != (object)expected);
         }
 
-        /// <remarks/>
-        public event SaveItemKeyWordsCompletedEventHandler SaveItemKeyWordsCompleted {
-            add { SubscribeHandler(ref jf, value); }
-            remove { UnsubscribeHandler(ref jf, value); }
-        }
-
         
-        /// <remarks/>
-        public event workflowFileCompletedEventHandler workflowFileCompleted {
-            add { SubscribeHandler(ref jg, value); }
-            remove { UnsubscribeHandler(ref jg, value); }
-        }
-
-        /// <remarks/>
-        public event ruleSearchCompletedEventHandler ruleSearchCompleted {
-            add { SubscribeHandler(ref jh, value); }
-            remove { UnsubscribeHandler(ref jh, value); }
-        }
-
-        /// <remarks/>
-        public event relSearchCompletedEventHandler relSearchCompleted {
-            add { SubscribeHandler(ref ji, value); }
-            remove { UnsubscribeHandler(ref ji, value); }
-        }
-
-        /// <remarks/>
-        public event getCheckTopTypeCompletedEventHandler getCheckTopTypeCompleted {
-            add { SubscribeHandler(ref jj, value); }
-            remove { UnsubscribeHandler(ref jj, value); }
-        }
-
-        /// <remarks/>
-        public event getCheckAllSecTypeCompletedEventHandler getCheckAllSecTypeCompleted {
-            add { SubscribeHandler(ref jk, value); }
-            remove { UnsubscribeHandler(ref jk, value); }
-        }
-
         /// <remarks/>
         public event getCheckSecTypeCompletedEventHandler getCheckSecTypeCompleted {
             add { SubscribeHandler(ref jl, value); }

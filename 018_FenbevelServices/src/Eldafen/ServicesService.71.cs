@@ -93,11 +93,11 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         private void OnSCRMCustComplainUpdateOperationCompleted(object arg) {
             // If no handler is attached, the result is dropped, including any error.
-            if ((this.SCRMCustComplainUpdateCompleted != null)) {
+            if ((this.za != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Update returns void, so only the error, the cancelled flag and the user state
                 // are forwarded, with no result payload.
-                this.SCRMCustComplainUpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.za(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -167,9 +167,9 @@ namespace Fenbevel.Services.Eldafen {
         /// unnoticed.
         /// </summary>
         private void OnSCRMCustServiceInfoAddOperationCompleted(object arg) {
-            if ((this.SCRMCustServiceInfoAddCompleted != null)) {
+            if ((this.zb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMCustServiceInfoAddCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.zb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -208,9 +208,9 @@ namespace Fenbevel.Services.Eldafen {
         /// decoded byte array from the custom event args.
         /// </summary>
         private void OnSCRMGetInfoServByIdOperationCompleted(object arg) {
-            if ((this.SCRMGetInfoServByIdCompleted != null)) {
+            if ((this.zc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetInfoServByIdCompleted(this, new SCRMGetInfoServByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.zc(this, new SCRMGetInfoServByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -271,9 +271,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMCustServiceInfoUpdateOperationCompleted(object arg) {
-            if ((this.SCRMCustServiceInfoUpdateCompleted != null)) {
+            if ((this.zd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMCustServiceInfoUpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.zd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -335,9 +335,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Void result: only the error, the cancelled flag and the state are forwarded.
         /// </summary>
         private void OnSCRMCustReqAddOperationCompleted(object arg) {
-            if ((this.SCRMCustReqAddCompleted != null)) {
+            if ((this.ze != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMCustReqAddCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ze(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -373,9 +373,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Results are passed through so the handler can read the byte array.
         /// </summary>
         private void OnSCRMGetCustReqByIdOperationCompleted(object arg) {
-            if ((this.SCRMGetCustReqByIdCompleted != null)) {
+            if ((this.zf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetCustReqByIdCompleted(this, new SCRMGetCustReqByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.zf(this, new SCRMGetCustReqByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -433,9 +433,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMCustReqUpdateOperationCompleted(object arg) {
-            if ((this.SCRMCustReqUpdateCompleted != null)) {
+            if ((this.zg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMCustReqUpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.zg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -507,9 +507,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Errors surface only through this event.
         /// </summary>
         private void OnSCRMCustFinaServAddOperationCompleted(object arg) {
-            if ((this.SCRMCustFinaServAddCompleted != null)) {
+            if ((this.zh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMCustFinaServAddCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.zh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -578,9 +578,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMCustFinaServUpdOperationCompleted(object arg) {
-            if ((this.SCRMCustFinaServUpdCompleted != null)) {
+            if ((this.zi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMCustFinaServUpdCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.zi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -612,9 +612,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetCustFinaServDetailByIdOperationCompleted(object arg) {
-            if ((this.SCRMGetCustFinaServDetailByIdCompleted != null)) {
+            if ((this.zj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetCustFinaServDetailByIdCompleted(this, new SCRMGetCustFinaServDetailByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.zj(this, new SCRMGetCustFinaServDetailByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -647,9 +647,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetTaskWorkSubTypeListOperationCompleted(object arg) {
-            if ((this.SCRMGetTaskWorkSubTypeListCompleted != null)) {
+            if ((this.zk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetTaskWorkSubTypeListCompleted(this, new SCRMGetTaskWorkSubTypeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.zk(this, new SCRMGetTaskWorkSubTypeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -704,9 +704,9 @@ namespace Fenbevel.Services.Eldafen {
         /// With no subscriber, a failed task creation is silently ignored.
         /// </summary>
         private void OnSCRMTaskWorkAddSaveOperationCompleted(object arg) {
-            if ((this.SCRMTaskWorkAddSaveCompleted != null)) {
+            if ((this.zl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMTaskWorkAddSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.zl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -37,14 +37,14 @@ namespace Fenbevel.Services.Eldafen {
         private void OnSCRMGetTaskWorkByIdOperationCompleted(object arg) {
             // With no subscriber the outcome is dropped without notice, and that includes any
             // server or transport error in invokeArgs.Error.
-            if ((this.SCRMGetTaskWorkByIdCompleted != null)) {
+            if ((this.zm != null)) {
                 // The protocol base class always hands this callback an InvokeCompletedEventArgs,
                 // so the cast does not need a type check.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The results array, error, cancel flag and userState go to the typed event args
                 // unchanged. Subscribers should check Error and Cancelled before reading the
                 // result.
-                this.SCRMGetTaskWorkByIdCompleted(this, new SCRMGetTaskWorkByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.zm(this, new SCRMGetTaskWorkByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -104,9 +104,9 @@ namespace Fenbevel.Services.Eldafen {
         /// error, cancel flag and userState.
         /// </summary>
         private void OnSCRMTaskWorkUpdateSaveOperationCompleted(object arg) {
-            if ((this.SCRMTaskWorkUpdateSaveCompleted != null)) {
+            if ((this.zn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMTaskWorkUpdateSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.zn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -145,9 +145,9 @@ namespace Fenbevel.Services.Eldafen {
         /// no handler goes unseen.
         /// </summary>
         private void OnSCRMTaskCustAddSaveOperationCompleted(object arg) {
-            if ((this.SCRMTaskCustAddSaveCompleted != null)) {
+            if ((this.zo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMTaskCustAddSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.zo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

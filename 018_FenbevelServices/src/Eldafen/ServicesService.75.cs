@@ -154,9 +154,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsavePlanAnalyerOperationCompleted(object arg) {
-            if ((this.savePlanAnalyerCompleted != null)) {
+            if ((this.abo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.savePlanAnalyerCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.abo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -187,9 +187,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsavePlanCustOperationCompleted(object arg) {
-            if ((this.savePlanCustCompleted != null)) {
+            if ((this.abp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.savePlanCustCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.abp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -229,9 +229,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveCommisAdjustOperationCompleted(object arg) {
-            if ((this.saveCommisAdjustCompleted != null)) {
+            if ((this.abq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.saveCommisAdjustCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.abq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,9 +260,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetUserByDeptAndUseridOperationCompleted(object arg) {
-            if ((this.getUserByDeptAndUseridCompleted != null)) {
+            if ((this.abr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUserByDeptAndUseridCompleted(this, new getUserByDeptAndUseridCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.abr(this, new getUserByDeptAndUseridCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -289,9 +289,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetVIPCompanyOperationCompleted(object arg) {
-            if ((this.getVIPCompanyCompleted != null)) {
+            if ((this.abs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getVIPCompanyCompleted(this, new getVIPCompanyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.abs(this, new getVIPCompanyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -320,9 +320,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetVIPListOperationCompleted(object arg) {
-            if ((this.getVIPListCompleted != null)) {
+            if ((this.abt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getVIPListCompleted(this, new getVIPListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.abt(this, new getVIPListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -350,9 +350,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCommisAdjustInfoOperationCompleted(object arg) {
-            if ((this.getCommisAdjustInfoCompleted != null)) {
+            if ((this.abu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCommisAdjustInfoCompleted(this, new getCommisAdjustInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.abu(this, new getCommisAdjustInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -375,9 +375,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetEntryDefOperationCompleted(object arg) {
-            if ((this.getEntryDefCompleted != null)) {
+            if ((this.abv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getEntryDefCompleted(this, new getEntryDefCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.abv(this, new getEntryDefCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -400,9 +400,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetUserDataAnalysisSystemOperationCompleted(object arg) {
-            if ((this.getUserDataAnalysisSystemCompleted != null)) {
+            if ((this.abw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUserDataAnalysisSystemCompleted(this, new getUserDataAnalysisSystemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.abw(this, new getUserDataAnalysisSystemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -454,11 +454,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveBonusEmpCustOperationCompleted(object arg) {
-            if ((this.saveBonusEmpCustCompleted != null)) {
+            if ((this.abx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Completion of a bonus save carries no data. Error tells the handler whether the
                 // record was written, and Cancelled tells it whether the call was abandoned first.
-                this.saveBonusEmpCustCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.abx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -485,11 +485,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetDataAnalysisInfoByIDOperationCompleted(object arg) {
-            if ((this.getDataAnalysisInfoByIDCompleted != null)) {
+            if ((this.aby != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raised on the captured context like the other completions. The bytes are reached
                 // only through the typed args, which refuse access after an error.
-                this.getDataAnalysisInfoByIDCompleted(this, new getDataAnalysisInfoByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aby(this, new getDataAnalysisInfoByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -514,9 +514,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetOftaListOperationCompleted(object arg) {
-            if ((this.getOftaListCompleted != null)) {
+            if ((this.abz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getOftaListCompleted(this, new getOftaListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.abz(this, new getOftaListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -541,9 +541,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetVipCompanyByIDOperationCompleted(object arg) {
-            if ((this.getVipCompanyByIDCompleted != null)) {
+            if ((this.aca != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getVipCompanyByIDCompleted(this, new getVipCompanyByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aca(this, new getVipCompanyByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -568,9 +568,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetVipListByIDOperationCompleted(object arg) {
-            if ((this.getVipListByIDCompleted != null)) {
+            if ((this.acb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getVipListByIDCompleted(this, new getVipListByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.acb(this, new getVipListByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -597,9 +597,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetLinkWayFromListOperationCompleted(object arg) {
-            if ((this.getLinkWayFromListCompleted != null)) {
+            if ((this.acc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLinkWayFromListCompleted(this, new getLinkWayFromListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.acc(this, new getLinkWayFromListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -630,9 +630,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetVipListByCompanyOperationCompleted(object arg) {
-            if ((this.getVipListByCompanyCompleted != null)) {
+            if ((this.acd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getVipListByCompanyCompleted(this, new getVipListByCompanyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.acd(this, new getVipListByCompanyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

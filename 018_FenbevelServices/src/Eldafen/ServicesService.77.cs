@@ -1,8 +1,4 @@
 namespace Fenbevel.Services.Eldafen {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://SecuritiesCrmManage.service.fenbevel.com", ResponseNamespace="http://127.0.0.1:8099/eldafen/services/Services")]
@@ -24,9 +20,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetAXIndexFirstPagInfoNumOperationCompleted(object arg) {
-            if ((this.SCRMgetAXIndexFirstPagInfoNumCompleted != null)) {
+            if ((this.ack != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetAXIndexFirstPagInfoNumCompleted(this, new SCRMgetAXIndexFirstPagInfoNumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ack(this, new SCRMgetAXIndexFirstPagInfoNumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -51,9 +47,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetAXIndexDetailInfoOperationCompleted(object arg) {
-            if ((this.SCRMgetAXIndexDetailInfoCompleted != null)) {
+            if ((this.acl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetAXIndexDetailInfoCompleted(this, new SCRMgetAXIndexDetailInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.acl(this, new SCRMgetAXIndexDetailInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -78,9 +74,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetAXAllCustTypeNumOperationCompleted(object arg) {
-            if ((this.SCRMgetAXAllCustTypeNumCompleted != null)) {
+            if ((this.acm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetAXAllCustTypeNumCompleted(this, new SCRMgetAXAllCustTypeNumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.acm(this, new SCRMgetAXAllCustTypeNumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,9 +103,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetAXCustListOperationCompleted(object arg) {
-            if ((this.SCRMgetAXCustListCompleted != null)) {
+            if ((this.acn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetAXCustListCompleted(this, new SCRMgetAXCustListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.acn(this, new SCRMgetAXCustListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,9 +130,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetWorkTaskChildNoteAXOperationCompleted(object arg) {
-            if ((this.SCRMGetWorkTaskChildNoteAXCompleted != null)) {
+            if ((this.SCRMGetWorkTaskChildNoteAXCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetWorkTaskChildNoteAXCompleted(this, new SCRMGetWorkTaskChildNoteAXCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetWorkTaskChildNoteAXCompletedEvent(this, new SCRMGetWorkTaskChildNoteAXCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,9 +161,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnMainIndexFrmWorkTaskAXOperationCompleted(object arg) {
-            if ((this.MainIndexFrmWorkTaskAXCompleted != null)) {
+            if ((this.MainIndexFrmWorkTaskAXCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MainIndexFrmWorkTaskAXCompleted(this, new MainIndexFrmWorkTaskAXCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MainIndexFrmWorkTaskAXCompletedEvent(this, new MainIndexFrmWorkTaskAXCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,9 +188,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnMainIndexFrmWorkServiceAXOperationCompleted(object arg) {
-            if ((this.MainIndexFrmWorkServiceAXCompleted != null)) {
+            if ((this.MainIndexFrmWorkServiceAXCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MainIndexFrmWorkServiceAXCompleted(this, new MainIndexFrmWorkServiceAXCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MainIndexFrmWorkServiceAXCompletedEvent(this, new MainIndexFrmWorkServiceAXCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,9 +215,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnMainIndexFrmWorkComplainAXOperationCompleted(object arg) {
-            if ((this.MainIndexFrmWorkComplainAXCompleted != null)) {
+            if ((this.MainIndexFrmWorkComplainAXCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MainIndexFrmWorkComplainAXCompleted(this, new MainIndexFrmWorkComplainAXCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MainIndexFrmWorkComplainAXCompletedEvent(this, new MainIndexFrmWorkComplainAXCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -246,9 +242,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnMainIndexTaskNumAXOperationCompleted(object arg) {
-            if ((this.MainIndexTaskNumAXCompleted != null)) {
+            if ((this.MainIndexTaskNumAXCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MainIndexTaskNumAXCompleted(this, new MainIndexTaskNumAXCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.MainIndexTaskNumAXCompletedEvent(this, new MainIndexTaskNumAXCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,9 +269,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetAlterTypeAndNumAXOperationCompleted(object arg) {
-            if ((this.SCRMGetAlterTypeAndNumAXCompleted != null)) {
+            if ((this.SCRMGetAlterTypeAndNumAXCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetAlterTypeAndNumAXCompleted(this, new SCRMGetAlterTypeAndNumAXCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetAlterTypeAndNumAXCompletedEvent(this, new SCRMGetAlterTypeAndNumAXCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -300,9 +296,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetFirstpageStockListOperationCompleted(object arg) {
-            if ((this.SCRMGetFirstpageStockListCompleted != null)) {
+            if ((this.SCRMGetFirstpageStockListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetFirstpageStockListCompleted(this, new SCRMGetFirstpageStockListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetFirstpageStockListCompletedEvent(this, new SCRMGetFirstpageStockListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -327,9 +323,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetFirstpageStockInfoOperationCompleted(object arg) {
-            if ((this.SCRMGetFirstpageStockInfoCompleted != null)) {
+            if ((this.SCRMGetFirstpageStockInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetFirstpageStockInfoCompleted(this, new SCRMGetFirstpageStockInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetFirstpageStockInfoCompletedEvent(this, new SCRMGetFirstpageStockInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -354,9 +350,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetCustImageURLOperationCompleted(object arg) {
-            if ((this.SCRMGetCustImageURLCompleted != null)) {
+            if ((this.SCRMGetCustImageURLCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetCustImageURLCompleted(this, new SCRMGetCustImageURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetCustImageURLCompletedEvent(this, new SCRMGetCustImageURLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,9 +375,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetMainIndexDLLOperationCompleted(object arg) {
-            if ((this.SCRMGetMainIndexDLLCompleted != null)) {
+            if ((this.SCRMGetMainIndexDLLCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetMainIndexDLLCompleted(this, new SCRMGetMainIndexDLLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetMainIndexDLLCompletedEvent(this, new SCRMGetMainIndexDLLCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -406,9 +402,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetProfitAXOperationCompleted(object arg) {
-            if ((this.SCRMGetProfitAXCompleted != null)) {
+            if ((this.SCRMGetProfitAXCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetProfitAXCompleted(this, new SCRMGetProfitAXCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetProfitAXCompletedEvent(this, new SCRMGetProfitAXCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -433,9 +429,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetWorkTaskAXOperationCompleted(object arg) {
-            if ((this.SCRMGetWorkTaskAXCompleted != null)) {
+            if ((this.SCRMGetWorkTaskAXCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetWorkTaskAXCompleted(this, new SCRMGetWorkTaskAXCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetWorkTaskAXCompletedEvent(this, new SCRMGetWorkTaskAXCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,9 +456,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetMyCustGTOperationCompleted(object arg) {
-            if ((this.SCRMGetMyCustGTCompleted != null)) {
+            if ((this.SCRMGetMyCustGTCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetMyCustGTCompleted(this, new SCRMGetMyCustGTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetMyCustGTCompletedEvent(this, new SCRMGetMyCustGTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -487,9 +483,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetUserBaseInfoByIdGTOperationCompleted(object arg) {
-            if ((this.SCRMGetUserBaseInfoByIdGTCompleted != null)) {
+            if ((this.SCRMGetUserBaseInfoByIdGTCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetUserBaseInfoByIdGTCompleted(this, new SCRMGetUserBaseInfoByIdGTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetUserBaseInfoByIdGTCompletedEvent(this, new SCRMGetUserBaseInfoByIdGTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

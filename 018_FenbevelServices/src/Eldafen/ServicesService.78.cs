@@ -8,10 +8,6 @@ using System.Xml.Serialization;
 #pragma warning disable 1591
 
 namespace Fenbevel.Services.Eldafen {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://SecuritiesCrmManage.service.fenbevel.com", ResponseNamespace="http://127.0.0.1:8099/eldafen/services/Services")]
@@ -35,9 +31,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetUserWorkGTOperationCompleted(object arg) {
-            if ((this.SCRMGetUserWorkGTCompleted != null)) {
+            if ((this.SCRMGetUserWorkGTCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetUserWorkGTCompleted(this, new SCRMGetUserWorkGTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetUserWorkGTCompletedEvent(this, new SCRMGetUserWorkGTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -62,9 +58,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetCatalogueOperationCompleted(object arg) {
-            if ((this.SCRMGetCatalogueCompleted != null)) {
+            if ((this.SCRMGetCatalogueCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetCatalogueCompleted(this, new SCRMGetCatalogueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetCatalogueCompletedEvent(this, new SCRMGetCatalogueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -89,9 +85,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetMyMsgOperationCompleted(object arg) {
-            if ((this.SCRMGetMyMsgCompleted != null)) {
+            if ((this.SCRMGetMyMsgCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetMyMsgCompleted(this, new SCRMGetMyMsgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetMyMsgCompletedEvent(this, new SCRMGetMyMsgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -116,9 +112,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetLatentCustOperationCompleted(object arg) {
-            if ((this.SCRMGetLatentCustCompleted != null)) {
+            if ((this.SCRMGetLatentCustCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetLatentCustCompleted(this, new SCRMGetLatentCustCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetLatentCustCompletedEvent(this, new SCRMGetLatentCustCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -143,9 +139,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetMyTeamGTOperationCompleted(object arg) {
-            if ((this.SCRMGetMyTeamGTCompleted != null)) {
+            if ((this.SCRMGetMyTeamGTCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetMyTeamGTCompleted(this, new SCRMGetMyTeamGTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetMyTeamGTCompletedEvent(this, new SCRMGetMyTeamGTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -170,9 +166,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetLinkGTOperationCompleted(object arg) {
-            if ((this.SCRMGetLinkGTCompleted != null)) {
+            if ((this.SCRMGetLinkGTCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetLinkGTCompleted(this, new SCRMGetLinkGTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetLinkGTCompletedEvent(this, new SCRMGetLinkGTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -211,9 +207,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsavebpvoucherfileOperationCompleted(object arg) {
-            if ((this.savebpvoucherfileCompleted != null)) {
+            if ((this.savebpvoucherfileCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.savebpvoucherfileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.savebpvoucherfileCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -240,9 +236,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetbpDeptOperationCompleted(object arg) {
-            if ((this.getbpDeptCompleted != null)) {
+            if ((this.getbpDeptCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getbpDeptCompleted(this, new getbpDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getbpDeptCompletedEvent(this, new getbpDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +261,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetbpmonthandbrokertypeOperationCompleted(object arg) {
-            if ((this.getbpmonthandbrokertypeCompleted != null)) {
+            if ((this.getbpmonthandbrokertypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getbpmonthandbrokertypeCompleted(this, new getbpmonthandbrokertypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getbpmonthandbrokertypeCompletedEvent(this, new getbpmonthandbrokertypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -290,9 +286,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetbpbatchnoOperationCompleted(object arg) {
-            if ((this.getbpbatchnoCompleted != null)) {
+            if ((this.getbpbatchnoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getbpbatchnoCompleted(this, new getbpbatchnoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getbpbatchnoCompletedEvent(this, new getbpbatchnoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -323,9 +319,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetbpbrokerinfoOperationCompleted(object arg) {
-            if ((this.getbpbrokerinfoCompleted != null)) {
+            if ((this.getbpbrokerinfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getbpbrokerinfoCompleted(this, new getbpbrokerinfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getbpbrokerinfoCompletedEvent(this, new getbpbrokerinfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -350,9 +346,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetBPFileContentOperationCompleted(object arg) {
-            if ((this.getBPFileContentCompleted != null)) {
+            if ((this.ado != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getBPFileContentCompleted(this, new getBPFileContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ado(this, new getBPFileContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -377,9 +373,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetTemplateFileOperationCompleted(object arg) {
-            if ((this.SCRMGetTemplateFileCompleted != null)) {
+            if ((this.adp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetTemplateFileCompleted(this, new SCRMGetTemplateFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adp(this, new SCRMGetTemplateFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -402,9 +398,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void Ongen_commonquery_sp_paramsOperationCompleted(object arg) {
-            if ((this.gen_commonquery_sp_paramsCompleted != null)) {
+            if ((this.adq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gen_commonquery_sp_paramsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -431,9 +427,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void Ongen_buttonOperationCompleted(object arg) {
-            if ((this.gen_buttonCompleted != null)) {
+            if ((this.adr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gen_buttonCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -458,9 +454,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void Ongen_proc_paramsOperationCompleted(object arg) {
-            if ((this.gen_proc_paramsCompleted != null)) {
+            if ((this.ads != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gen_proc_paramsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ads(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -489,9 +485,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetprocparamsOperationCompleted(object arg) {
-            if ((this.getprocparamsCompleted != null)) {
+            if ((this.adt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getprocparamsCompleted(this, new getprocparamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adt(this, new getprocparamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -518,9 +514,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngettablecolumnOperationCompleted(object arg) {
-            if ((this.gettablecolumnCompleted != null)) {
+            if ((this.adu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gettablecolumnCompleted(this, new gettablecolumnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adu(this, new gettablecolumnCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -543,9 +539,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void Ongen_proc_out_paramsOperationCompleted(object arg) {
-            if ((this.gen_proc_out_paramsCompleted != null)) {
+            if ((this.adv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gen_proc_out_paramsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -7,10 +7,6 @@ namespace Fenbevel.Services.Eldafen {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -23,9 +19,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void Ongen_table_fieldOperationCompleted(object arg) {
-            if ((this.gen_table_fieldCompleted != null)) {
+            if ((this.adw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gen_table_fieldCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -51,9 +47,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void Ongen_input_fieldOperationCompleted(object arg) {
-            if ((this.gen_input_fieldCompleted != null)) {
+            if ((this.adx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gen_input_fieldCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -83,9 +79,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMPasswordSendOperationCompleted(object arg) {
-            if ((this.SCRMPasswordSendCompleted != null)) {
+            if ((this.ady != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMPasswordSendCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ady(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -129,9 +125,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnUserInfofrmOASaveOperationCompleted(object arg) {
-            if ((this.UserInfofrmOASaveCompleted != null)) {
+            if ((this.adz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UserInfofrmOASaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.adz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -167,9 +163,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetCustCreditInofOperationCompleted(object arg) {
-            if ((this.SCRMGetCustCreditInofCompleted != null)) {
+            if ((this.aea != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetCustCreditInofCompleted(this, new SCRMGetCustCreditInofCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aea(this, new SCRMGetCustCreditInofCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -197,9 +193,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetCustCertificateOperationCompleted(object arg) {
-            if ((this.SCRMGetCustCertificateCompleted != null)) {
+            if ((this.aeb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetCustCertificateCompleted(this, new SCRMGetCustCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aeb(this, new SCRMGetCustCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +221,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetSalaryElementOperationCompleted(object arg) {
-            if ((this.SCRMgetSalaryElementCompleted != null)) {
+            if ((this.aec != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetSalaryElementCompleted(this, new SCRMgetSalaryElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aec(this, new SCRMgetSalaryElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -253,9 +249,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetSalaryModelListOperationCompleted(object arg) {
-            if ((this.SCRMgetSalaryModelListCompleted != null)) {
+            if ((this.aed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetSalaryModelListCompleted(this, new SCRMgetSalaryModelListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aed(this, new SCRMgetSalaryModelListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,9 +277,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetExamModelListOperationCompleted(object arg) {
-            if ((this.SCRMgetExamModelListCompleted != null)) {
+            if ((this.aee != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetExamModelListCompleted(this, new SCRMgetExamModelListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aee(this, new SCRMgetExamModelListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -323,9 +319,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMSalaryElementSaveOperationCompleted(object arg) {
-            if ((this.SCRMSalaryElementSaveCompleted != null)) {
+            if ((this.aef != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMSalaryElementSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aef(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,9 +361,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMSalaryModelSaveOperationCompleted(object arg) {
-            if ((this.SCRMSalaryModelSaveCompleted != null)) {
+            if ((this.aeg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMSalaryModelSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aeg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -419,9 +415,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMSalaryExamSaveOperationCompleted(object arg) {
-            if ((this.SCRMSalaryExamSaveCompleted != null)) {
+            if ((this.aeh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMSalaryExamSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aeh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -466,9 +462,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMSalaryExamSave1OperationCompleted(object arg) {
-            if ((this.SCRMSalaryExamSave1Completed != null)) {
+            if ((this.aei != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMSalaryExamSave1Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aei(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -504,9 +500,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetSalaryModelParamsOperationCompleted(object arg) {
-            if ((this.SCRMgetSalaryModelParamsCompleted != null)) {
+            if ((this.aej != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetSalaryModelParamsCompleted(this, new SCRMgetSalaryModelParamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aej(this, new SCRMgetSalaryModelParamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -542,9 +538,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetExamModelStandOperationCompleted(object arg) {
-            if ((this.SCRMgetExamModelStandCompleted != null)) {
+            if ((this.aek != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetExamModelStandCompleted(this, new SCRMgetExamModelStandCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aek(this, new SCRMgetExamModelStandCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -9,16 +9,12 @@ namespace Fenbevel.Services.Eldafen {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnSCRMgetExamModelStand1OperationCompleted(object arg) {
-            if ((this.SCRMgetExamModelStand1Completed != null)) {
+            if ((this.ael != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetExamModelStand1Completed(this, new SCRMgetExamModelStand1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ael(this, new SCRMgetExamModelStand1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -52,9 +48,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetDeptSalaryModelParamsSpecialDetailOperationCompleted(object arg) {
-            if ((this.SCRMgetDeptSalaryModelParamsSpecialDetailCompleted != null)) {
+            if ((this.aem != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetDeptSalaryModelParamsSpecialDetailCompleted(this, new SCRMgetDeptSalaryModelParamsSpecialDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aem(this, new SCRMgetDeptSalaryModelParamsSpecialDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -90,9 +86,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMDeptSalaryModelSetSaveOperationCompleted(object arg) {
-            if ((this.SCRMDeptSalaryModelSetSaveCompleted != null)) {
+            if ((this.aen != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMDeptSalaryModelSetSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aen(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -120,9 +116,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMDeptSalaryModelSetDelOperationCompleted(object arg) {
-            if ((this.SCRMDeptSalaryModelSetDelCompleted != null)) {
+            if ((this.aeo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMDeptSalaryModelSetDelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aeo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -156,9 +152,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetDeptSalaryModelParamsSpecialDetailDeptOperationCompleted(object arg) {
-            if ((this.SCRMgetDeptSalaryModelParamsSpecialDetailDeptCompleted != null)) {
+            if ((this.aep != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetDeptSalaryModelParamsSpecialDetailDeptCompleted(this, new SCRMgetDeptSalaryModelParamsSpecialDetailDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aep(this, new SCRMgetDeptSalaryModelParamsSpecialDetailDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -194,9 +190,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMDeptSalaryModelSetSaveDeptOperationCompleted(object arg) {
-            if ((this.SCRMDeptSalaryModelSetSaveDeptCompleted != null)) {
+            if ((this.aeq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMDeptSalaryModelSetSaveDeptCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aeq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -242,9 +238,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMDeptExamModelSetSaveOperationCompleted(object arg) {
-            if ((this.SCRMDeptExamModelSetSaveCompleted != null)) {
+            if ((this.aer != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMDeptExamModelSetSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aer(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -285,9 +281,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMDeptExamModelSetSave1OperationCompleted(object arg) {
-            if ((this.SCRMDeptExamModelSetSave1Completed != null)) {
+            if ((this.aes != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMDeptExamModelSetSave1Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aes(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -325,9 +321,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMDeptExamIntervalSetSaveOperationCompleted(object arg) {
-            if ((this.SCRMDeptExamIntervalSetSaveCompleted != null)) {
+            if ((this.aet != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMDeptExamIntervalSetSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aet(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -361,9 +357,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetDeptSalaryModelParamsSpecialDetailHeadOperationCompleted(object arg) {
-            if ((this.SCRMgetDeptSalaryModelParamsSpecialDetailHeadCompleted != null)) {
+            if ((this.aeu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetDeptSalaryModelParamsSpecialDetailHeadCompleted(this, new SCRMgetDeptSalaryModelParamsSpecialDetailHeadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aeu(this, new SCRMgetDeptSalaryModelParamsSpecialDetailHeadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -399,9 +395,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMDeptSalaryModelSetSaveHeadOperationCompleted(object arg) {
-            if ((this.SCRMDeptSalaryModelSetSaveHeadCompleted != null)) {
+            if ((this.aev != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMDeptSalaryModelSetSaveHeadCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aev(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -429,9 +425,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetBrokerByDeptOperationCompleted(object arg) {
-            if ((this.SCRMgetBrokerByDeptCompleted != null)) {
+            if ((this.aew != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetBrokerByDeptCompleted(this, new SCRMgetBrokerByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aew(this, new SCRMgetBrokerByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -467,9 +463,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetDeptSalaryModelParamsSpecialDetailBrokerOperationCompleted(object arg) {
-            if ((this.SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompleted != null)) {
+            if ((this.aex != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompleted(this, new SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aex(this, new SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -505,9 +501,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetParamsValueOperationCompleted(object arg) {
-            if ((this.SCRMgetParamsValueCompleted != null)) {
+            if ((this.aey != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMgetParamsValueCompleted(this, new SCRMgetParamsValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aey(this, new SCRMgetParamsValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

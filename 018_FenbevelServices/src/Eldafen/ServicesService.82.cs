@@ -34,14 +34,14 @@ namespace Fenbevel.Services.Eldafen {
         /// completed event, the result is dropped, and so is any error.
         /// </summary>
         private void OnSCRMCustRelManageUpdateOperationCompleted(object arg) {
-            if ((this.SCRMCustRelManageUpdateCompleted != null)) {
+            if ((this.afn != null)) {
                 // The argument is always an InvokeCompletedEventArgs here, because InvokeAsync is
                 // the only place that hands this callback its state.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // An operation with no return value raises the plain AsyncCompletedEventArgs. A
                 // service fault arrives in Error rather than being thrown, so handlers must check
                 // Error themselves.
-                this.SCRMCustRelManageUpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.afn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -84,11 +84,11 @@ namespace Fenbevel.Services.Eldafen {
         /// SCRMCustRelManageDelCompleted has a subscriber.
         /// </summary>
         private void OnSCRMCustRelManageDelOperationCompleted(object arg) {
-            if ((this.SCRMCustRelManageDelCompleted != null)) {
+            if ((this.afo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Delete returns no value, so only error, cancellation and user state reach the
                 // handler.
-                this.SCRMCustRelManageDelCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.afo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -129,12 +129,12 @@ namespace Fenbevel.Services.Eldafen {
         /// handler.
         /// </summary>
         private void OnSCRMgetBrokerRelInfoOperationCompleted(object arg) {
-            if ((this.SCRMgetBrokerRelInfoCompleted != null)) {
+            if ((this.afp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed event args keep the raw Results array, so the byte[] is read from it
                 // only when the handler asks. Reading it after a failed call throws, because Error
                 // is set.
-                this.SCRMgetBrokerRelInfoCompleted(this, new SCRMgetBrokerRelInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.afp(this, new SCRMgetBrokerRelInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -175,11 +175,11 @@ namespace Fenbevel.Services.Eldafen {
         /// event has a subscriber.
         /// </summary>
         private void OnSCRMgetBrokerInfoOperationCompleted(object arg) {
-            if ((this.SCRMgetBrokerInfoCompleted != null)) {
+            if ((this.afq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The Results array is wrapped unchanged, and the typed args expose it as the
                 // byte[] result.
-                this.SCRMgetBrokerInfoCompleted(this, new SCRMgetBrokerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.afq(this, new SCRMgetBrokerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -217,11 +217,11 @@ namespace Fenbevel.Services.Eldafen {
         /// The completion is forwarded only when SCRMgetBrokerByCodeCompleted has a handler.
         /// </summary>
         private void OnSCRMgetBrokerByCodeOperationCompleted(object arg) {
-            if ((this.SCRMgetBrokerByCodeCompleted != null)) {
+            if ((this.afr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args carry the single-element Results array holding the returned
                 // bytes.
-                this.SCRMgetBrokerByCodeCompleted(this, new SCRMgetBrokerByCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.afr(this, new SCRMgetBrokerByCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,10 +281,10 @@ namespace Fenbevel.Services.Eldafen {
         /// subscriber.
         /// </summary>
         private void OnSCRMCustRelManageMultiAddSaveOperationCompleted(object arg) {
-            if ((this.SCRMCustRelManageMultiAddSaveCompleted != null)) {
+            if ((this.afs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The string result is carried in Results[0] of the typed event args.
-                this.SCRMCustRelManageMultiAddSaveCompleted(this, new SCRMCustRelManageMultiAddSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.afs(this, new SCRMCustRelManageMultiAddSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -342,10 +342,10 @@ namespace Fenbevel.Services.Eldafen {
         /// handler.
         /// </summary>
         private void OnSCRMCustRelManageMultiAddOtherSaveOperationCompleted(object arg) {
-            if ((this.SCRMCustRelManageMultiAddOtherSaveCompleted != null)) {
+            if ((this.aft != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The string result is wrapped in the typed event args.
-                this.SCRMCustRelManageMultiAddOtherSaveCompleted(this, new SCRMCustRelManageMultiAddOtherSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aft(this, new SCRMCustRelManageMultiAddOtherSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -385,9 +385,9 @@ namespace Fenbevel.Services.Eldafen {
         /// No return value, so a plain AsyncCompletedEventArgs is raised when a handler exists.
         /// </summary>
         private void OnSCRMCustRelManageDelOtherOperationCompleted(object arg) {
-            if ((this.SCRMCustRelManageDelOtherCompleted != null)) {
+            if ((this.afu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMCustRelManageDelOtherCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.afu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,9 +432,9 @@ namespace Fenbevel.Services.Eldafen {
         /// path.
         /// </summary>
         private void OnSCRMTeamAddSaveOperationCompleted(object arg) {
-            if ((this.SCRMTeamAddSaveCompleted != null)) {
+            if ((this.afv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMTeamAddSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.afv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,9 +480,9 @@ namespace Fenbevel.Services.Eldafen {
         /// error is reported through the args.
         /// </summary>
         private void OnSCRMTeamUpdateSaveOperationCompleted(object arg) {
-            if ((this.SCRMTeamUpdateSaveCompleted != null)) {
+            if ((this.afw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMTeamUpdateSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.afw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace Fenbevel.Services.Eldafen {
         /// The completion is forwarded with the typed byte[] args when a handler exists.
         /// </summary>
         private void OnSCRMGetDeptByBrokerIdOperationCompleted(object arg) {
-            if ((this.SCRMGetDeptByBrokerIdCompleted != null)) {
+            if ((this.afx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetDeptByBrokerIdCompleted(this, new SCRMGetDeptByBrokerIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.afx(this, new SCRMGetDeptByBrokerIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -553,9 +553,9 @@ namespace Fenbevel.Services.Eldafen {
         /// The completion is forwarded to SCRMTeamUpdateGetRecordCompleted when a handler exists.
         /// </summary>
         private void OnSCRMTeamUpdateGetRecordOperationCompleted(object arg) {
-            if ((this.SCRMTeamUpdateGetRecordCompleted != null)) {
+            if ((this.afy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMTeamUpdateGetRecordCompleted(this, new SCRMTeamUpdateGetRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.afy(this, new SCRMTeamUpdateGetRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -590,9 +590,9 @@ namespace Fenbevel.Services.Eldafen {
         /// The completion is forwarded to SCRMGetBrokerByIdCompleted when a handler exists.
         /// </summary>
         private void OnSCRMGetBrokerByIdOperationCompleted(object arg) {
-            if ((this.SCRMGetBrokerByIdCompleted != null)) {
+            if ((this.afz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetBrokerByIdCompleted(this, new SCRMGetBrokerByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.afz(this, new SCRMGetBrokerByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -627,9 +627,9 @@ namespace Fenbevel.Services.Eldafen {
         /// The completion is forwarded to SCRMGetRelationTypeCompleted when a handler exists.
         /// </summary>
         private void OnSCRMGetRelationTypeOperationCompleted(object arg) {
-            if ((this.SCRMGetRelationTypeCompleted != null)) {
+            if ((this.aga != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetRelationTypeCompleted(this, new SCRMGetRelationTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aga(this, new SCRMGetRelationTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -665,9 +665,9 @@ namespace Fenbevel.Services.Eldafen {
         /// exists.
         /// </summary>
         private void OnGetTeamManagerBrokerListByDeptOperationCompleted(object arg) {
-            if ((this.GetTeamManagerBrokerListByDeptCompleted != null)) {
+            if ((this.agb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTeamManagerBrokerListByDeptCompleted(this, new GetTeamManagerBrokerListByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agb(this, new GetTeamManagerBrokerListByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -714,9 +714,9 @@ namespace Fenbevel.Services.Eldafen {
         /// SCRMTeamRelationAddSaveCompleted.
         /// </summary>
         private void OnSCRMTeamRelationAddSaveOperationCompleted(object arg) {
-            if ((this.SCRMTeamRelationAddSaveCompleted != null)) {
+            if ((this.agc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMTeamRelationAddSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

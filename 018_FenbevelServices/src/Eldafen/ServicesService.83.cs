@@ -7,10 +7,6 @@ namespace Fenbevel.Services.Eldafen {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -44,9 +40,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMTeamRelationUpdateSaveOperationCompleted(object arg) {
-            if ((this.SCRMTeamRelationUpdateSaveCompleted != null)) {
+            if ((this.agd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMTeamRelationUpdateSaveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -74,9 +70,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetRelationTypeByIdOperationCompleted(object arg) {
-            if ((this.SCRMGetRelationTypeByIdCompleted != null)) {
+            if ((this.age != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMGetRelationTypeByIdCompleted(this, new SCRMGetRelationTypeByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.age(this, new SCRMGetRelationTypeByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -104,9 +100,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMTaskManageReDoOperationCompleted(object arg) {
-            if ((this.SCRMTaskManageReDoCompleted != null)) {
+            if ((this.agf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMTaskManageReDoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,9 +130,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMTaskManageToHisOperationCompleted(object arg) {
-            if ((this.SCRMTaskManageToHisCompleted != null)) {
+            if ((this.agg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMTaskManageToHisCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,9 +162,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMTaskManageToHisShOperationCompleted(object arg) {
-            if ((this.SCRMTaskManageToHisShCompleted != null)) {
+            if ((this.agh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SCRMTaskManageToHisShCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.agh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -8,10 +8,6 @@ namespace Fenbevel.Services.Eldafen {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://InfoService.service.fenbevel.com", ResponseNamespace="http://127.0.0.1:8099/eldafen/services/Services")]
@@ -402,9 +398,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetUpEmpOperationCompleted(object arg) {
-            if ((this.getUpEmpCompleted != null)) {
+            if ((this.getUpEmpCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUpEmpCompleted(this, new getUpEmpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUpEmpCompletedEvent(this, new getUpEmpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -477,9 +473,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnInsertSelfInfoOperationCompleted(object arg) {
-            if ((this.InsertSelfInfoCompleted != null)) {
+            if ((this.InsertSelfInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InsertSelfInfoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertSelfInfoCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -504,9 +500,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetInfoScanOperationCompleted(object arg) {
-            if ((this.getInfoScanCompleted != null)) {
+            if ((this.getInfoScanCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getInfoScanCompleted(this, new getInfoScanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInfoScanCompletedEvent(this, new getInfoScanCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -531,9 +527,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetInfoFilterOperationCompleted(object arg) {
-            if ((this.getInfoFilterCompleted != null)) {
+            if ((this.getInfoFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getInfoFilterCompleted(this, new getInfoFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInfoFilterCompletedEvent(this, new getInfoFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -558,9 +554,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetInfoContentOperationCompleted(object arg) {
-            if ((this.getInfoContentCompleted != null)) {
+            if ((this.getInfoContentCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getInfoContentCompleted(this, new getInfoContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInfoContentCompletedEvent(this, new getInfoContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -585,9 +581,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetInfoAbstraOperationCompleted(object arg) {
-            if ((this.getInfoAbstraCompleted != null)) {
+            if ((this.getInfoAbstraCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getInfoAbstraCompleted(this, new getInfoAbstraCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInfoAbstraCompletedEvent(this, new getInfoAbstraCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

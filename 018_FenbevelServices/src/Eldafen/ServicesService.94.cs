@@ -5,10 +5,6 @@ namespace Fenbevel.Services.Eldafen {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://InfoService.service.fenbevel.com", ResponseNamespace="http://127.0.0.1:8099/eldafen/services/Services")]
         [return: System.Xml.Serialization.SoapElementAttribute("getAccessoryContentReturn", DataType="base64Binary")]
@@ -31,9 +27,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetAccessoryContentOperationCompleted(object arg) {
-            if ((this.getAccessoryContentCompleted != null)) {
+            if ((this.getAccessoryContentCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAccessoryContentCompleted(this, new getAccessoryContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAccessoryContentCompletedEvent(this, new getAccessoryContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -56,9 +52,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetNetIdOperationCompleted(object arg) {
-            if ((this.getNetIdCompleted != null)) {
+            if ((this.getNetIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getNetIdCompleted(this, new getNetIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNetIdCompletedEvent(this, new getNetIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -95,9 +91,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnInsertSubscribeBindOperationCompleted(object arg) {
-            if ((this.InsertSubscribeBindCompleted != null)) {
+            if ((this.InsertSubscribeBindCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InsertSubscribeBindCompleted(this, new InsertSubscribeBindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertSubscribeBindCompletedEvent(this, new InsertSubscribeBindCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -120,9 +116,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetClientApplicationOperationCompleted(object arg) {
-            if ((this.getClientApplicationCompleted != null)) {
+            if ((this.getClientApplicationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getClientApplicationCompleted(this, new getClientApplicationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getClientApplicationCompletedEvent(this, new getClientApplicationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -155,9 +151,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnInsertCustGroupOperationCompleted(object arg) {
-            if ((this.InsertCustGroupCompleted != null)) {
+            if ((this.InsertCustGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InsertCustGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertCustGroupCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -186,9 +182,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnInsertBatchClientOperationCompleted(object arg) {
-            if ((this.InsertBatchClientCompleted != null)) {
+            if ((this.InsertBatchClientCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InsertBatchClientCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertBatchClientCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -211,9 +207,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnGetSuitListOperationCompleted(object arg) {
-            if ((this.GetSuitListCompleted != null)) {
+            if ((this.GetSuitListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSuitListCompleted(this, new GetSuitListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSuitListCompletedEvent(this, new GetSuitListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -240,9 +236,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnInsertSuitSubscribeInfoOperationCompleted(object arg) {
-            if ((this.InsertSuitSubscribeInfoCompleted != null)) {
+            if ((this.InsertSuitSubscribeInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InsertSuitSubscribeInfoCompleted(this, new InsertSuitSubscribeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertSuitSubscribeInfoCompletedEvent(this, new InsertSuitSubscribeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,9 +265,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCustIdByNetCapitalOperationCompleted(object arg) {
-            if ((this.getCustIdByNetCapitalCompleted != null)) {
+            if ((this.getCustIdByNetCapitalCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCustIdByNetCapitalCompleted(this, new getCustIdByNetCapitalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCustIdByNetCapitalCompletedEvent(this, new getCustIdByNetCapitalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -294,9 +290,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCodeNameByTypeOperationCompleted(object arg) {
-            if ((this.getCodeNameByTypeCompleted != null)) {
+            if ((this.getCodeNameByTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCodeNameByTypeCompleted(this, new getCodeNameByTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCodeNameByTypeCompletedEvent(this, new getCodeNameByTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -337,9 +333,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OninfoRevertOperationCompleted(object arg) {
-            if ((this.infoRevertCompleted != null)) {
+            if ((this.infoRevertCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.infoRevertCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.infoRevertCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -386,9 +382,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OninfoRevertWithFileOperationCompleted(object arg) {
-            if ((this.infoRevertWithFileCompleted != null)) {
+            if ((this.infoRevertWithFileCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.infoRevertWithFileCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.infoRevertWithFileCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -415,9 +411,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsubscribeDateUpdateOperationCompleted(object arg) {
-            if ((this.subscribeDateUpdateCompleted != null)) {
+            if ((this.subscribeDateUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.subscribeDateUpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.subscribeDateUpdateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -442,9 +438,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OncopyColumnSubscribeOperationCompleted(object arg) {
-            if ((this.copyColumnSubscribeCompleted != null)) {
+            if ((this.copyColumnSubscribeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.copyColumnSubscribeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.copyColumnSubscribeCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -479,9 +475,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnGroupinfoRevertOperationCompleted(object arg) {
-            if ((this.GroupinfoRevertCompleted != null)) {
+            if ((this.GroupinfoRevertCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GroupinfoRevertCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GroupinfoRevertCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -504,9 +500,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetLatencyCustOperationCompleted(object arg) {
-            if ((this.getLatencyCustCompleted != null)) {
+            if ((this.getLatencyCustCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLatencyCustCompleted(this, new getLatencyCustCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getLatencyCustCompletedEvent(this, new getLatencyCustCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -531,9 +527,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetInfoByIdOperationCompleted(object arg) {
-            if ((this.getInfoByIdCompleted != null)) {
+            if ((this.getInfoByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getInfoByIdCompleted(this, new getInfoByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInfoByIdCompletedEvent(this, new getInfoByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -558,9 +554,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCmsCustomByIdOperationCompleted(object arg) {
-            if ((this.getCmsCustomByIdCompleted != null)) {
+            if ((this.getCmsCustomByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCmsCustomByIdCompleted(this, new getCmsCustomByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCmsCustomByIdCompletedEvent(this, new getCmsCustomByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

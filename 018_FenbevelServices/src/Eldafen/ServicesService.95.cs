@@ -27,11 +27,11 @@ namespace Fenbevel.Services.Eldafen {
         private void OngetVipListByCompanyIdOperationCompleted(object arg) {
             // If nobody has subscribed when the call completes, the result and any error are
             // dropped without notice. Subscribe before starting the call.
-            if ((this.getVipListByCompanyIdCompleted != null)) {
+            if ((this.getVipListByCompanyIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A failed call throws nothing here. The error reaches subscribers only through
                 // the Error property of the event arguments.
-                this.getVipListByCompanyIdCompleted(this, new getVipListByCompanyIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVipListByCompanyIdCompletedEvent(this, new getVipListByCompanyIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -71,11 +71,11 @@ namespace Fenbevel.Services.Eldafen {
         /// discarded.
         /// </summary>
         private void OngetTemplateClassProductOperationCompleted(object arg) {
-            if ((this.getTemplateClassProductCompleted != null)) {
+            if ((this.getTemplateClassProductCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The Results array from the base class is handed to the typed event args, which
                 // read the return value from it.
-                this.getTemplateClassProductCompleted(this, new getTemplateClassProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTemplateClassProductCompletedEvent(this, new getTemplateClassProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -110,9 +110,9 @@ namespace Fenbevel.Services.Eldafen {
         /// as exceptions.
         /// </summary>
         private void OngettkquestionTypeProductOperationCompleted(object arg) {
-            if ((this.gettkquestionTypeProductCompleted != null)) {
+            if ((this.gettkquestionTypeProductCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gettkquestionTypeProductCompleted(this, new gettkquestionTypeProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gettkquestionTypeProductCompletedEvent(this, new gettkquestionTypeProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -146,9 +146,9 @@ namespace Fenbevel.Services.Eldafen {
         /// lost.
         /// </summary>
         private void OngetproductexamOperationCompleted(object arg) {
-            if ((this.getproductexamCompleted != null)) {
+            if ((this.getproductexamCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getproductexamCompleted(this, new getproductexamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getproductexamCompletedEvent(this, new getproductexamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -456,9 +456,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetProductColumn2OperationCompleted(object arg) {
-            if ((this.getProductColumn2Completed != null)) {
+            if ((this.apd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProductColumn2Completed(this, new getProductColumn2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.apd(this, new getProductColumn2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -485,9 +485,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetNewColumnIdOperationCompleted(object arg) {
-            if ((this.getNewColumnIdCompleted != null)) {
+            if ((this.ape != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getNewColumnIdCompleted(this, new getNewColumnIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ape(this, new getNewColumnIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,9 +513,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetPdfInfoOperationCompleted(object arg) {
-            if ((this.getPdfInfoCompleted != null)) {
+            if ((this.apf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getPdfInfoCompleted(this, new getPdfInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.apf(this, new getPdfInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -541,9 +541,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetProdPlanInfoOperationCompleted(object arg) {
-            if ((this.getProdPlanInfoCompleted != null)) {
+            if ((this.apg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProdPlanInfoCompleted(this, new getProdPlanInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.apg(this, new getProdPlanInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -570,9 +570,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetProdhandbookOperationCompleted(object arg) {
-            if ((this.getProdhandbookCompleted != null)) {
+            if ((this.aph != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProdhandbookCompleted(this, new getProdhandbookCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aph(this, new getProdhandbookCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -598,9 +598,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetProdCatalogDictInfoOperationCompleted(object arg) {
-            if ((this.getProdCatalogDictInfoCompleted != null)) {
+            if ((this.api != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProdCatalogDictInfoCompleted(this, new getProdCatalogDictInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.api(this, new getProdCatalogDictInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -630,9 +630,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSaveColumnOperationCompleted(object arg) {
-            if ((this.SaveColumnCompleted != null)) {
+            if ((this.apj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveColumnCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.apj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -659,9 +659,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnUpdateProdStageOperationCompleted(object arg) {
-            if ((this.UpdateProdStageCompleted != null)) {
+            if ((this.apk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateProdStageCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.apk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -690,9 +690,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetMakeProdInfoOperationCompleted(object arg) {
-            if ((this.getMakeProdInfoCompleted != null)) {
+            if ((this.apl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getMakeProdInfoCompleted(this, new getMakeProdInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.apl(this, new getMakeProdInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using Fenbevel.Core;
+
+namespace Fenbevel.Client
+{
+    /// <summary>
+    /// 设置对话框：每个插件登记在工作台配置集（GetConfigureCollection）中的配置面板占一页，确定时调用各页的Done
+    /// </summary>
+    public class FrmSetting : Form
+    {
+        private TabControl _tabPages = new TabControl();
+        private List<Control> _pages = new List<Control>();
+
+        public FrmSetting(IKSWorkBench bench)
+        {
+            Text = "设置";
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            MaximizeBox = false;
+            MinimizeBox = false;
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            ClientSize = new Size(440, 360);
+
+            Button btnOk = new Button();
+            btnOk.Text = "确定";
+            btnOk.Location = new Point(272, 328);
+            btnOk.Click += new EventHandler(btnOk_Click);
+            Button btnCancel = new Button();
+            btnCancel.Text = "取消";
+            btnCancel.Location = new Point(356, 328);
+            btnCancel.DialogResult = DialogResult.Cancel;
+            AcceptButton = btnOk;
+            CancelButton = btnCancel;
+
+            _tabPages.Location = new Point(8, 8);
+            _tabPages.Size = new Size(424, 312);
+            foreach (KeyValuePair<string, Type> panel in bench.GetConfigureCollection())
+            {
+                Control page = (Control)Activator.CreateInstance(panel.Value);
+                if (page is Form)
+                {
+                    ((Form)page).TopLevel = false;
+                    ((Form)page).FormBorderStyle = FormBorderStyle.None;
+                }
+                page.Dock = DockStyle.Fill;
+                TabPage tabPage = new TabPage(panel.Key);
+                tabPage.Controls.Add(page);
+                page.Visible = true;
+                _tabPages.TabPages.Add(tabPage);
+                _pages.Add(page);
+            }
+            Controls.Add(_tabPages);
+            Controls.Add(btnOk);
+            Controls.Add(btnCancel);
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            foreach (Control page in _pages)
+            {
+                if (page is IKSPropertyPage) ((IKSPropertyPage)page).Done();
+            }
+            DialogResult = DialogResult.OK;
+        }
+    }
+}
