@@ -1,12 +1,14 @@
 /*
  * Stand-in for the Windows user32.dll functions that Fenbevel.Client calls through DllImport
  * (FrmMain: GetKeyState, RegisterHotKey, UnregisterHotKey), for Mono on X11. Mapped by the
- * <dllmap> entries of Fenbevel.Client.exe.config; built by Fenbevel.Client.csproj with gcc.
+ * <dllmap> entries of Fenbevel.Client.exe.config; built into libfenbevel_win32.so by
+ * Fenbevel.Client.csproj with gcc.
  *
  * GetKeyState reads the keyboard of the X display (XQueryKeymap). RegisterHotKey grabs the key on
  * the root window; a thread waits for it and posts WM_HOTKEY (wParam = id) to the window the way
  * Mono's X11 driver posts its own messages (a ClientMessage of type _SWF_PostMessageAtom whose
- * data is hwnd, message, wParam, lParam), so the form's WndProc receives it.
+ * data is hwnd, message, wParam, lParam), so the form's WndProc receives it. As on Windows, a
+ * window's hotkeys are freed when the window is destroyed.
  */
 #include <X11/Xlib.h>
 #include <X11/keysym.h>
@@ -118,6 +120,14 @@ static void *hotkey_thread(void *arg)
         while (XPending(display)) {
             XEvent ev;
             XNextEvent(display, &ev);
+            if (ev.type == DestroyNotify) {
+                for (int i = hotkey_count - 1; i >= 0; i--)
+                    if (hotkeys[i].hwnd == (long)ev.xdestroywindow.window) {
+                        grab(display, &hotkeys[i], 0);
+                        hotkeys[i] = hotkeys[--hotkey_count];
+                    }
+                continue;
+            }
             if (ev.type != KeyPress) continue;
             unsigned int state = ev.xkey.state & (ShiftMask | ControlMask | Mod1Mask | Mod4Mask);
             for (int i = 0; i < hotkey_count; i++)
@@ -142,6 +152,7 @@ int RegisterHotKey(void *hWnd, int id, unsigned int fsModifiers, unsigned int vk
             if ((hotkeys[i].hwnd == k.hwnd && hotkeys[i].id == id) || (hotkeys[i].code == k.code && hotkeys[i].mods == k.mods)) ok = 0;
         if (ok) {
             hotkeys[hotkey_count++] = k;
+            XSelectInput(d, (Window)k.hwnd, StructureNotifyMask);
             grab(d, &k, 1);
             if (!thread_started) thread_started = pthread_create(&thread, NULL, hotkey_thread, NULL) == 0;
         }
