@@ -43,8 +43,8 @@ start() {
     done
     sql() { mariadb --no-defaults -S "$SOCK" -uroot --default-character-set=utf8mb4 "$@"; }
     sql -e "CREATE USER eldafen@'127.0.0.1' IDENTIFIED BY 'eldafen'; GRANT ALL ON *.* TO eldafen@'127.0.0.1' WITH GRANT OPTION;"
-    # core.sql first (the core database and the helper functions), then the parts' files in sorted order.
-    for f in "$SRV/schema/core.sql" $(ls "$SRV"/schema/*.sql | LC_ALL=C sort | grep -v '/core\.sql$'); do
+    # core.sql first (the core database and the helper functions), then venture.sql (the shared business tables), then the parts' files in sorted order.
+    for f in "$SRV/schema/core.sql" "$SRV/schema/venture.sql" $(ls "$SRV"/schema/*.sql | LC_ALL=C sort | grep -Ev '/(core|venture)\.sql$'); do
         sql < "$f" || { echo "schema load failed: $f"; exit 1; }
     done
 

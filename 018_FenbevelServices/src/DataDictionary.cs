@@ -82,7 +82,26 @@ namespace Fenbevel.Services
         /// </summary>
         public void Init()
         {
-            DataSource = BaseService.service.GetDictionary();
+            //服务端返回一张表(字典编码,值,名称,...)，按字典编码拆成以编码命名的表
+            DataTable all = BaseService.service.GetDictionary().Tables[0];
+            DataSet dicts = new DataSet();
+            foreach (DataRow row in all.Rows)
+            {
+                string code = row[0].ToString();
+                DataTable table = dicts.Tables[code];
+                if (table == null)
+                {
+                    table = dicts.Tables.Add(code);
+                    table.Columns.Add("value");
+                    table.Columns.Add("name");
+                    for (int i = 3; i < all.Columns.Count; i++)
+                        table.Columns.Add(all.Columns[i].ColumnName);
+                }
+                object[] values = new object[all.Columns.Count - 1];
+                Array.Copy(row.ItemArray, 1, values, 0, values.Length);
+                table.Rows.Add(values);
+            }
+            DataSource = dicts;
         }
 
         /// <summary>

@@ -2,6 +2,8 @@
 -- the function definitions that CommSearch shows (getInterFace / getSearchResult), the CRM
 -- business dictionary (SCRMgetShowList), the department tree and the users' departments, the
 -- customers, and the list functions seeded with their menu rows. Oracle-style SQL (sql_mode=ORACLE).
+-- It uses only core.sql's tables and is loaded right after it: the parts' files add their function
+-- definitions, dictionary items and users' departments to these tables.
 USE eldafen;
 
 -- A function: its name, rows per page, and its search SQL. The SQL reads the inputs as user
@@ -239,3 +241,22 @@ INSERT INTO tb_function_result VALUES ('02000003', 'mobile', '手机', NULL, 6);
 
 INSERT INTO tb_menu VALUES ('020', '客户关系管理', '0', 1, NULL, 20);
 INSERT INTO tb_menu VALUES ('02000001', '客户信息查询', '020', 0, 'Fenbevel.Venture.dll?Fenbevel.Venture.CommSearch#02000001', 1);
+
+-- Required fields of the screens' functions (isMustInput): broker account update (013 BrokerUpdateAccount),
+-- salary tax setting (017 SalaryTaxSet).
+INSERT INTO tb_function VALUES ('71301010', '经纪人资料修改', 20, NULL);
+INSERT INTO tb_function_input VALUES ('71301010', 'cbxBrokerLevel', '经纪人级别', NULL, NULL, 1, 1);
+INSERT INTO tb_function_input VALUES ('71301010', 'tbxBrokerCertNumb', '证件号码', NULL, NULL, 1, 2);
+INSERT INTO tb_function_input VALUES ('71301010', 'tbxBrokerMobile', '联系电话', NULL, NULL, 1, 3);
+INSERT INTO tb_function VALUES ('70504090', '薪资税率设置', 20, NULL);
+INSERT INTO tb_function_input VALUES ('70504090', 'cbxDept', '部门', NULL, NULL, 1, 1);
+
+-- A rule item of the AML rules library (011 FrmRuleSearch shows it in FrmCommUpdateView by item_id).
+INSERT INTO tb_function VALUES ('53000150', '法规条款', 20,
+  'select r.item_id, d.document_title, r.caption, r.content_1 from aml.tb_rule_item r
+     left join aml.tb_document d on d.document_id = r.document_id where r.item_id = @item_id');
+INSERT INTO tb_function_result VALUES ('53000150', 'document_title', '法规名称', NULL, 1);
+INSERT INTO tb_function_result VALUES ('53000150', 'caption', '条款', NULL, 2);
+INSERT INTO tb_function_result VALUES ('53000150', 'content_1', '内容', NULL, 3);
+INSERT INTO tb_function_button VALUES ('02000001', 2, '影像建档',
+  'Fenbevel.ImageFutures.dll?Fenbevel.ImageFutures.CustInfoManage.FrmAddCust', 'capital_account', 'ShowDialog');
