@@ -50,7 +50,7 @@ namespace Fenbevel.SalaryManagement
             DataDictoinaryBuilder.Build().DataBind("20006", cbxCalcMode);
             // The calculation mode is fixed at this dictionary value and cannot be changed by the
             // user. The load step may later replace it with the stored mode.
-            cbxCalcMode.SelectedValue = 2894;
+            cbxCalcMode.SelectedValue = "2894";
             cbxCalcMode.Enabled = false;        
 
         }
@@ -129,7 +129,6 @@ namespace Fenbevel.SalaryManagement
                 //重新组织列
                 DataView dvOnlyHQParams = dtZbParamsSet.DefaultView;
                 dgvZbParamsSet.AutoGenerateColumns = false;
-                dgvZbParamsSet.DataSource = dtZbParamsSet;
                 // Grid columns are bound by position. The designer column order must match the
                 // column order returned by the query, or the min_value and max_value lookups read
                 // the wrong data.
@@ -137,6 +136,7 @@ namespace Fenbevel.SalaryManagement
                 {
                     dgvZbParamsSet.Columns[i].DataPropertyName = dtZbParamsSet.Columns[i].ColumnName;
                 }
+                dgvZbParamsSet.DataSource = dtZbParamsSet;
 				labZbFlag.Text = "总部有限制参数范围，请严格按照总部限制范围设置！";
 				labZbFlag.BackColor = Color.Yellow;
                 ifZbParams = 1;
@@ -228,11 +228,11 @@ namespace Fenbevel.SalaryManagement
             {
 				DataView dvOnlyHQParams = dtZbParamsSet.DefaultView;
 				dgvZbParamsSet.AutoGenerateColumns = false;
-				dgvZbParamsSet.DataSource = dtZbParamsSet;
 				for (int i = 0; i < dtZbParamsSet.Columns.Count; ++i)
 				{
 					dgvZbParamsSet.Columns[i].DataPropertyName = dtZbParamsSet.Columns[i].ColumnName;
 				}
+				dgvZbParamsSet.DataSource = dtZbParamsSet;
 				
 				//判断是总部限制的数据呢还是部门已经保存过数据
 				if (dtZbParamsSet.Rows.Count > 0)
@@ -502,7 +502,7 @@ namespace Fenbevel.SalaryManagement
             tableLayoutPanel.Controls.Add(((ElementParamsItem)items[count]).CreateLable2(), 2, count + 1);
             tableLayoutPanel.Controls.Add(((ElementParamsItem)items[count]).CreateInputControl()[2], 3, count + 1);
             DataDictoinaryBuilder.Build().DataBind("20006", (ComboBox)((ElementParamsItem)items[count]).CreateInputControl()[2]);
-            ((ComboBox)((ElementParamsItem)items[count]).CreateInputControl()[2]).SelectedValue = 2894;
+            ((ComboBox)((ElementParamsItem)items[count]).CreateInputControl()[2]).SelectedValue = "2894";
             ((ComboBox)((ElementParamsItem)items[count]).CreateInputControl()[2]).Enabled = false;
             ((ComboBox)((ElementParamsItem)items[count]).CreateInputControl()[2]).Visible = false;
             tableLayoutPanel.Controls.Add(((ElementParamsItem)items[count]).CreateLable1(), 4, count + 1);

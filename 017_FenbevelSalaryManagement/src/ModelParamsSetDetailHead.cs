@@ -3,9 +3,6 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using Fenbevel.Common.Extension;
-using Fenbevel.Common.DataUtil;
-using Fenbevel.Common.Security;
 using Fenbevel.Venture;
 using Fenbevel.Services;
 using Fenbevel.Client;
@@ -64,7 +61,7 @@ namespace Fenbevel.SalaryManagement
 
             // New band rows in btnAdd_Click get the same preset, so every entry typed in this
             // dialog starts with one calculation mode.
-            cbxCalcMode.SelectedValue = 2894;
+            cbxCalcMode.SelectedValue = "2894";
             cbxCalcMode.Enabled = false;
         }
         /// <summary>
@@ -102,7 +99,6 @@ namespace Fenbevel.SalaryManagement
             {
                 DataView dv = rtable.DefaultView;
                 this.DgvParams.AutoGenerateColumns = false;
-                DgvParams.DataSource = rtable;
                 // Grid columns are bound by position. The column order of the query result must
                 // match the order of the grid columns in the designer, or values land under the
                 // wrong headers.
@@ -110,6 +106,7 @@ namespace Fenbevel.SalaryManagement
                 {
                     DgvParams.Columns[i].DataPropertyName = rtable.Columns[i].ColumnName;
                 }
+                DgvParams.DataSource = rtable;
                 DgvParams.Columns[0].DefaultCellStyle.BackColor = Color.Yellow;
                 if (mif_attrib.Equals(trueFlag))//元素参数
                 {
@@ -236,8 +233,8 @@ namespace Fenbevel.SalaryManagement
                     string min_value = rtable.Rows[0]["MIN_VALUE"].ToString();
                     string max_value = rtable.Rows[0]["MAX_VALUE"].ToString();
                     toolTip1.SetToolTip(this.tbxParams, "已经设置的值：" + fact_value);
-                    toolTip1.SetToolTip(this.textBox1, "已经设置的最小值：" + minparamsvalue);
-                    toolTip1.SetToolTip(this.textBox2, "已经设置的最大值：" + maxparamsvalue);
+                    toolTip1.SetToolTip(this.textBox1, "已经设置的最小值：" + min_value);
+                    toolTip1.SetToolTip(this.textBox2, "已经设置的最大值：" + max_value);
                 }
             }
             else 
@@ -422,7 +419,7 @@ namespace Fenbevel.SalaryManagement
             DataDictoinaryBuilder
                 .Build()
                 .DataBind("20006", ((ComboBox)((HeadElementParamsItem)items[count]).CreateInputControl()[2]));
-            ((ComboBox)((HeadElementParamsItem)items[count]).CreateInputControl()[2]).SelectedValue = 2894;
+            ((ComboBox)((HeadElementParamsItem)items[count]).CreateInputControl()[2]).SelectedValue = "2894";
             ((ComboBox)((HeadElementParamsItem)items[count]).CreateInputControl()[2]).Enabled = false;
 
             this.tableLayoutPanel.Controls.Add(((HeadElementParamsItem)items[count]).CreateLable3(), 4, count + 1);

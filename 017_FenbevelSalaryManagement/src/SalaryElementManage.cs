@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using Fenbevel.Services;
-using Fenbevel.Venture.WinFormControls;
 using Fenbevel.Client;
 using Fenbevel.SecuritiesCrm.CommonFunc;
 namespace Fenbevel.SalaryManagement

@@ -360,10 +360,10 @@ namespace Fenbevel.SalaryManagement
                  {
                      cbxBrokerType.Enabled = false;
                      cbxBrokerLevel.Enabled = false;
-                     // -2 clears the broker fields for template types that do not apply to
-                     // brokers.
-                     cbxBrokerType.SelectedValue = -2;
-                     cbxBrokerLevel.SelectedValue = -2;
+                     // -2 selects the "not applicable" entry of the broker fields for template types
+                     // that do not apply to brokers.
+                     cbxBrokerType.SelectedValue = "-2";
+                     cbxBrokerLevel.SelectedValue = "-2";
                  }
              }
          }

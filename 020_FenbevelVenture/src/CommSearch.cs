@@ -427,6 +427,20 @@ namespace Fenbevel.Venture
                     return;
                 }
                 rows.Sort(delegate(DataGridViewRow a, DataGridViewRow b) { return a.Index.CompareTo(b.Index); });
+                // 关键字段写作"字段[]"时, 选中各行的该字段值作为一个string[]参数(SetParams(string[] ...)), 界面只打开一次
+                if (keys[0].Trim().EndsWith("[]"))
+                {
+                    List<object> args = new List<object>(ClientInfo.GetExecParams(path) ?? new object[0]);
+                    foreach (string key in keys)
+                    {
+                        string[] values = new string[rows.Count];
+                        for (int j = 0; j < rows.Count; j++)
+                            values[j] = ((DataRowView)rows[j].DataBoundItem)[key.Trim().TrimEnd('[', ']')].ToString();
+                        args.Add(values);
+                    }
+                    ClientInfo.InvokePlusIn(ClientInfo.GetDllLib(path), ClientInfo.GetClassName(path), args.ToArray(), owner, member);
+                    return;
+                }
                 foreach (DataGridViewRow r in rows)
                 {
                     DataRowView drv = (DataRowView)r.DataBoundItem;

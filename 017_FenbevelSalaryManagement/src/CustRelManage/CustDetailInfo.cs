@@ -37,7 +37,6 @@ namespace Fenbevel.SalaryManagement.CustRelManage
             // to the result table.
             dataGridView1.AutoGenerateColumns = false;
             dataGridView1.DataSource = null;//将管理列表控件重置为空
-            dataGridView1.DataSource = dataTable;//填充管理列表，还原重置后的管理表格
             // Both Columns indexers return null for an unknown name, so the result must contain
             // CAPITAL_ACCOUNT, ACCOUNT_NAME, CERTIFICATE_ID and OPEN_DATE, or the constructor
             // throws.
@@ -45,6 +44,7 @@ namespace Fenbevel.SalaryManagement.CustRelManage
             dataGridView1.Columns["custname"].DataPropertyName = dataTable.Columns["ACCOUNT_NAME"].ColumnName;
             dataGridView1.Columns["cert"].DataPropertyName = dataTable.Columns["CERTIFICATE_ID"].ColumnName;
             dataGridView1.Columns["open_date"].DataPropertyName = dataTable.Columns["OPEN_DATE"].ColumnName;
+            dataGridView1.DataSource = dataTable;//填充管理列表，还原重置后的管理表格
             
             PostilFunc post = new PostilFunc();
             // Only copying is restricted; the grid is already read-only in the designer.

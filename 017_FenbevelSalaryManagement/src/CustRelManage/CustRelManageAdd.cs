@@ -120,7 +120,7 @@ namespace Fenbevel.SalaryManagement.CustRelManage
             dvRelType = dtGetInfoRelType.DefaultView;
             // Defaults to the first relationship type row; an empty table throws here.
             cbxRelType.SelectedValue = dvRelType.ToTable().Rows[0][0].ToString().Trim();
-            dtpRelSetDate.Text = DateTime.Now.ToShortDateString();
+            dtpRelSetDate.Text = DateTime.Now.ToLongDateString();
             // opFlag is applied first so that, when ctrlType is 1, the per-field flags below
             // replace it.
             txbDisRatio.Enabled = opFlag;

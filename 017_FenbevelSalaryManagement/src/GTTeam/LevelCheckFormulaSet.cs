@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-using Fenbevel.Common.CommonStruct;
 using Fenbevel.Services;
 using Fenbevel.SecuritiesCrm.CommonFunc;
 

@@ -246,7 +246,7 @@ namespace Fenbevel.SecuritiesCrm.CommonFunc
                 foreach (string item in formula.Split(','))
                 {
                     string token = item.Trim();
-                    if (Regex.IsMatch(token, @"^[uscm]-?\d+(\.\d+)?$"))
+                    if (Regex.IsMatch(token, @"^(up|[uscm])-?\d+(\.\d+)?$"))
                     {
                         if (!needOperand) { error = "公式中缺少运算符！"; break; }
                         needOperand = false;
