@@ -846,6 +846,8 @@ namespace Fenbevel.Client
         /// </summary>
         private void ResetUI()
         {
+            foreach (Form child in MdiChildren) child.Close();
+            IsMdiContainer = false;
             Controls.Clear();
             // InitializeComponent subscribes Shown and FormClosing again; removing them first
             // keeps each handler attached once.

@@ -22,21 +22,21 @@ namespace Fenbevel.Client
             MinimizeBox = false;
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterParent;
-            ClientSize = new Size(440, 360);
+            ClientSize = new Size(540, 380);
 
             Button btnOk = new Button();
             btnOk.Text = "确定";
-            btnOk.Location = new Point(272, 328);
+            btnOk.Location = new Point(372, 348);
             btnOk.Click += new EventHandler(btnOk_Click);
             Button btnCancel = new Button();
             btnCancel.Text = "取消";
-            btnCancel.Location = new Point(356, 328);
+            btnCancel.Location = new Point(456, 348);
             btnCancel.DialogResult = DialogResult.Cancel;
             AcceptButton = btnOk;
             CancelButton = btnCancel;
 
             _tabPages.Location = new Point(8, 8);
-            _tabPages.Size = new Size(424, 312);
+            _tabPages.Size = new Size(524, 332);
             foreach (KeyValuePair<string, Type> panel in bench.GetConfigureCollection())
             {
                 Control page = (Control)Activator.CreateInstance(panel.Value);

@@ -40,6 +40,9 @@ public class ClientTests : IDisposable
         File.Copy(Path.Combine(Base, "Config", "Configure.xml"), _configure, true);
         ConfigureService.InitializeService(_configure);
         ConfigureService.Load();
+        // The workbench's own jobs are tested without the shipped login and menu plug-ins.
+        ConfigureService.Set("LoginPlugIn", "");
+        ConfigureService.Set("CommonPlugIns", "");
     }
 
     public void Dispose()

@@ -56,6 +56,7 @@ namespace Fenbevel.Venture.Login
             this.txtUserCode.ReadOnly = true;
             this.txtUserCode.Size = new System.Drawing.Size(150, 21);
             this.txtUserCode.TabIndex = 1;
+            this.txtUserCode.TabStop = false;
             // 
             // label2
             // 
