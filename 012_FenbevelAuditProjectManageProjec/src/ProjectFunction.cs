@@ -202,9 +202,8 @@ namespace Fenbevel.AuditProjectManage.ProjectFunction
         /// </summary>
         public void Add()
         {
-           // Sends the whole DataSet to the service, so every row of the table is included, not
-           // just the row at curRowIndex.
-           BaseService.service.ProjectFunctionAdd(dset);
+           // Adds the function of the row at curRowIndex to its project (one entry, sequence "1").
+           BaseService.service.ProjectFunctionAdd(PROJECTID, FUNCTIONID, "1");
         }
 
         /// <summary>
@@ -214,7 +213,7 @@ namespace Fenbevel.AuditProjectManage.ProjectFunction
         /// <param name="strFunctionID">功能ID</param>
         public void Delete(string strProjectID, string strFunctionID)
         {
-            BaseService.service.ProjectFunctionDel(strProjectID, strFunctionID);
+            BaseService.service.ProjectFunctionDel(strProjectID, strFunctionID, "1");
         }
         /// <summary>
         /// 修改功能参数配置
@@ -225,7 +224,7 @@ namespace Fenbevel.AuditProjectManage.ProjectFunction
         /// <param name="InputValue">功能参数值</param>
         public void Update(string strProjectID, string strFunctionID,string [] InputName, string[] InputValue)
         {
-            BaseService.service.ProjectFunctionParamsUpdate(strProjectID, strFunctionID, InputName,InputValue);
+            BaseService.service.ProjectFunctionParamsUpdate(strProjectID, strFunctionID, "1", InputName,InputValue);
         }
 
         /// <summary>
@@ -236,7 +235,7 @@ namespace Fenbevel.AuditProjectManage.ProjectFunction
         /// <returns></returns>
         public DataTable GetProjectFunctionParams(string strProjectID, string strFunctionID)
         {
-            DataSet ds = BaseService.service.GetProjectFunctionParams(strProjectID, strFunctionID);
+            DataSet ds = BaseService.service.GetProjectFunctionParams(strProjectID, strFunctionID, "1");
             if (ds != null && ds.Tables.Count > 0)
             {
                 return ds.Tables[0];

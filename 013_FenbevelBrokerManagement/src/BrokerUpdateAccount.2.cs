@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using Fenbevel.Services;
 using Fenbevel.Client;
 using Fenbevel.Venture;
-using Fenbevel.SecuritiesCrm.Business;
-using Fenbevel.SecuritiesCrm.Entity;
 using Fenbevel.Common;
 using Fenbevel.SalaryManagement;
 
@@ -743,9 +741,8 @@ namespace Fenbevel.BrokerManagement
                         {
                             this.dataGridView1.AutoGenerateColumns = false;
                             this.dataGridView1.DataSource = null;
-                            // The source is cleared first so the grid fully rebinds to the new
-                            // table.
-                            this.dataGridView1.DataSource = dtSalaryVue;
+                            // The source is cleared first and set after the columns are mapped, so
+                            // the grid fully rebinds to the new table.
                             this.dataGridView1.Visible = true;
                             // The query and parameter controls are disabled, so the preview is
                             // read-only.
@@ -759,6 +756,7 @@ namespace Fenbevel.BrokerManagement
                             {
                                 this.dataGridView1.Columns[j].DataPropertyName = dtSalaryVue.Columns[j].ColumnName;
                             }
+                            this.dataGridView1.DataSource = dtSalaryVue;
                             if (dtSalaryVue.Rows.Count > 0)
                             {
                                 // The template text box shows column 1 of the first row returned.

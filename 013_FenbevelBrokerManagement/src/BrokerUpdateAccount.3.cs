@@ -231,7 +231,7 @@ namespace Fenbevel.BrokerManagement
                             {
                                 ifOrgon = cbxIfOrgon.SelectedValue.ToString().Trim();
                                 organInfo = new string[]{    cbxIfOrgon.SelectedValue.ToString(),
-                                                             tbxOperatorCert.Text.ToString().Trim(),
+                                                             tbxOperatorContact.Text.ToString().Trim(),
                                                              tbxOperatorCert.Text.ToString().Trim(),
                                                              tbxOperatorTel.Text.ToString().Trim(),
                                                              tbxOperator.Text.ToString().Trim(),
@@ -401,6 +401,15 @@ namespace Fenbevel.BrokerManagement
                                                              ClientInfo.DateFormat(dtpChildBirthday.Value)
                                                             };
                             }
+                            //角色(本界面不修改角色, 按原有角色保存)
+                            string roleIdStr = "";
+                            for (int i = 0; i < lbxUserRole.Items.Count; i++)
+                            {
+                                if (lbxUserRole.GetItemChecked(i))
+                                    roleIdStr += dtUserRole.Rows[i]["id"].ToString().Trim() + ",";
+                            }
+                            if (roleIdStr.Length > 1)
+                                roleIdStr = roleIdStr.Remove(roleIdStr.Length - 1);
                             //更新信息
                             try
                             {
@@ -408,7 +417,7 @@ namespace Fenbevel.BrokerManagement
                                 // before the extended, organisation or personnel records are
                                 // written.
                                 brokerMgrCommObj.SCRMBrokerUpdateAccount(updateCode, brokerId, userName,
-                                    userDept, upEmp, isParttime, userType, userParttimeType ,brokerType, brokerLevel, brokerGender,
+                                    userDept, upEmp, isParttime, userType, roleIdStr ,brokerType, brokerLevel, brokerGender,
                                     brokerBirth, brokerCertType, brokerYWCYZG, brokerDegree, brokerJobQulify, brokerPost, brokerIfFloor,
                                     brokerCertNumb, brokerCertAddr, brokerTel, brokerMobile, brokerMail, brokerFax, brokerAddr,
                                     brokerPassExam, salaryModel, earliestAMT, strantAMT, endAMT,

@@ -1910,7 +1910,6 @@ namespace Fenbevel.BrokerManagement.ZSSPECIAL
                 {
                     DataView saView = pmdataTable.DefaultView;
                     this.dataGridView1.AutoGenerateColumns = false;
-                    this.dataGridView1.DataSource = pmdataTable;
                     for (int i = 0; i < pmdataTable.Columns.Count; i++)
                     {
                         // Grid columns are mapped to result columns by position. The designer's
@@ -1918,6 +1917,7 @@ namespace Fenbevel.BrokerManagement.ZSSPECIAL
                         // result with more columns than the grid makes Columns[i] throw.
                         this.dataGridView1.Columns[i].DataPropertyName = pmdataTable.Columns[i].ColumnName;
                     }
+                    this.dataGridView1.DataSource = pmdataTable;
                     if (pmdataTable.Rows.Count != 0)
                     {
                         // Column 1 of the first parameter row is shown as the template detail
@@ -2363,9 +2363,9 @@ namespace Fenbevel.BrokerManagement.ZSSPECIAL
                                                             this.brokerGender,
                                                             this.brokerBirth,
                                                             this.brokerCertType,
-                                                            this.brokerYWCYZG,
-                                                            this.brokerDegree,
                                                             this.passExamType,
+                                                            this.brokerDegree,
+                                                            this.brokerYWCYZG,
                                                             this.brokerPost,
                                                             this.brokerIfFloor,
                                                             this.brokerCertNumb,
