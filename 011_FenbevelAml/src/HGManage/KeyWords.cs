@@ -2,7 +2,6 @@ using System.Data;
 using Fenbevel.Services;
 using Fenbevel.Client;
 using Fenbevel.Data;
-using Fenbevel.Venture.Common;
 
 namespace Fenbevel.Aml.HGManage
 {

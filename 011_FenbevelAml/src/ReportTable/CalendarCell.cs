@@ -15,7 +15,8 @@ namespace Fenbevel.Aml.ReportTable
         {
             base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             CalendarEditingControl ctl = DataGridView.EditingControl as CalendarEditingControl;
-            ctl.Value = this.Value.ToString();
+            // Mono's text-box cell puts its own text box in the grid, so the calendar control may not be there.
+            if (ctl != null) ctl.Value = this.Value.ToString();
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Fenbevel.Aml.Send.TableClass;
 using System.Data;
 
 namespace Fenbevel.Aml.ReportTable
@@ -191,7 +190,7 @@ namespace Fenbevel.Aml.ReportTable
         {
             DataGridViewHeaderRich dgvRich = new DataGridViewHeaderRich();
             System.Data.DataTable header = dgvRich.TableStyle;
-            // The header rows are added in grid column order, as two identical groups of four
+            // The header rows are added in grid column order, as two groups of four
             // rows. Each group matches three grid columns plus a caption row, "公安机关" for the first
             // group and "其他机关" for the second. Changing the column order in InitializeComponent
             // requires the same change here.
@@ -199,10 +198,10 @@ namespace Fenbevel.Aml.ReportTable
             header.Rows.Add("", 1, -1, 1, 1, "");
             header.Rows.Add("", 2, -1, 1, 1, "");
             header.Rows.Add("", 2, -2, 3, 1, "公安机关");
-            header.Rows.Add("", 0, -1, 1, 1, "");
-            header.Rows.Add("", 1, -1, 1, 1, "");
-            header.Rows.Add("", 2, -1, 1, 1, "");
-            header.Rows.Add("", 2, -2, 3, 1, "其他机关");
+            header.Rows.Add("", 3, -1, 1, 1, "");
+            header.Rows.Add("", 4, -1, 1, 1, "");
+            header.Rows.Add("", 5, -1, 1, 1, "");
+            header.Rows.Add("", 5, -2, 3, 1, "其他机关");
 
             dgvRich.SetColumnHeaders(this.dgvTable);
             // The grouped header text is drawn only through this CellPainting handler. Without it,

@@ -156,6 +156,7 @@ namespace EldafenServer
             if (!args.TryGetValue(parts[0], out data) || data == null) yield break;
             DataSet ds = new DataSetType((byte[])data).dataset;
             DataTable t = parts.Length > 1 ? ds.Tables[parts[1]] : ds.Tables[0];
+            if (t == null) yield break;
             foreach (DataRow r in t.Rows)
             {
                 Dictionary<string, object> d = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);

@@ -216,7 +216,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
                 WSDataDictionary.ListDataBind(tm.ViewVersionFilted, this.cmbTemplateNo);
                 // The list is rebound first so the new number exists in it; selecting it then
                 // raises SelectedIndexChanged and loads that template's groups.
-                this.cmbTemplateNo.SelectedValue = num;
+                this.cmbTemplateNo.SelectedValue = Convert.ChangeType(num, ((DataView)this.cmbTemplateNo.DataSource).Table.Columns["template_no"].DataType);
             }
         }
 

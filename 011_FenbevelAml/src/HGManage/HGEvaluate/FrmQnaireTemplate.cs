@@ -126,7 +126,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
                 int selectedTemplateNo=tm.AddTemplate(f.templateName, f.templateContent);
                 WSDataDictionary.ListDataBind(tm.ViewVersionFilted, cmbTemplateNo);
                 // Selecting the new number raises SelectedIndexChanged, which loads its groups.
-                cmbTemplateNo.SelectedValue = selectedTemplateNo;
+                cmbTemplateNo.SelectedValue = Convert.ChangeType(selectedTemplateNo, ((DataView)cmbTemplateNo.DataSource).Table.Columns["template_no"].DataType);
             }
         }
 
@@ -164,7 +164,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
 			TabPage tp = tabCtrlQuestions.SelectedTab;
 
             FrmInputName f = new FrmInputName();
-            f.SetParams(tabCtrlQuestions.SelectedTab.Name);
+            f.SetParams(tabCtrlQuestions.SelectedTab.Text);
             if (f.ShowDialog().Equals(DialogResult.OK))
             {
                 // Tag is the int title_no set in CreateQuestionGroup. A tab created any other way

@@ -28,6 +28,13 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
 			// The Save button is reused as the export button.
 			btnSave.Click+=new EventHandler(btnPrint_Click);
 		}
+		/// <summary>
+		/// 统计该类型最新模板的全部答卷（由功能菜单打开）
+		/// </summary>
+		public void SetParams(string templateType)
+		{
+			SetParams(new QnaireQuery(new Template(templateType)),"");
+		}
 		public void SetParams(QnaireQuery query,string sqlWhere)
 		{
 			this.query=query;
@@ -107,10 +114,6 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
 				}
 			}
 
-			// The first question of the last group is added a second time at the end; this fails
-			// if that group has no questions.
-			que = (Question)questionGroups[questionGroups.Length-1].Questions[0];
-			arTable.Add(que.tableStatistic);
 			DataTable[] tables=new DataTable[arTable.Count];
 			for (int i = 0; i < arTable.Count; i++)
 			{

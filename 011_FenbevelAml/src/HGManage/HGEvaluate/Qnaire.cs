@@ -378,7 +378,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
             string cmd = "insert into " + VersionInfo.TablePrefix + "tb_hg_employee_info(template_no,branch_code,qnaire_no,cust_no,client_name,client_type,open_date" +
                 ",sex,score,make_date,operator,email,tel)"
                 + "values(" + tm.TemplateNo.ToString() + ",'" + new Reg().GetRegInfo()["branch_code"].ToString() + "'," + qnaireNo.ToString() + ",'" + SqlText(custNo) + "','" + SqlText(clientName) +
-                "','',"+int.Parse(sex)+"," + Score + ",'"
+                "','','',"+int.Parse(sex)+"," + Score + ",'"
                 + DateTime.Now.ToString("yyyyMMdd") + "','','','')";
 
             dbc.SetCommand(cmd);

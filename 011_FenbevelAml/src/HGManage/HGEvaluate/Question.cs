@@ -425,7 +425,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
             {
                 // The answer is removed from the template before the control, using the ID stored
                 // in the option's Tag as OptionInfo.
-                tm.DeleteAnswer(titleNo, subTitleNo, (qf.selectedItem.Tag as OptionInfo).ID);
+                tm.DeleteAnswer(titleNo, subTitleNo, ((OptionInfo)qf.selectedItem.Tag).ID);
                 this.panelMain.Controls.Remove(qf.selectedItem);
                 this.items.Remove(qf.selectedItem);
                 // The cast assumes a radio factory; with a check factory q is null and Clear
@@ -520,7 +520,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
             if (qf.selectedItem != null)
             {
                 FrmAddAnswers frm = new FrmAddAnswers();
-                OptionInfo info=qf.selectedItem.Tag as OptionInfo;
+                OptionInfo info=(OptionInfo)qf.selectedItem.Tag;
                 frm.SetParams(info.ID, info.Text, info.Score);
                 if (frm.ShowDialog().Equals(DialogResult.OK))
                 {

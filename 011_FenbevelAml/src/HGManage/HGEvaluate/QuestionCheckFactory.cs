@@ -279,7 +279,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
             // Subtracts 25 for the check glyph and 18 for the left padding; a box narrower than 44
             // pixels divides by zero or goes negative.
             int lines = width / ((int)cb.Width - 25-18) + (width % ((int)cb.Width-25-18) > 0 ? 1 : 0);
-            cb.Height = lines * 14+4 ;
+            cb.Height = lines * cb.Font.Height+4 ;
         }
     }
 }

@@ -148,7 +148,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
             {
                 if (tableSubTitle == null)
                 {
-                    dbc.SetCommand("select template_no,title_no,sub_title_no,sub_title_name,sub_title_content,answer_type,sub_title_visible,required   from " + VersionInfo.TablePrefix + "tb_hg_sub_title\u3000 where template_no = " + TemplateNo + " order by title_no,sub_title_no");
+                    dbc.SetCommand("select template_no,title_no,sub_title_no,sub_title_name,sub_title_content,answer_type,sub_title_visible,required   from " + VersionInfo.TablePrefix + "tb_hg_sub_title where template_no = " + TemplateNo + " order by title_no,sub_title_no");
                     tableSubTitle = dbc.ExecuteQuery();
                     tableSubTitle.AcceptChanges();
                 }
