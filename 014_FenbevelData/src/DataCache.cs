@@ -68,9 +68,7 @@ namespace Fenbevel.Data
 				return ".min";
 			else if (dcpc.Equals(DataCachePolic.DATACACHE))
 				return ".dat";
-			else if (dcpc.Equals(DataCachePolic.IMAGE))
-				return ".img";
-			else if (dcpc.Equals(DataCachePolic.EleServerPic))
+			else if (dcpc.Equals(DataCachePolic.IMAGE) || dcpc.Equals(DataCachePolic.EleServerPic))
 				return ".pic";
 			else
 				return ".xml";

@@ -233,11 +233,10 @@ namespace Fenbevel.ImageFutures.BrokerManage
                         string[] images = Directory.GetFiles(subdirs[i], "*" + DataCache.GetExt(DataCachePolic.IMAGE));
                         if (images.Length > 0)
                         {
-                            // Each subfolder name is the info type, so the name is taken as the
-                            // text after the account path. For example ...\acc\\12 gives
+                            // Each subfolder name is the info type. For example ...\acc\12 gives
                             // INFO_TYPE=12. The name is inserted unquoted into the filter, so it
                             // is expected to be numeric.
-                            DataRow[] drs = ds.Tables[0].Select("INFO_TYPE=" + subdirs[i].Substring(path.Length));
+                            DataRow[] drs = ds.Tables[0].Select("INFO_TYPE=" + Path.GetFileName(subdirs[i]));
                             if (drs.Length > 0)
                             {
                                 // Only the first matching row is raised; a type with no server row

@@ -491,6 +491,8 @@ namespace Fenbevel.ImageFutures.BrokerManage
             this.picView1.Location = new System.Drawing.Point(187, 189);
             this.picView1.Name = "picView1";
             this.picView1.ReadOnly = false;
+            this.picView1.InfoTypeChanged += new InfoTypeChangedEventHandler(this.picView1_InfoTypeChanged);
+            this.picView1.ImageCountChanged += new ImageCountChangedEventHandler(this.picView1_ImageCountChanged);
             this.picView1.Size = new System.Drawing.Size(591, 409);
             this.picView1.TabIndex = 7;
             // 

@@ -46,7 +46,8 @@ namespace Fenbevel.ImageFutures.BrokerManage
 
         public void SetParams(string isOffLine, string broker_code)
         {
-            SetParams(isOffLine);
+            bbi.IsOffLine = isOffLine.Equals("1");
+            picView1.SetParams(bbi.IsOffLine);
             SetParams(new string[] { broker_code });
         }
 
@@ -75,7 +76,11 @@ namespace Fenbevel.ImageFutures.BrokerManage
                 }
             }
             if (!bbi.IsOffLine && BrokerDataView.Rows.Count == 1)
+            {
+                // The row is made current first (a grid not yet shown has no current row under Mono).
+                BrokerDataView.CurrentCell = BrokerDataView.Rows[0].Cells[0];
                 BrokerDataView_CellMouseClick(this.BrokerDataView, null);
+            }
         }
 
         private void Scan_Click(object sender, EventArgs e)

@@ -6,7 +6,6 @@ using System.Text;
 
 using Fenbevel.Client;
 using Fenbevel.Venture;
-using Fenbevel.Venture.ESP;
 
 namespace Fenbevel.ImageFutures.CustInfoManage
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using Fenbevel.Data.Util;
 using Fenbevel.Data;
 
 using Fenbevel.Client;

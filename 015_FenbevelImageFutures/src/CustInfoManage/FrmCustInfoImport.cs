@@ -92,7 +92,9 @@ namespace Fenbevel.ImageFutures.CustInfoManage
             // reopening the panel.
             if (!cbi.IsOffLine && this.DgvCustList.Rows.Count == 1)
             {
+                // The row is made current first (a grid not yet shown has no current row under Mono).
                 // A null event argument is accepted because the handler reads only CurrentRow.
+                this.DgvCustList.CurrentCell = this.DgvCustList.Rows[0].Cells[0];
                 DgvCustList_CellMouseClick(this.DgvCustList, null);
                 splitContainer1.SplitterDistance = 0;
                 splitContainer1.Panel1Collapsed = true;

@@ -79,7 +79,7 @@ namespace Fenbevel.ImageFutures.CustInfoManage
                             // ROW_ID is the 1-based position among account folders that hold
                             // files. Its string form keys both fileList and fullInfoList, so rows
                             // and hashtable entries must be added together.
-                            dtList.Rows.Add("", dirs[im].Substring(filepath.Length), files.Length + fullInfoFiles.Length, 0, i);
+                            dtList.Rows.Add("", Path.GetFileName(dirs[im]), files.Length + fullInfoFiles.Length, 0, i);
                             // The total counts image files and full-info files alike. The worker
                             // reports one step per listed file, so the bar ends at Maximum.
                             sum += files.Length + fullInfoFiles.Length;

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using Fenbevel.Common;
-using Fenbevel.Common.Services;
 using Fenbevel.Services;
-using Fenbevel.Venture.Services.BasicInfo;
 using Fenbevel.Data;
 
 namespace Fenbevel.ImageFutures.CustInfoManage

@@ -904,8 +904,9 @@ namespace Fenbevel.ImageFutures.CustInfoManage
             {
                 EleArchives ele = (EleArchives)PicBoxView1.Tag;
                 Image theImage = ele.Picture;
-                // An image that already fits is left at its current size.
-                if (theImage.Height <= this.panel1.Height && theImage.Width <= this.panel1.Width)
+                // An image that already fits is left at its current size, and so is any image while
+                // the panel has no room to fit it into (a minimized form).
+                if ((theImage.Height <= this.panel1.Height && theImage.Width <= this.panel1.Width) || this.panel1.Width <= 4 || this.panel1.Height <= 4)
                     return;
                 // The larger of the two ratios is used, and 4 pixels are left for the 3D border. A
                 // 2000x1500 image in a 427x397 panel gives 2000/423 ≈ 4.73 against 1500/393 ≈

@@ -82,10 +82,6 @@ namespace Fenbevel.ImageFutures.InfoType
             foreach (DataRow da in dr.Rows)
             {
                 TreeNode tn = new TreeNode(da["TYPE_NAME"].ToString());
-                // Only the first root node is selected; it is selected before being added to the
-                // tree.
-                if (SelectedNode == null)
-                    SelectedNode = tn;
                 tn.Tag = da["INFO_TYPE"].ToString();
                 tn.ToolTipText = da["BUSINESS_DESC"].ToString();
                 // The row value must be the string "1"; a numeric 1 does not match Equals.
@@ -95,6 +91,9 @@ namespace Fenbevel.ImageFutures.InfoType
                     tn.ForeColor = GetColorInput(da["INFO_TYPE"].ToString(), int.Parse(da["MINI_AMOUNT"].ToString()));
                 }
                 this.Nodes.Add(tn);
+                // Only the first root node is selected, once it has its Tag and is in the tree.
+                if (SelectedNode == null)
+                    SelectedNode = tn;
                 CreateNodesInput(tn);
             }
             ExpandAll();
@@ -240,8 +239,6 @@ namespace Fenbevel.ImageFutures.InfoType
             foreach (DataRow da in dr.Rows)
             {
                 TreeNode tn = new TreeNode(da["TYPE_NAME"].ToString());
-                if (SelectedNode == null)
-                    SelectedNode = tn;
                 tn.Tag = da["INFO_TYPE"].ToString();
                 tn.ToolTipText = da["BUSINESS_DESC"].ToString();
                 if (da["IMAGE_UPLOAD"].Equals("1") && UpCountTable != null)
@@ -250,6 +247,9 @@ namespace Fenbevel.ImageFutures.InfoType
                     tn.ForeColor = GetColorInput(da["INFO_TYPE"].ToString(), int.Parse(da["MINI_AMOUNT"].ToString()));
                 }
                 this.Nodes.Add(tn);
+                // Only the first root node is selected, once it has its Tag and is in the tree.
+                if (SelectedNode == null)
+                    SelectedNode = tn;
                 CreateNodesInput(tn);
             }
             ExpandAll();

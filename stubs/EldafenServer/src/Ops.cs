@@ -249,6 +249,17 @@ namespace EldafenServer
                 case "int": return new Result { Kind = "int", Value = first == null ? 0 : Convert.ToInt32(first) };
                 case "bool": return new Result { Kind = "bool", Value = first != null && first.ToString() != "" && first.ToString() != "0" && first.ToString().ToLower() != "false" };
                 case "bytes": return new Result { Kind = "bytes", Value = first is string ? Encoding.UTF8.GetBytes((string)first) : first };
+                case "dataset,bytes":
+                    // The picture queries: the DataSet without the BLOB column, and that column's cells row by row.
+                    List<object> blobs = new List<object>();
+                    DataColumn bc = last == null ? null : last.Columns.Cast<DataColumn>().FirstOrDefault(c => c.DataType == typeof(byte[]));
+                    if (bc != null)
+                    {
+                        foreach (DataRow r in last.Rows)
+                            blobs.Add(r[bc] is DBNull ? new byte[0] : r[bc]);
+                        last.Columns.Remove(bc);
+                    }
+                    return new Result { Kind = "objects", Value = new object[] { DataSetType.DataSetToByteArr(ds), blobs.ToArray() } };
                 case "strings":
                 case "objects":
                     List<object> cells = new List<object>();

@@ -152,11 +152,7 @@ namespace EldafenServer
                         w.WriteAttributeString("type", Xsi, "soapenc:Array");
                         w.WriteAttributeString("arrayType", SoapEnc, (r.Kind == "strings" ? "xsd:string[" : "xsd:anyType[") + items.Length + "]");
                         foreach (object item in items)
-                        {
-                            w.WriteStartElement("item");
-                            WriteValue(w, item is byte[] ? "bytes" : "string", item);
-                            w.WriteEndElement();
-                        }
+                            WriteItem(w, item);
                     }
                     else
                         WriteValue(w, r.Kind, r.Value);
@@ -167,6 +163,22 @@ namespace EldafenServer
                 w.WriteEndElement();
             }
             return "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + sb;
+        }
+
+        /// <summary>An item of an object[] answer: a value, or (object[]) an array of items.</summary>
+        static void WriteItem(XmlWriter w, object item)
+        {
+            w.WriteStartElement("item");
+            if (item is object[])
+            {
+                w.WriteAttributeString("type", Xsi, "soapenc:Array");
+                w.WriteAttributeString("arrayType", SoapEnc, "xsd:anyType[" + ((object[])item).Length + "]");
+                foreach (object o in (object[])item)
+                    WriteItem(w, o);
+            }
+            else
+                WriteValue(w, item is byte[] ? "bytes" : "string", item);
+            w.WriteEndElement();
         }
 
         static void WriteValue(XmlWriter w, string kind, object v)
