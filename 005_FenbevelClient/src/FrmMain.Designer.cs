@@ -110,7 +110,7 @@ namespace Fenbevel.Client
             this.LogoutOToolStripMenuItem.Name = "LogoutOToolStripMenuItem";
             this.LogoutOToolStripMenuItem.Size = new System.Drawing.Size(176, 22);
             this.LogoutOToolStripMenuItem.Text = "注销(&O)";
-            this.LogoutOToolStripMenuItem.Visible = false;
+            this.LogoutOToolStripMenuItem.Visible = true;
             this.LogoutOToolStripMenuItem.Click += new System.EventHandler(this.LogoutOToolStripMenuItem_Click);
             // 
             // LockoutToolStripMenuItem
@@ -214,7 +214,7 @@ namespace Fenbevel.Client
             this.toolStripBtnLogout.Size = new System.Drawing.Size(33, 27);
             this.toolStripBtnLogout.Text = "注销";
             this.toolStripBtnLogout.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.toolStripBtnLogout.Visible = false;
+            this.toolStripBtnLogout.Visible = true;
             this.toolStripBtnLogout.Click += new System.EventHandler(this.toolStripBtnLogout_Click);
             // 
             // toolStripBtnLockout
