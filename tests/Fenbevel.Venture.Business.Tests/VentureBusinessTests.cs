@@ -94,8 +94,8 @@ public class VentureBusinessTests
         levels.RowFilter = "(type = 'BrokerBase.brokerLevel." + brokerType + "')";
         Assert.Equal(new[] { "兼职初级", "兼职高级" }, levels.Cast<DataRowView>().Select(r => r["name"].ToString()));
 
-        Assert.Equal("2000101", func.dictTrue);
-        Assert.Equal("2000102", func.getIdFromTypeCode("Object.booleantype", "2")[0]["id"].ToString());
+        Assert.Equal("109", func.dictTrue);
+        Assert.Equal("110", func.getIdFromTypeCode("Object.booleantype", "2")[0]["id"].ToString());
         Assert.Equal(0, func.getIdFromTypeCode("Object.booleantype", "9").Count);
         // The item no longer in use is only in the "all" list, where the screens filter it out by code.
         Assert.Equal(2, func.getDictByType("Object.gender").Count);

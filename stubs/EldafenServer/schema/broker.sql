@@ -572,18 +572,18 @@ INSERT INTO tb_user_role VALUES (200, 103);
 INSERT INTO tb_user_role VALUES (201, 102);
 INSERT INTO tb_user_role VALUES (202, 102);
 INSERT INTO tb_user_role VALUES (203, 102);
-INSERT INTO tb_broker VALUES (1001, 201, 'JJ1001', '0', 200, '1000', '2001301', '2000501', '2000702', '2001601',
+INSERT INTO tb_broker VALUES (1001, 201, 'JJ1001', '0', 200, '1000', '3155', '2000501', '2000702', '2001601',
   '19800305', '2001701', '110101198003050012', '北京市东城区东四北大街1号', '010-64001234', '13900001001',
-  'zhangming@example.com', '010-64001235', '北京市东城区东四北大街1号', '90901', '90603', '2002001', '4678', '2000102',
+  'zhangming@example.com', '010-64001235', '北京市东城区东四北大街1号', '90901', '90603', '2002001', '4678', '110',
   '90201,90202', '1', '20080301', '20240101', '20261231', '5000', '6222020200001001', '6222020200001002',
   'SB1001', 'GJJ1001', '优秀经纪人', 1, '20080301');
-INSERT INTO tb_broker VALUES (1002, 202, 'JJ1002', '0', NULL, '1001', '2001301', '2000502', '2000711', '2001602',
+INSERT INTO tb_broker VALUES (1002, 202, 'JJ1002', '0', NULL, '1001', '3155', '2000502', '2000711', '2001602',
   '19850610', '2001701', '310101198506100028', '上海市黄浦区南京东路2号', '021-63001234', '13900001002',
-  'lihua@example.com', '', '上海市黄浦区南京东路2号', '90902', '90604', '2002003', '4679', '2000102',
+  'lihua@example.com', '', '上海市黄浦区南京东路2号', '90902', '90604', '2002003', '4679', '110',
   '90201', '', '20100701', '20240101', '20251231', '3000', '', '', '', '', '', 1, '20100701');
-INSERT INTO tb_broker VALUES (1003, 203, 'JJ1003', '2', 200, '1000', '2001301', '2000501', '2000701', '2001601',
+INSERT INTO tb_broker VALUES (1003, 203, 'JJ1003', '2', 200, '1000', '3155', '2000501', '2000701', '2001601',
   '19900120', '2001701', '440301199001200031', '深圳市福田区深南大道3号', '0755-83001234', '13900001003',
-  'wangqiang@example.com', '', '深圳市福田区深南大道3号', '90902', '90603', '2002001', '4678', '2000102',
+  'wangqiang@example.com', '', '深圳市福田区深南大道3号', '90902', '90603', '2002001', '4678', '110',
   '', '1', '20150601', '20240601', '20260531', '4000', '', '', '', '', '', 1, '20150601');
 INSERT INTO tb_broker_item VALUES (1001, 'E', 1, '');
 INSERT INTO tb_broker_item VALUES (1001, 'E', 2, 'HT-2024-1001');
@@ -591,11 +591,11 @@ INSERT INTO tb_broker_item VALUES (1001, 'E', 3, 'ZG1001');
 INSERT INTO tb_broker_item VALUES (1001, 'E', 4, '20080520');
 INSERT INTO tb_broker_item VALUES (1001, 'E', 5, '2006901');
 INSERT INTO tb_broker_item VALUES (1001, 'E', 6, '20080415');
-INSERT INTO tb_broker_item VALUES (1001, 'E', 7, '2000101');
+INSERT INTO tb_broker_item VALUES (1001, 'E', 7, '109');
 INSERT INTO tb_broker_item VALUES (1002, 'E', 5, '2006903');
-INSERT INTO tb_broker_item VALUES (1002, 'E', 7, '2000102');
+INSERT INTO tb_broker_item VALUES (1002, 'E', 7, '110');
 INSERT INTO tb_broker_item VALUES (1003, 'E', 5, '2006902');
-INSERT INTO tb_broker_item VALUES (1003, 'E', 7, '2000102');
+INSERT INTO tb_broker_item VALUES (1003, 'E', 7, '110');
 INSERT INTO tb_broker_item VALUES (1001, 'P', 1, '2006801');
 INSERT INTO tb_broker_item VALUES (1001, 'P', 3, '北京');
 INSERT INTO tb_broker_item VALUES (1001, 'P', 4, '2007501');

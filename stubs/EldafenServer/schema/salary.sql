@@ -578,23 +578,23 @@ INSERT INTO tb_dictionary VALUES ('20067', '2008401', '经纪人考核', 1);
 INSERT INTO tb_dictionary VALUES ('20067', '2008402', '部门考核', 2);
 
 -- Element parameters: 提成比例 a single value, 佣金分段系数 by segments.
-INSERT INTO kmms.tb_element_params VALUES (2000301, 2000102, 2894);
-INSERT INTO kmms.tb_element_params VALUES (2000302, 2000101, 2894);
+INSERT INTO kmms.tb_element_params VALUES (2000301, 110, 2894);
+INSERT INTO kmms.tb_element_params VALUES (2000302, 109, 2894);
 
 -- Salary elements and a template using them: 佣金收入 (u1) and 提成 = 佣金收入 * 提成比例 (u2).
-INSERT INTO kmms.tb_salary_element VALUES (1, 'E1', '佣金收入', 2000102, 2000401, NULL, NULL, NULL, NULL);
-INSERT INTO kmms.tb_salary_element VALUES (2, 'E2', '提成', 2000102, 2000401, '佣金收入*提成比例', 'u1,*,up2000301', NULL, NULL);
+INSERT INTO kmms.tb_salary_element VALUES (1, 'E1', '佣金收入', 110, 2000401, NULL, NULL, NULL, NULL);
+INSERT INTO kmms.tb_salary_element VALUES (2, 'E2', '提成', 110, 2000401, '佣金收入*提成比例', 'u1,*,up2000301', NULL, NULL);
 INSERT INTO kmms.tb_element_formula VALUES ('2', '0', 1, 0, '1');
 INSERT INTO kmms.tb_element_formula VALUES ('2', '0', 2, 1, '2000203');
 INSERT INTO kmms.tb_element_formula VALUES ('2', '0', 3, 2, '2000301');
 INSERT INTO kmms.tb_salary_model VALUES (1, 'M001', '基本薪酬模板', -1, 2000501, NULL, 'F1', '提成', 1);
 INSERT INTO kmms.tb_salary_formula VALUES ('F1', 1, 0, '2');
-INSERT INTO team.tb_salary_element VALUES (1, 'E1', '团队业绩', 2000102, 2000401, NULL, NULL, NULL, NULL);
-INSERT INTO team.tb_salary_element VALUES (2, 'E2', '团队管理津贴', 2000102, 2000401, NULL, NULL, NULL, NULL);
+INSERT INTO team.tb_salary_element VALUES (1, 'E1', '团队业绩', 110, 2000401, NULL, NULL, NULL, NULL);
+INSERT INTO team.tb_salary_element VALUES (2, 'E2', '团队管理津贴', 110, 2000401, NULL, NULL, NULL, NULL);
 -- Head office limits of 提成比例 in template 1, and department 11's default of 佣金分段系数 in two segments.
-INSERT INTO kmms.tb_model_params_set VALUES (1, 1, 2000301, 'head', -1, NULL, NULL, 0, NULL, 0.1, 0.5, 0.3, 2894, 2000101, NULL);
-INSERT INTO kmms.tb_model_params_set VALUES (2, 1, 2000302, 'dept', 11, NULL, NULL, 0, 0, NULL, NULL, 0.2, 2894, 2000101, NULL);
-INSERT INTO kmms.tb_model_params_set VALUES (3, 1, 2000302, 'dept', 11, NULL, NULL, 1, 10000, NULL, NULL, 0.3, 2894, 2000101, NULL);
+INSERT INTO kmms.tb_model_params_set VALUES (1, 1, 2000301, 'head', -1, NULL, NULL, 0, NULL, 0.1, 0.5, 0.3, 2894, 109, NULL);
+INSERT INTO kmms.tb_model_params_set VALUES (2, 1, 2000302, 'dept', 11, NULL, NULL, 0, 0, NULL, NULL, 0.2, 2894, 109, NULL);
+INSERT INTO kmms.tb_model_params_set VALUES (3, 1, 2000302, 'dept', 11, NULL, NULL, 1, 10000, NULL, NULL, 0.3, 2894, 109, NULL);
 
 INSERT INTO kmms.tb_exam_element VALUES (1, '新开户数');
 INSERT INTO kmms.tb_exam_element VALUES (2, '客户资产');

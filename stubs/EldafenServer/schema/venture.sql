@@ -151,9 +151,10 @@ INSERT INTO tb_customer VALUES ('10000003', '王五', '110101198203030033', '201
 INSERT INTO tb_customer VALUES ('20000001', '赵六', '310101197904040044', '20070610', '0002', '1002', '13900000001');
 INSERT INTO tb_customer VALUES ('20000002', '钱七', '310101198505050055', '20110718', '0002', '1002', '13900000002');
 
--- Dictionary: ids <dict_code><nn>, or 9<nnnn> for types that no screen binds by code.
-INSERT INTO tb_show_list VALUES (2000101, '是', '1', 'Object.booleantype', '20001', '0', 1);
-INSERT INTO tb_show_list VALUES (2000102, '否', '2', 'Object.booleantype', '20001', '0', 2);
+-- Dictionary: ids <dict_code><nn>, or 9<nnnn> for types that no screen binds by code; ids that the code
+-- names keep them (是 109 / 否 110, user type 经纪人 3155).
+INSERT INTO tb_show_list VALUES (109, '是', '1', 'Object.booleantype', '20001', '0', 1);
+INSERT INTO tb_show_list VALUES (110, '否', '2', 'Object.booleantype', '20001', '0', 2);
 INSERT INTO tb_show_list VALUES (2001600, '未知', '0', 'Object.gender', '20016', '1', 0);
 INSERT INTO tb_show_list VALUES (2001601, '男', '1', 'Object.gender', '20016', '0', 1);
 INSERT INTO tb_show_list VALUES (2001602, '女', '2', 'Object.gender', '20016', '0', 2);
@@ -165,7 +166,7 @@ INSERT INTO tb_show_list VALUES (2000703, '高级经纪人', '3', 'BrokerBase.br
 INSERT INTO tb_show_list VALUES (2000711, '兼职初级', '1', 'BrokerBase.brokerLevel.2', '20007', '0', 4);
 INSERT INTO tb_show_list VALUES (2000712, '兼职高级', '2', 'BrokerBase.brokerLevel.2', '20007', '0', 5);
 INSERT INTO tb_show_list VALUES (2001300, '员工', '0', 'UserBase.userType2', '20013', '0', 1);
-INSERT INTO tb_show_list VALUES (2001301, '经纪人', '1', 'UserBase.userType2', '20013', '0', 2);
+INSERT INTO tb_show_list VALUES (3155, '经纪人', '1', 'UserBase.userType2', '20013', '0', 2);
 INSERT INTO tb_show_list VALUES (2008401, '经纪人考核', '1', 'SalaryManage.ExamModelType', '20084', '0', 1);
 INSERT INTO tb_show_list VALUES (2008402, '部门考核', '2', 'SalaryManage.ExamModelType', '20084', '0', 2);
 INSERT INTO tb_show_list VALUES (2002301, '提交', '1', 'SalaryManage.approvalStep', '20023', '0', 1);
