@@ -13,6 +13,8 @@ namespace Fenbevel.ImageFutures.CustInfoManage
 		public PicViewBox()
 		{
 			InitializeComponent();
+            // Mono copies the double-buffered label to the screen unflushed, so a 24bpp picture covering it stays blank.
+            PicBoxView1.Paint += (sender, e) => e.Graphics.Flush();
             // Each event is subscribed to its own no-op handler here, so the events are never null
             // when the control raises them directly, for example in ImageCountChanged(true).
             // Removing these subscriptions would throw NullReferenceException whenever no outside
