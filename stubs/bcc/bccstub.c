@@ -4,10 +4,10 @@
  * (Windows only) talk to a DRTP gateway; this one keeps everything in the process:
  *  - a request (BCCallRequest) is answered with the fields it was sent, one row per request row,
  *    return code 0, no next pack;
- *  - a request or broadcast sent to a function number is also queued for every push service
+ *  - a request sent to a function number is also queued for every push service
  *    registered (BSAddService) on that number, and BSReceiveMsg hands the queued requests out,
  *    one per call, without blocking.
- * Only the entry points declared in CBccClient.cs, CBccServer.cs and CBccSvrHelper.cs, with their
+ * Only the entry points that CBccClient.cs, CBccServer.cs and CBccSvrHelper.cs call, with their
  * signatures (C# bool = 4-byte int, strings UTF-8 under Mono, caller's 256-byte buffers).
  * Built by 004's csproj into out/libbccstub.so; Fenbevel.BccConnection.dll.config maps both dll
  * names to it.
@@ -244,15 +244,6 @@ int BCResetHandle(void *Handle)
     return 1;
 }
 
-int BCCopyHandle(void *SourceHandle, void *DestHandle)
-{
-    if (!SourceHandle || !DestHandle) return 0;
-    pthread_mutex_lock(&lock);
-    pack_copy(DestHandle, SourceHandle);
-    pthread_mutex_unlock(&lock);
-    return 1;
-}
-
 int BCSetIntFieldByName(void *Handle, int Row, const char *FieldName, int Value) { return Handle && set_int(Handle, Row, FieldName, Value); }
 int BCSetDoubleFieldByName(void *Handle, int Row, const char *FieldName, double Value) { return Handle && set_double(Handle, Row, FieldName, Value); }
 
@@ -300,8 +291,6 @@ int BCGetRecordCount(void *Handle, int *RecordCount)
     return 1;
 }
 
-int BCGetPrivateFunctionForNext(void *Handle) { (void)Handle; return 0; }
-int BCGetBranchNoForNext(void *Handle) { (void)Handle; return 0; }
 int BCHaveNextPack(void *Handle) { (void)Handle; return 0; }
 
 int BCCallNext(void *Handle, int timeout, int *errcode, unsigned char *errormessage)
@@ -330,29 +319,6 @@ int BCGetDoubleFieldByName(void *Handle, int Row, const char *FieldName, double 
 int BCGetStringFieldByName(void *Handle, int Row, const char *FieldName, unsigned char *Value, int ValueBufferSize) { return Handle && get_string(Handle, Row, FieldName, (char *)Value, ValueBufferSize); }
 int BCGetPCharFieldByName(void *Handle, int Row, const char *FieldName, unsigned char *Value, int ValueBufferSize) { return Handle && get_string(Handle, Row, FieldName, (char *)Value, ValueBufferSize); }
 
-int BCGetMaxColumn(void *Handle) { return Handle ? ((pack *)Handle)->ncol : 0; }
-
-int BCGetFieldColumn(void *Handle, const char *FieldName)
-{
-    int r;
-    if (!Handle) return -1;
-    pthread_mutex_lock(&lock);
-    r = pack_col(Handle, FieldName);
-    pthread_mutex_unlock(&lock);
-    return r;
-}
-
-int BCGetFieldTypeByName(void *Handle, const char *FieldName)
-{
-    int c;
-    if (!Handle) return 0;
-    pthread_mutex_lock(&lock);
-    c = pack_col(Handle, FieldName);
-    c = c < 0 ? 0 : ((pack *)Handle)->types[c];
-    pthread_mutex_unlock(&lock);
-    return c;
-}
-
 int BCGetFieldInfo(void *Handle, int Col, unsigned char *Value, int *FieldType, int *FieldLength)
 {
     int r;
@@ -363,29 +329,7 @@ int BCGetFieldInfo(void *Handle, int Col, unsigned char *Value, int *FieldType, 
     return r;
 }
 
-int BCEmulateMaxRows(void *Handle) { return Handle ? 10000 : 0; }
-
 void BCSetDebugSwitch(int bDebug) { (void)bDebug; }
-
-int BCBroad(void *Handle, int drtpno, int destno, int funcno, int *errcode, unsigned char *errmsg)
-{
-    (void)destno;
-    pthread_mutex_lock(&lock);
-    if (!Handle || drtpno < 0 || drtpno >= nnodes) {
-        pthread_mutex_unlock(&lock);
-        if (errcode) *errcode = -1;
-        copy_out((char *)errmsg, BUFLEN, "invalid drtp node");
-        return 0;
-    }
-    ((pack *)Handle)->source = drtpno;
-    queue_to_services(Handle, funcno);
-    pthread_mutex_unlock(&lock);
-    if (errcode) *errcode = 0;
-    copy_out((char *)errmsg, BUFLEN, "");
-    return 1;
-}
-
-int BCKLGMsg(const char *szMsg) { (void)szMsg; return 1; }
 
 /* ---------------------------------------------------------------- bccsvr.dll */
 
@@ -562,18 +506,6 @@ int BSDataDone(void *Handle, int retCode)
     return 0;
 }
 
-int BSGetMaxColumn(void *Handle) { return Handle ? ((svrhandle *)Handle)->in.ncol : 0; }
-
-int BSGetFieldColumn(void *Handle, const char *fieldname)
-{
-    int r;
-    if (!Handle) return -1;
-    pthread_mutex_lock(&lock);
-    r = pack_col(&((svrhandle *)Handle)->in, fieldname);
-    pthread_mutex_unlock(&lock);
-    return r;
-}
-
 int BSGetFieldInfo(void *Handle, int Col, unsigned char *Value, int *fieldtype, int *fieldlength)
 {
     int r;
@@ -582,15 +514,4 @@ int BSGetFieldInfo(void *Handle, int Col, unsigned char *Value, int *fieldtype, 
     r = field_info(&((svrhandle *)Handle)->in, Col, (char *)Value, fieldtype, fieldlength);
     pthread_mutex_unlock(&lock);
     return r;
-}
-
-int BSGetFieldTypeByName(void *Handle, const char *fieldname)
-{
-    int c;
-    if (!Handle) return 0;
-    pthread_mutex_lock(&lock);
-    c = pack_col(&((svrhandle *)Handle)->in, fieldname);
-    c = c < 0 ? 0 : ((svrhandle *)Handle)->in.types[c];
-    pthread_mutex_unlock(&lock);
-    return c;
 }

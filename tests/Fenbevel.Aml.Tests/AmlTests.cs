@@ -215,12 +215,13 @@ public class AmlTests
         g1.EndEdit();
         g1.Rows[0].Cells["trainer_num"].Value = 35;
         DataTable acts = (DataTable)g2.DataSource;
-        acts.Rows.Add(null, acts.Rows.Count + 1, "20241010", "宣传进社区", 8, "社区居民", 300);
+        acts.Rows.Add(null, null, "20241010", "宣传进社区", 8, "社区居民", 300);
         Assert.Equal(new[] { "保存成功！" }, Answer(() => Find<Button>(f, "btnSave").PerformClick(), Press("OK")));
         Assert.Equal("20240316,35", string.Join(",", Sql("select train_time, trainer_num from aml.tb_aml_rpt3_train where table_id = '1'").Rows[0].ItemArray));
-        DataTable saved = Sql("select act_content, deal_flag from aml.tb_aml_rpt3_act where table_id = '1' order by dis_order2");
+        // The new row (序号 read-only, so empty) is numbered after the report's others.
+        DataTable saved = Sql("select dis_order2, act_content, deal_flag from aml.tb_aml_rpt3_act where table_id = '1' order by dis_order2");
         Assert.Equal(acts.Rows.Count, saved.Rows.Count);
-        Assert.Equal("宣传进社区,1", string.Join(",", saved.Rows[saved.Rows.Count - 1].ItemArray));
+        Assert.Equal(acts.Rows.Count + ",宣传进社区,1", string.Join(",", saved.Rows[saved.Rows.Count - 1].ItemArray));
         f.Close();
     }
 
