@@ -48,13 +48,22 @@ namespace Fenbevel.Client
                 page.Dock = DockStyle.Fill;
                 TabPage tabPage = new TabPage(panel.Key);
                 tabPage.Controls.Add(page);
-                page.Visible = true;
                 _tabPages.TabPages.Add(tabPage);
                 _pages.Add(page);
             }
             Controls.Add(_tabPages);
             Controls.Add(btnOk);
             Controls.Add(btnCancel);
+            // 与配置面板一样按设计字体缩放，面板在页中完整显示
+            AutoScaleDimensions = new SizeF(6F, 12F);
+            AutoScaleMode = AutoScaleMode.Font;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            // 面板在对话框显示时才显示：Mono的ShowDialog会禁用此前已显示的窗体，作为面板的窗体也在其中
+            foreach (Control page in _pages) page.Visible = true;
+            base.OnLoad(e);
         }
 
         private void btnOk_Click(object sender, EventArgs e)

@@ -144,6 +144,11 @@ public class LoginMenuTests
     {
         return frm.GetMenuStrip().Items.OfType<ToolStripMenuItem>().FirstOrDefault(i => i.Text == text);
     }
+
+    static ToolStripItem SystemMenu(FrmMain frm, string text)
+    {
+        return TopMenu(frm, "系统功能(&S)").DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == text);
+    }
     #endregion
 
     [Fact]
@@ -351,6 +356,52 @@ public class LoginMenuTests
         {
             page.Dispose();
             plugIn.RemoveFunction("T91");
+        }
+    }
+
+    [Fact]
+    public void SettingsFunctionPage_AddsAFunction_WhichTheMenuShowsAfterTheNextLogin()
+    {
+        ConfigureService.Set("LoginPlugIn", "Fenbevel.Venture.dll?Fenbevel.Venture.Login.LoginPlugIn");
+        ConfigureService.Set("CommonPlugIns", "Fenbevel.Venture.dll?Fenbevel.Venture.Menu.MenuPlugIn");
+        FrmMain frm = new FrmMain();
+        bool fits = false;
+        try
+        {
+            frm.CreateControl();
+            Answering(frm.Initialize, LogIn("admin", null));
+            ApplicationContext.OnApplicationInitialized(null, new ApplicationInitializedEvent(frm));
+            Answering(SystemMenu(frm, "设置(&C)").PerformClick, f =>
+            {
+                if (f is FrmSetting)
+                {
+                    Form page = (Form)f.Controls.OfType<TabControl>().Single().SelectedTab.Controls[0];
+                    fits = page.ClientRectangle.Contains(Field(page, "btnDelFunction").Bounds);
+                    TreeView tree = page.Controls.OfType<TreeView>().Single();
+                    Pump(() => tree.Nodes.Count > 0);
+                    tree.SelectedNode = tree.Nodes[0];
+                    Click(page, "btnAddFunction");                  // does nothing while the page is disabled
+                    f.DialogResult = DialogResult.OK;
+                }
+                else
+                {
+                    Fill(f, "txtID", "T92");
+                    Fill(f, "txtName", "设置页功能");
+                    Click(f, "btnOk");
+                }
+            });
+            Assert.True(fits);
+            Assert.Null(TopMenu(frm, "设置页功能"));
+            Answering(SystemMenu(frm, "注销(&O)").PerformClick, f => f.DialogResult = DialogResult.OK);
+            Answering(SystemMenu(frm, "登录(&I)").PerformClick, LogIn("admin", null));
+            Assert.True(Pump(() => TopMenu(frm, "设置页功能") != null));
+        }
+        finally
+        {
+            if (!frm.IsDisposed) Answering(frm.Close, f => f.DialogResult = DialogResult.OK);
+            LoginPlugIn admin = new LoginPlugIn();
+            admin.CheckLogin("admin", "admin");
+            admin.RemoveFunction("T92");
         }
     }
 
