@@ -854,6 +854,12 @@ namespace Fenbevel.Client
             Shown -= new EventHandler(FrmMain_Shown);
             FormClosing -= new FormClosingEventHandler(FrmMain_FormClosing);
             InitializeComponent();
+            // The window's handle already exists, so under Mono each control gets its window as it
+            // is added and the new MDI client, sent to the back, lies under mainPanel (Dock Fill),
+            // which hides the screens; at the first build its window was created last and lies on
+            // top. It is brought to the front, where it is seen then.
+            foreach (Control control in Controls) if (control is MdiClient) { control.BringToFront(); break; }
+            InitializeUI();
         }
         #endregion
 

@@ -310,6 +310,28 @@ public class ClientTests : IDisposable
     }
 
     [Fact]
+    public void LoginAfterLogout_BringsBackTheLockBox_AndDrawsTheScreensItOpens()
+    {
+        ConfigureService.Set("LoginPlugIn", "Fenbevel.Client.Tests.dll?TestLoginPlugIn");
+        FrmMain frm = new FrmMain();
+        frm.CreateControl();
+        Answering(frm.Initialize, f => { });                    // the logo closes by itself
+        Answering(() => Menu(frm, "注销").PerformClick(), f => Answer(f, DialogResult.OK));
+        Answering(() => Menu(frm, "登录").PerformClick(), f => { });
+        Assert.Single(frm.GetToolStrip().Items.OfType<ToolStripControlHost>(), h => h.Control.Text.EndsWith("秒后自动锁定"));
+        Form screen = new Form();
+        ClientInfo.InvokePlusIn(screen, frm, "Show");
+        Pump(() => false, 500);
+        using (Bitmap shot = new Bitmap(1, 1))
+        {
+            using (Graphics g = Graphics.FromImage(shot))
+                g.CopyFromScreen(screen.PointToScreen(new Point(screen.ClientSize.Width / 2, screen.ClientSize.Height / 2)), Point.Empty, shot.Size);
+            Assert.Equal(screen.BackColor.ToArgb(), shot.GetPixel(0, 0).ToArgb());   // the screen is drawn, not the empty main area
+        }
+        Exit(frm);
+    }
+
+    [Fact]
     public void PlugIns_LogInInvokeAndFinalize_AndCommand110ClosesTheWorkbench()
     {
         ConfigureService.Set("LoginPlugIn", "Fenbevel.Client.Tests.dll?TestLoginPlugIn");
