@@ -406,6 +406,19 @@ public class LoginMenuTests
     }
 
     [Fact]
+    public void About_ShowsTheConfiguredTitleAndTheClientsVersion()
+    {
+        ConfigureService.Set("LoginPlugIn", "Fenbevel.Venture.dll?Fenbevel.Venture.Login.LoginPlugIn");
+        ConfigureService.Set("Title", "经纪业务后台");
+        FrmMain frm = new FrmMain();
+        string text = null;
+        Answering(SystemMenu(frm, "关于(&A)").PerformClick, f => { text = string.Join("\n", f.Controls.Cast<Control>().Select(c => c.Text)); f.Close(); });
+        frm.Dispose();
+        Assert.Contains("经纪业务后台", text);
+        Assert.Contains(typeof(FrmMain).Assembly.GetName().Version.ToString(), text);
+    }
+
+    [Fact]
     public void DataDictionaryAndSysParams_ReadTheServersData()
     {
         BaseService s = BaseService.service;

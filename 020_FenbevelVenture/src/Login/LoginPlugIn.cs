@@ -61,6 +61,7 @@ namespace Fenbevel.Venture.Login
         {
             _bench = bench;
             bench.GetConfigureCollection()["功能管理"] = typeof(FrmFunctionManage);
+            bench.SetAboutForm(typeof(FrmAbout));
             ApplicationContext.ApplicationInitialized -= new ApplicationInitializedEventHandler(OnApplicationInitialized);
             ApplicationContext.ApplicationInitialized += new ApplicationInitializedEventHandler(OnApplicationInitialized);
         }
