@@ -233,21 +233,20 @@ public class BrokerManagementTests
         Assert.Equal(new[] { "110101199205060026", "全职经纪人", "1:True" }, shown);
 
         // The wizard's fixed values (是否具有营业场所 109 = 是, user type 3155 = 经纪人, 基本工资保障 110 = 否) show in its
-        // edit; the lists it left empty (job qualification, bank, 编制信息) are picked, as the save reads each of them.
-        string[] empty = { "cbxBrokerJobQulify", "cbxBrokerBank", "cbxManningCJ", "cbxNationCJ", "cbxLastEducation", "cbxLastDegree", "cbxEnglishLevel", "cbxComputerLevel", "cbxPoliticsType" };
+        // edit, the lists it left unset (job qualification, bank, 编制信息) show 请选择, and only the mobile is changed.
         List<string> saves = new List<string>();
         Answer(() => ListButton(list, "broker_code", made["BROKER_CODE"].ToString(), "资料修改"), f =>
         {
-            shown = new[] { Find<ComboBox>(f, "cbxBrokerIfFloor").Text, Find<ComboBox>(f, "cbxUserType").Text, Find<ComboBox>(f, "cbxBasicSalary").Text };
-            foreach (string n in empty) Find<ComboBox>(f, n).SelectedIndex = 0;
+            shown = new[] { Find<ComboBox>(f, "cbxBrokerIfFloor").Text, Find<ComboBox>(f, "cbxUserType").Text, Find<ComboBox>(f, "cbxBasicSalary").Text,
+                Find<ComboBox>(f, "cbxBrokerBank").Text, Find<ComboBox>(f, "cbxManningCJ").Text };
             Find<TextBox>(f, "tbxBrokerMobile").Text = "13922223333";
             saves.AddRange(Answer(() => Press(f, "btnSave")));
         });
         list.Close();
-        Assert.Equal(new[] { "是", "经纪人", "否" }, shown);
+        Assert.Equal(new[] { "是", "经纪人", "否", "请选择", "请选择" }, shown);
         Assert.Equal(new[] { "修改成功!" }, saves);
         DataRow read = Sql("select MOBILE, IS_FLOOR, user_type, BASIC_SALARY_GUARANTEE, BROKER_BANK from v_broker where ID = " + made["ID"]).Rows[0];
-        Assert.Equal(new[] { "13922223333", "109", "3155", "110", "2006901" }, read.ItemArray.Select(v => v.ToString()));
+        Assert.Equal(new[] { "13922223333", "109", "3155", "110", "-1" }, read.ItemArray.Select(v => v.ToString()));
     }
 
     [Fact]

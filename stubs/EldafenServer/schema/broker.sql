@@ -209,13 +209,14 @@ CREATE TABLE tb_broker_violation (
 
 
 DELIMITER //
--- The personnel items of a broker, one row when any is stored (SCRMBrokerOpenAccountPersonnel positions).
+-- The personnel items of a broker, one row when any is stored (SCRMBrokerOpenAccountPersonnel positions);
+-- a list not stored reads "-1" (请选择).
 CREATE OR REPLACE PROCEDURE broker_personnel(p_broker_id VARCHAR2) AS
 BEGIN
-  SELECT max(CASE WHEN pos = 1 THEN value END) AS PERSONNEL_MANNING,
+  SELECT nvl(max(CASE WHEN pos = 1 THEN value END), '-1') AS PERSONNEL_MANNING,
          max(CASE WHEN pos = 2 THEN value END) AS USED_NAME,
          max(CASE WHEN pos = 3 THEN value END) AS HOME_TOWN,
-         max(CASE WHEN pos = 4 THEN value END) AS NATION,
+         nvl(max(CASE WHEN pos = 4 THEN value END), '-1') AS NATION,
          max(CASE WHEN pos = 5 THEN value END) AS NATIONALITY,
          max(CASE WHEN pos = 6 THEN value END) AS MARRIAGE_STATUS,
          max(CASE WHEN pos = 7 THEN value END) AS PASSPORT,
@@ -233,13 +234,13 @@ BEGIN
          max(CASE WHEN pos = 19 THEN value END) AS RESIDENTIAL_ADDRESS,
          max(CASE WHEN pos = 20 THEN value END) AS TITLE,
          max(CASE WHEN pos = 21 THEN value END) AS GRADUATE_DATE,
-         max(CASE WHEN pos = 22 THEN value END) AS LAST_EDUCATION,
-         max(CASE WHEN pos = 23 THEN value END) AS LAST_DEGREE,
+         nvl(max(CASE WHEN pos = 22 THEN value END), '-1') AS LAST_EDUCATION,
+         nvl(max(CASE WHEN pos = 23 THEN value END), '-1') AS LAST_DEGREE,
          max(CASE WHEN pos = 24 THEN value END) AS FIRST_JOB_DATE,
          max(CASE WHEN pos = 25 THEN value END) AS LAST_COMPANY,
-         max(CASE WHEN pos = 26 THEN value END) AS ENGLISH_LEVEL,
-         max(CASE WHEN pos = 27 THEN value END) AS COMPUTER_LEVEL,
-         max(CASE WHEN pos = 28 THEN value END) AS POLITICS_TYPE,
+         nvl(max(CASE WHEN pos = 26 THEN value END), '-1') AS ENGLISH_LEVEL,
+         nvl(max(CASE WHEN pos = 27 THEN value END), '-1') AS COMPUTER_LEVEL,
+         nvl(max(CASE WHEN pos = 28 THEN value END), '-1') AS POLITICS_TYPE,
          max(CASE WHEN pos = 29 THEN value END) AS CHILD_NAME,
          max(CASE WHEN pos = 30 THEN value END) AS CHILD_BIRTHDAY
     FROM tb_broker_item WHERE broker_id = p_broker_id AND kind = 'P' HAVING count(*) > 0;
@@ -539,6 +540,9 @@ INSERT INTO tb_dictionary VALUES ('20089', '2008901', '有效', 1);
 INSERT INTO tb_dictionary VALUES ('20089', '2008902', '终止', 2);
 INSERT INTO tb_dictionary VALUES ('20090', '90901', '已通过', 1);
 INSERT INTO tb_dictionary VALUES ('20090', '90902', '未通过', 2);
+-- The lists that the opening wizard leaves unset start with "-1" 请选择.
+INSERT INTO tb_dictionary SELECT DISTINCT dict_code, '-1', '请选择', 0 FROM tb_dictionary
+ WHERE dict_code IN ('20020', '20068', '20069', '20070', '20071', '20072', '20073', '20075', '20076');
 
 INSERT INTO tb_role VALUES (101, '系统管理员');
 INSERT INTO tb_role VALUES (102, '经纪人');
@@ -808,7 +812,8 @@ BEGIN
   SELECT count(*) INTO n FROM information_schema.tables WHERE table_schema = 'eldafen' AND table_name = 'tb_function_button';
   IF n > 0 THEN
     -- A broker as the screens read it (SCRMBrokerUpdateGetBroker and the other broker lookups): the
-    -- account, the upper employee's department, the extension and organisation items by name.
+    -- account, the upper employee's department, the extension and organisation items by name; the job
+    -- qualification and bank lists read "-1" (请选择) when empty.
     EXECUTE IMMEDIATE 'CREATE VIEW v_broker AS
     SELECT b.id AS ID, b.user_id, u.user_code, u.user_name, ud.dept_id, d.dept_name,
            (SELECT x.dept_id FROM tb_user_dept x WHERE x.user_id = b.up_emp_id) AS up_emp_dept, b.up_emp_id,
@@ -816,7 +821,8 @@ BEGIN
            b.birthday AS BIRTHDAY, b.certificate_type AS CERTIFICATE_TYPE, b.certificate_num AS CERTIFICATE_NUM,
            b.certificate_addr AS CERTIFICATE_ADDR, b.phone AS PHONE, b.mobile AS MOBILE, b.email AS EMAIL, b.fax AS FAX,
            b.contract_address AS CONTRACT_ADDRESS, b.ywcyzg AS YWCYZG, b.broker_degree AS BROKER_DEGREE,
-           b.job_qualify AS JOB_QUALIFY, b.post AS POST, b.passed_exam AS PASSED_EXAM, b.broker_code AS BROKER_CODE,
+           nvl(nullif(b.job_qualify, ''''), ''-1'') AS JOB_QUALIFY, b.post AS POST, b.passed_exam AS PASSED_EXAM,
+           b.broker_code AS BROKER_CODE,
            b.is_floor AS IS_FLOOR, b.salarymodel_id AS SALARYMODEL_ID, b.earliest_date AS EARLIEST_DATE,
            b.agreement_begin_date AS AGREEMENT_BEGIN_DATE, b.agreement_end_date AS AGREEMENT_END_DATE,
            b.salary AS SALARY, b.bank_account AS BANK_ACCOUNT, b.salary_card_no AS SALARY_CARD_NO,
@@ -826,7 +832,7 @@ BEGIN
            max(CASE WHEN i.kind = ''E'' AND i.pos = 2 THEN i.value END) AS COMPACT_NO,
            max(CASE WHEN i.kind = ''E'' AND i.pos = 3 THEN i.value END) AS BROKER_QUALIFY_NO,
            max(CASE WHEN i.kind = ''E'' AND i.pos = 4 THEN i.value END) AS HT_BROKER_CERTI_NO,
-           max(CASE WHEN i.kind = ''E'' AND i.pos = 5 THEN i.value END) AS BROKER_BANK,
+           nvl(nullif(max(CASE WHEN i.kind = ''E'' AND i.pos = 5 THEN i.value END), ''''), ''-1'') AS BROKER_BANK,
            max(CASE WHEN i.kind = ''E'' AND i.pos = 6 THEN i.value END) AS EXAM_PASS_DATE,
            max(CASE WHEN i.kind = ''E'' AND i.pos = 7 THEN i.value END) AS BASIC_SALARY_GUARANTEE,
            max(CASE WHEN i.kind = ''O'' AND i.pos = 1 THEN i.value END) AS IF_ORGAN,
