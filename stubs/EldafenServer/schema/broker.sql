@@ -540,9 +540,10 @@ INSERT INTO tb_dictionary VALUES ('20089', '2008901', '有效', 1);
 INSERT INTO tb_dictionary VALUES ('20089', '2008902', '终止', 2);
 INSERT INTO tb_dictionary VALUES ('20090', '90901', '已通过', 1);
 INSERT INTO tb_dictionary VALUES ('20090', '90902', '未通过', 2);
--- The lists that the opening wizard leaves unset start with "-1" 请选择.
+-- The lists that the opening wizard leaves unset start with "-1" 请选择, and 学历 (20019), which the edit reads
+-- from the wizard's 最后学历 (20073) list.
 INSERT INTO tb_dictionary SELECT DISTINCT dict_code, '-1', '请选择', 0 FROM tb_dictionary
- WHERE dict_code IN ('20020', '20068', '20069', '20070', '20071', '20072', '20073', '20075', '20076');
+ WHERE dict_code IN ('20019', '20020', '20068', '20069', '20070', '20071', '20072', '20073', '20075', '20076');
 
 INSERT INTO tb_role VALUES (101, '系统管理员');
 INSERT INTO tb_role VALUES (102, '经纪人');
