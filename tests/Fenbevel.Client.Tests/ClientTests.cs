@@ -313,12 +313,17 @@ public class ClientTests : IDisposable
     public void LoginAfterLogout_BringsBackTheLockBox_AndDrawsTheScreensItOpens()
     {
         ConfigureService.Set("LoginPlugIn", "Fenbevel.Client.Tests.dll?TestLoginPlugIn");
+        ConfigureService.Set("LockState", "true");
         FrmMain frm = new FrmMain();
         frm.CreateControl();
         Answering(frm.Initialize, f => { });                    // the logo closes by itself
+        FieldInfo timer = typeof(FrmMain).GetField("timer1", BindingFlags.NonPublic | BindingFlags.Instance);
+        System.Windows.Forms.Timer firstCountdown = (System.Windows.Forms.Timer)timer.GetValue(frm);
         Answering(() => Menu(frm, "注销").PerformClick(), f => Answer(f, DialogResult.OK));
         Answering(() => Menu(frm, "登录").PerformClick(), f => { });
         Assert.Single(frm.GetToolStrip().Items.OfType<ToolStripControlHost>(), h => h.Control.Text.EndsWith("秒后自动锁定"));
+        Assert.False(firstCountdown.Enabled);                   // one countdown a login
+        Assert.True(((System.Windows.Forms.Timer)timer.GetValue(frm)).Enabled);
         Form screen = new Form();
         ClientInfo.InvokePlusIn(screen, frm, "Show");
         Pump(() => false, 500);
