@@ -406,16 +406,15 @@ public class LoginMenuTests
     }
 
     [Fact]
-    public void About_ShowsTheConfiguredTitleAndTheClientsVersion()
+    public void About_ShowsTheMainWindowsCaptionAndTheClientsVersion()
     {
         ConfigureService.Set("LoginPlugIn", "Fenbevel.Venture.dll?Fenbevel.Venture.Login.LoginPlugIn");
-        ConfigureService.Set("Title", "经纪业务后台");
         FrmMain frm = new FrmMain();
+        frm.Show();
         string text = null;
         Answering(SystemMenu(frm, "关于(&A)").PerformClick, f => { text = string.Join("\n", f.Controls.Cast<Control>().Select(c => c.Text)); f.Close(); });
         frm.Dispose();
-        Assert.Contains("经纪业务后台", text);
-        Assert.Contains(typeof(FrmMain).Assembly.GetName().Version.ToString(), text);
+        Assert.StartsWith(frm.Text + "\n版本 1.0.0.0", text);
     }
 
     [Fact]

@@ -1,12 +1,11 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Fenbevel.Client;
-using Fenbevel.Core;
 
 namespace Fenbevel.Venture.Login
 {
     /// <summary>
-    /// 关于：程序标题（配置Title）及Fenbevel.Client的版本
+    /// 关于：主窗口的标题及Fenbevel.Client的版本
     /// </summary>
     public class FrmAbout : Form
     {
@@ -23,7 +22,7 @@ namespace Fenbevel.Venture.Login
             Label lblTitle = new Label();
             lblTitle.AutoSize = true;
             lblTitle.Location = new Point(24, 20);
-            lblTitle.Text = ConfigureService.TryGet("Title");
+            foreach (Form form in Application.OpenForms) if (form is FrmMain) lblTitle.Text = form.Text;
             Label lblVersion = new Label();
             lblVersion.AutoSize = true;
             lblVersion.Location = new Point(24, 44);
