@@ -217,7 +217,8 @@ public class BrokerManagementTests
         Assert.Equal("tabPage7", pages.TabPages[0].Name);
         Assert.Contains("赵敏", Find<Label>(w, "confirm").Text);
         Assert.Equal(new[] { "保存成功!" }, Answer(() => Press(w, "btnSave")));
-        w.Close();
+        Press(w, "btnCan");
+        Assert.True(w.IsDisposed);
 
         DataRow made = Sql("select ID, BROKER_CODE, dept_id, YWCYZG, PASSED_EXAM, HEIGHT from v_broker b join (select broker_id, max(case when kind = 'P' and pos = 17 then value end) as HEIGHT from tb_broker_item group by broker_id) p on p.broker_id = b.ID where user_name = '赵敏' order by ID desc").Rows[0];
         Assert.Equal(new object[] { "21", "90902", "90201,", "165" }, new[] { made["dept_id"].ToString(), made["YWCYZG"], made["PASSED_EXAM"], made["HEIGHT"] });

@@ -4247,6 +4247,7 @@ namespace Fenbevel.BrokerManagement.ZSSPECIAL
             this.btnCan.TabIndex = 75;
             this.btnCan.Text = "取消";
             this.btnCan.UseVisualStyleBackColor = true;
+            this.btnCan.Click += new System.EventHandler(this.btnCan_Click);
             // 
             // btnSave
             // 
