@@ -389,16 +389,16 @@ namespace Fenbevel.BrokerManagement
                                                              tbxNativePlace.Text.Trim(),         //籍贯
                                                              tbxResidentialAddress.Text.Trim(),  //户籍地
                                                              tbxTitle.Text.Trim(),
-                                                             ClientInfo.DateFormat(dtpGraduateDate.Value),
+                                                             dtpGraduateDate.Checked ? ClientInfo.DateFormat(dtpGraduateDate.Value) : "",
                                                              cbxLastEducation.SelectedValue.ToString(),
                                                              cbxLastDegree.SelectedValue.ToString(),
-                                                             ClientInfo.DateFormat(dtpFirstJobDate.Value),
+                                                             dtpFirstJobDate.Checked ? ClientInfo.DateFormat(dtpFirstJobDate.Value) : "",
                                                              tbxLastCompany.Text.Trim(),
                                                              cbxEnglishLevel.SelectedValue.ToString(),
                                                              cbxComputerLevel.SelectedValue.ToString(),
                                                              cbxPoliticsType.SelectedValue.ToString(),
                                                              tbxChildName.Text.Trim(),
-                                                             ClientInfo.DateFormat(dtpChildBirthday.Value)
+                                                             dtpChildBirthday.Checked ? ClientInfo.DateFormat(dtpChildBirthday.Value) : ""
                                                             };
                             }
                             //角色(本界面不修改角色, 按原有角色保存)

@@ -248,6 +248,8 @@ public class BrokerManagementTests
         Assert.Equal(new[] { "修改成功!" }, saves);
         DataRow read = Sql("select MOBILE, IS_FLOOR, user_type, BASIC_SALARY_GUARANTEE, BROKER_BANK from v_broker where ID = " + made["ID"]).Rows[0];
         Assert.Equal(new[] { "13922223333", "109", "3155", "110", "-1" }, read.ItemArray.Select(v => v.ToString()));
+        // 毕业日期, 参加工作时间 and 子女生日, never set, stay unset.
+        Assert.Empty(Sql("select pos from tb_broker_item where broker_id = " + made["ID"] + " and kind = 'P' and pos in (21, 24, 30) and coalesce(value, '') <> ''").Rows);
     }
 
     [Fact]
