@@ -853,8 +853,9 @@ namespace Fenbevel.Client
             // keeps each handler attached once.
             Shown -= new EventHandler(FrmMain_Shown);
             FormClosing -= new FormClosingEventHandler(FrmMain_FormClosing);
-            // InitializeComponent makes a new timer1; the old one is stopped so only one counts down.
-            timer1.Stop(); timer1.Dispose();
+            // InitializeComponent makes a new components container and timer1; the old ones are
+            // disposed, which stops the old timer, so only one counts down.
+            components.Dispose();
             InitializeComponent();
             // The window's handle already exists, so under Mono each control gets its window as it
             // is added and the new MDI client, sent to the back, lies under mainPanel (Dock Fill),
