@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Diagnostics;
+using System.Security.Cryptography.X509Certificates;
 using Microsoft.Win32;
 
 using CERTKITAXLib;
@@ -82,11 +83,10 @@ namespace CertControl
                 }
 
                 errMsg = "";
-                BlockHouseClass cci = new BlockHouseClass();
-                cci.CFCA_SelectUserCerts(true);
+                X509Certificate2 cert = new X509Certificate2(sFilePath, sPwd);
                 try
                 {
-                    oCn = cci.CFCA_GetCertCN(true);
+                    oCn = cert.GetNameInfo(X509NameType.SimpleName, false);
                     return true;
                 }
                 catch (Exception e)

@@ -40,11 +40,13 @@ public class CertsHelperTests
     }
 
     [Fact]
-    public void ReadCnFromFile_GivesCnOfChosenCertificate()
+    public void ReadCnFromFile_GivesCnOfTheFile()
     {
         string cn, err;
-        Assert.True(CertsHelper.ReadCnFromFile("ignored.pfx", "", out cn, out err));
+        Assert.True(CertsHelper.ReadCnFromFile(PfxPath, "test", out cn, out err));
         Assert.Equal("Fenbevel Test", cn);
         Assert.Equal("", err);
+        Assert.False(CertsHelper.ReadCnFromFile(PfxPath, "wrong", out cn, out err));
+        Assert.NotEqual("", err);
     }
 }
