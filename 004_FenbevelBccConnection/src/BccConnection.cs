@@ -159,6 +159,12 @@ namespace Fenbevel.BccConnection
 
                 if (_drtpClient != null)
                     _state = DataConnectionState.Open;
+
+                if (_ifNeedPush)
+                {
+                    DataPushService.DataPushed -= new DataPushEventHandler(DataPushService_DataPushed);
+                    DataPushService.DataPushed += new DataPushEventHandler(DataPushService_DataPushed);
+                }
             }
             catch (Fenbevel.Core.TechnicalException e)
             {
@@ -290,8 +296,8 @@ namespace Fenbevel.BccConnection
         /// <summary>
         /// Returns one row per call and advances pos. When the current pack is used up it fetches
         /// the next pack and restarts at row 0. Returns null in push-only mode, when the record
-        /// count cannot be read, or when no pack remains. ExecCommand must have run first so that
-        /// _fieldDescriptors is set.
+        /// count cannot be read, or when no pack remains or the next one cannot be fetched.
+        /// ExecCommand must have run first so that _fieldDescriptors is set.
         /// </summary>
         public object[] Read()
         {
@@ -306,7 +312,8 @@ namespace Fenbevel.BccConnection
             {
                 if (_drtpClient.BCHaveNextPack()) 
                 {
-                    _drtpClient.BCCallNext(_timeOut, ref _retCode, out _retMessage);
+                    if (!_drtpClient.BCCallNext(_timeOut, ref _retCode, out _retMessage))
+                        return null;
                     pos = 0;
                 }
                 else
