@@ -179,27 +179,29 @@ namespace Fenbevel.BccConnection
             this.port = port;
 
             // 建立连接
-            if (_connPool.ContainsKey(key))
+            lock (_connPool)
             {
-                // ContainsKey is checked outside the lock, so two threads can both miss the key
-                // and each add a node; the last one written wins in the pool.
-                lock (_connPool)
+                if (_connPool.ContainsKey(key))
                 {
-                    cltID = _connPool[key];
+                    // ContainsKey and the node add run under the same lock, so each key gets one node.
+                    lock (_connPool)
+                    {
+                        cltID = _connPool[key];
+                    }
                 }
-            }
-            else
-            {
-                cltID = BCAddDrtpNode(drtpIP, port);
-
-                if (cltID < 0)
+                else
                 {
-                    throw new Exception("Call BCAddDrtpNode(drtpIP, port) is failed!");
-                }
+                    cltID = BCAddDrtpNode(drtpIP, port);
 
-                lock (_connPool)
-                {
-                    _connPool[key] = cltID;
+                    if (cltID < 0)
+                    {
+                        throw new Exception("Call BCAddDrtpNode(drtpIP, port) is failed!");
+                    }
+
+                    lock (_connPool)
+                    {
+                        _connPool[key] = cltID;
+                    }
                 }
             }
 
