@@ -286,9 +286,9 @@ namespace Fenbevel.BccConnection
 
             foreach (FieldDescriptor fd in fieldDescriptors)
             {
-                // Passing a null type to Columns.Add makes a string column, so type 0 or unknown
+                // A null type is replaced by string before Columns.Add, so type 0 or unknown
                 // fields become string columns.
-                dt.Columns.Add(fd.FieldName, fd.FieldType);
+                dt.Columns.Add(fd.FieldName, fd.FieldType ?? typeof(string));
             }
 
             return dt;
