@@ -170,7 +170,7 @@ namespace Fenbevel.Client {
             lbl.Text = caption + "：";
             lbl.Size = new Size(100, 21);
             lbl.TextAlign = ContentAlignment.MiddleRight;
-            lbl.Name = caption;
+            lbl.Name = "lbl" + caption;
             return lbl;
         }
         /// <summary>
@@ -290,7 +290,7 @@ namespace Fenbevel.Client {
                                     return;
                                 }
                             } else {
-                                // Long columns must hold integers; any other value type must hold
+                                // Long columns must hold integers; other numeric columns must hold
                                 // a number.
                                 if (dr.Table.Columns[dgview.Columns[i].Name].DataType.Equals(System.Type.GetType("System.Int64"))) {
                                     if (!ClientInfo.IsInt(GetInputValue(dgview.Columns[i]))) {
@@ -298,7 +298,7 @@ namespace Fenbevel.Client {
                                         GetControl(dgview.Columns[i]).Focus();
                                         return;
                                     }
-                                } else if (dr.Table.Columns[dgview.Columns[i].Name].DataType.IsValueType) {
+                                } else if ((dr.Table.Columns[dgview.Columns[i].Name].DataType.IsPrimitive && dr.Table.Columns[dgview.Columns[i].Name].DataType != typeof(bool) && dr.Table.Columns[dgview.Columns[i].Name].DataType != typeof(char)) || dr.Table.Columns[dgview.Columns[i].Name].DataType == typeof(decimal)) {
                                     if (!ClientInfo.IsNumber(GetInputValue(dgview.Columns[i]))) {
                                         ClientInfo.ShowInfo(dgview.Columns[i].HeaderText + " 应为数字型！");
                                         GetControl(dgview.Columns[i]).Focus();
@@ -312,7 +312,8 @@ namespace Fenbevel.Client {
                 for (int i = 0; i < dgview.Columns.Count; i++) {
                     if (dgview.Columns[i].Visible && (ColumnName.Length == 0 || ColumnName.Equals(dgview.Columns[i].DataPropertyName))) {
                         if (dgview.Columns[i] is DataGridViewComboBoxColumn) {
-                            dr[dgview.Columns[i].Name] = GetInputValue(dgview.Columns[i]);
+                            string cobValue = GetInputValue(dgview.Columns[i]);
+                            dr[dgview.Columns[i].Name] = (cobValue.Equals("") && dr.Table.Columns[dgview.Columns[i].Name].DataType.IsValueType) ? (object)DBNull.Value : cobValue;
                         } else {
                             // A blank value-type field leaves the existing value in place, since
                             // an empty string cannot be converted to it.
