@@ -42,6 +42,7 @@ namespace Fenbevel.Client
 		{
             FrmMain frmMain = null;
             IntPtr handle = IntPtr.Zero;
+            Mutex runOne = null;
 
 			#region message processing
 		   
@@ -61,7 +62,7 @@ namespace Fenbevel.Client
 					// The mutex is named after the process name, so a second copy under the same
 					// name gets isNew false and stops. Only an exact "false" turns this off; a
 					// missing setting keeps single-instance on.
-					Mutex runOne = new Mutex(true, Process.GetCurrentProcess().ProcessName, out isNew);
+					runOne = new Mutex(true, Process.GetCurrentProcess().ProcessName, out isNew);
 					if (!isNew)
 					{
 						MessageBox.Show("程序实例已经运行", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -104,6 +105,7 @@ namespace Fenbevel.Client
 			#endregion
             finally
             {
+                GC.KeepAlive(runOne);
                 // Runs on every exit path, including the early returns and after a caught
                 // exception, so the process ends even if other threads are still running.
                 Process.GetCurrentProcess().Kill();            
