@@ -16,10 +16,13 @@ namespace Fenbevel.Client
         private IntPtr hIcon;
         private int iIcon;
         private uint dwAttribs;
-        [MarshalAs(UnmanagedType.LPStr)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 260)]
         private string pszDisplayName;
-        [MarshalAs(UnmanagedType.LPStr)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 80)]
         private string pszTypeName;
+
+        [DllImport("user32.dll")]
+        private static extern bool DestroyIcon(IntPtr hIcon);
 
         public Icon GetIcon(string filename, SHGFI imagetype)
         {
@@ -32,7 +35,10 @@ namespace Fenbevel.Client
             Marshal.SizeOf(shinfo),
             SHGFI.ICON | imagetype);
 
-            Icon icon = Icon.FromHandle(shinfo.hIcon);
+            Icon icon;
+            using (Icon shellIcon = Icon.FromHandle(shinfo.hIcon))
+                icon = (Icon)shellIcon.Clone();
+            DestroyIcon(shinfo.hIcon);
             // Возвращаем, используемую для отображения иконку
             return icon;
         }

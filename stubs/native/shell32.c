@@ -7,7 +7,7 @@
  * Under Mono an icon handle (HICON) is a libgdiplus bitmap (System.Drawing.Icon.FromHandle takes it as
  * one), so the icon is drawn into a new 32x32 bitmap of the libgdiplus that System.Drawing has loaded: a
  * sheet of paper with a folded corner and a band whose colour depends on the file's extension. Only the
- * icon (SHGFI_ICON) is given.
+ * icon (SHGFI_ICON) is given. user32's DestroyIcon, which frees it, is here too (same library).
  */
 #include <dlfcn.h>
 #include <stdint.h>
@@ -18,6 +18,7 @@ typedef int GpStatus;
 typedef void GpBitmap;
 typedef GpStatus (*CreateBitmapFn)(int width, int height, int stride, int format, unsigned char *scan0, GpBitmap **bitmap);
 typedef GpStatus (*SetPixelFn)(GpBitmap *bitmap, int x, int y, uint32_t argb);
+typedef GpStatus (*DisposeImageFn)(GpBitmap *image);
 
 #define PixelFormat32bppARGB 0x26200A
 #define SHGFI_ICON 0x100
@@ -26,8 +27,8 @@ typedef struct {
     void *hIcon;
     int iIcon;
     unsigned int dwAttributes;
-    char *szDisplayName;
-    char *szTypeName;
+    char szDisplayName[260];
+    char szTypeName[80];
 } SHFILEINFO;
 
 static uint32_t band_colour(const char *path)
@@ -71,4 +72,13 @@ uintptr_t SHGetFileInfo(const char *path, unsigned int attributes, SHFILEINFO *i
     }
     info->hIcon = icon;
     return 1;
+}
+
+int DestroyIcon(void *icon)
+{
+    static void *gdiplus = 0;
+    if (!gdiplus)
+        gdiplus = dlopen("libgdiplus.so.0", RTLD_LAZY);
+    DisposeImageFn GdipDisposeImage = gdiplus ? (DisposeImageFn)dlsym(gdiplus, "GdipDisposeImage") : 0;
+    return icon && GdipDisposeImage && GdipDisposeImage(icon) == 0;
 }
