@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Text;
 using System.Windows.Forms;
 
 namespace Fenbevel.Common.CommonControl
@@ -33,9 +34,9 @@ namespace Fenbevel.Common.CommonControl
             while (Items.Count > 0)
                 Items.RemoveAt(0);
 
-            // Single quotes are doubled so typed text stays inside the filter literal. Typing "ab"
-            // keeps every item whose text or pinyin contains "ab".
-            DataRow[] drs = dt.Select(string.Format("item LIKE '%{0}%' OR pinyin LIKE '%{0}%'", Text.Replace("'", "''")));
+            // Single quotes are doubled and * % [ ] bracketed so typed text matches literally.
+            // Typing "ab" keeps every item whose text or pinyin contains "ab".
+            DataRow[] drs = dt.Select(string.Format("item LIKE '%{0}%' OR pinyin LIKE '%{0}%'", EscapeLikeValue(Text)));
             if (drs != null)
             {
                 foreach(DataRow dr in drs)
@@ -45,6 +46,21 @@ namespace Fenbevel.Common.CommonControl
             // Opens the list so matches show while the user is still typing.
             if (!this.DroppedDown)
                 this.DroppedDown = true;
+        }
+
+        private static string EscapeLikeValue(string value)
+        {
+            StringBuilder sb = new StringBuilder(value.Length);
+            foreach (char c in value)
+            {
+                if (c == '*' || c == '%' || c == '[' || c == ']')
+                    sb.Append('[').Append(c).Append(']');
+                else if (c == '\'')
+                    sb.Append("''");
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
         }
 
         protected override void OnDropDownClosed(EventArgs e)
