@@ -20,11 +20,11 @@ namespace Fenbevel.Core
         private Dictionary<string, string> _configures = new Dictionary<string, string>();
         
         /// <summary>
-        /// A timeout of zero means a lock that is already held makes Acquire throw
-        /// ApplicationException at once instead of waiting.
+        /// An infinite timeout means a lock that is already held makes Acquire wait until it is
+        /// released instead of throwing ApplicationException.
         /// </summary>
-        private const int ATTR_ReadTimeOut    = 0;
-        private const int ATTR_WriteTimeOut   = 0;
+        private const int ATTR_ReadTimeOut    = Timeout.Infinite;
+        private const int ATTR_WriteTimeOut   = Timeout.Infinite;
         
         //索引器，具有写操作延迟初始化（不存在时创建）特性，配置修改时触发“配置改变事件处理函数”，读写安全
         public string this[string configure] {
