@@ -54,7 +54,7 @@ namespace Fenbevel.Core
         /// <returns></returns>
         public static List<FunctionConfigureDescriptor> GetChildFunctions(string parentId)
         {
-            return _loginPlugIn != null ? FunctionContext.PreProcess(_loginPlugIn.GetChildFunctions(parentId)) : null;
+            return _loginPlugIn != null ? _loginPlugIn.GetChildFunctions(parentId) : null;
         }
 
         /// <summary>
