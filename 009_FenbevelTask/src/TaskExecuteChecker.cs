@@ -73,8 +73,9 @@ namespace Fenbevel.Task
                 PlanTask task = (PlanTask)_task;
                 foreach (string time in task.Times)
                 {
+                    DateTime planTime = Convert.ToDateTime(time);
                     //比较时间一致 毫秒误差
-                    if (GetTimeSpan(Convert.ToDateTime(time), DateTime.Now) < 60 * 1000)
+                    if (DateTime.Now >= planTime && GetTimeSpan(planTime, DateTime.Now) < 60 * 1000)
                     {
                         //未执行过
                         if (!_lastTime.Equals(time))
