@@ -371,7 +371,8 @@ namespace Fenbevel.WorkView
 			// Every field is synchronized, whatever its GroupIndex, in collection order.
 			foreach(KSWorkField ksw in _workFields)
 			{
-				ksw.OnSynchronize(null);
+				// WorkViewConvertEventArgs counts true as ctl to field, the opposite of direction.
+				ksw.OnSynchronize(new WorkViewConvertEventArgs(null, ksw, !direction));
 			}
 		}
 
