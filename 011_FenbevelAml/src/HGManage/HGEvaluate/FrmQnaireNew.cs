@@ -182,11 +182,12 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
 					}
 				}
 
+				// Reading Result throws on the first required question left blank. The message
+				// reaches the outer catch and nothing is saved.
+				string[] answers = Result;
 				try
 				{
-					// Reading Result throws on the first required question left blank. The message
-					// reaches the outer catch and nothing is saved.
-					qnaire.SaveAnswers(Result,ClientInfo.user_code.ToString());					
+					qnaire.SaveAnswers(answers,ClientInfo.user_code.ToString());					
 					qnaire.WriteLog(ClientInfo.user_code.ToString(),b,((DataRowView)cmbTemplateNo.SelectedItem)["template_name"].ToString());
 				}
 				catch(Exception err)
