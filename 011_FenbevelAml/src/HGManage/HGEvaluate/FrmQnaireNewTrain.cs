@@ -180,11 +180,12 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
                 if (!this.qnaire.CheckTrainExist(ClientInfo.user_code.ToString(), this.tm.TemplateNo) ||
                     MessageBox.Show("该员工已填过所选类型的问卷,点确定将覆盖所填问卷！", " 提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Information).Equals(DialogResult.OK))
                 {
+                    // Reading Result may throw for an unanswered required question before
+                    // anything is written.
+                    string[] answers = this.Result;
                     try
                     {
-                        // Reading Result may throw for an unanswered required question before
-                        // anything is written.
-                        this.qnaire.SaveTrainAnswers(this.Result, ClientInfo.user_code.ToString(), this.tm.TemplateNo);
+                        this.qnaire.SaveTrainAnswers(answers, ClientInfo.user_code.ToString(), this.tm.TemplateNo);
 
                     }
                     catch (Exception ex)
