@@ -100,10 +100,21 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
 				}
 			}
 
+			string[] answers;
 			try
 			{
 				// Result throws if any question is unanswered, so nothing is saved in that case.
-				qnaire.SaveAnswers(this.Result);
+				answers=this.Result;
+			}
+			catch(Exception ex)
+			{
+				Fenbevel.Client.ClientInfo.ShowInfo(ex.Message);
+				return;
+			}
+
+			try
+			{
+				qnaire.SaveAnswers(answers);
 				qnaire.SaveCustomerInfo(txtCustNo.Text.Trim(),txtClientName.Text.Trim(),this.ucRadioGroup1.Value);
 
 				FrmAdvice frm=new FrmAdvice();
