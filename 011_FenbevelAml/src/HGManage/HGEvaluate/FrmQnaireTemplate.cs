@@ -139,7 +139,9 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
                 try
                 {
                     tm.DeleteTemplate();
+                    idxCmbTemplateNo = -1;
                     WSDataDictionary.ListDataBind(tm.ViewVersionFilted, cmbTemplateNo);
+                    cmbTemplateNo_SelectedIndexChanged(cmbTemplateNo, EventArgs.Empty);
                     ClientInfo.ShowInfo("删除成功！");
                 }
                 catch (Exception err)
@@ -162,6 +164,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
         protected void btnModifyGroup_Click(object sender, EventArgs e)
         {
 			TabPage tp = tabCtrlQuestions.SelectedTab;
+			if (tp == null) return;
 
             FrmInputName f = new FrmInputName();
             f.SetParams(tabCtrlQuestions.SelectedTab.Text);
