@@ -108,10 +108,10 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
 				string cmd = "select sum(a.answer_score) from (select title_no,sub_title_no,answer_no,answer_score from "+
 							 VersionInfo.TablePrefix+"tb_hg_evaluate_answer_model where template_no = " + tm.TemplateNo + ") a inner join "+
 							 "(select qnaire_no,title_no,sub_title_no,answer_value from "+
-							 VersionInfo.TablePrefix+"tb_hg_evaluate_answers where qnaire_no = " + QnaireNo + ") b " +
+							 VersionInfo.TablePrefix+"tb_hg_evaluate_answers where template_no = " + tm.TemplateNo + " and qnaire_no = " + QnaireNo + ") b " +
 							 "on a.title_no = b.title_no and a.sub_title_no = b.sub_title_no "+
-							 (new ParamsConfQnaire().Version.Equals(QnaireVersion.Online)?"where instr(b.answer_value,a.answer_no || ',') > 0 ":
-                             "where instr(b.answer_value,a.answer_no + ',') > 0 ");
+							 (new ParamsConfQnaire().Version.Equals(QnaireVersion.Online)?"where instr(b.answer_value || ',',a.answer_no || ',') > 0 ":
+                             "where instr(b.answer_value + ',',a.answer_no + ',') > 0 ");
 
 				dbc.SetCommand(cmd);
 
@@ -150,7 +150,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
                 bool isOracle = dbc.GetDataBaseType().Equals(Fenbevel.Data.DataBaseType.Oracle);
                 string cmd = "select a.template_no,a.title_no,a.sub_title_no,a.answer_no,c.sub_title_name,a.answer_content,a.answer_score from aml.tb_hg_answer_model a " +               
                    "  left join aml.tb_hg_sub_title c on a.template_no = c.template_no and a.title_no = c.title_no and a.sub_title_no = c.sub_title_no "+
-                    "  where a.answer_score>0 ";
+                    "  where a.template_no = " + tm.TemplateNo + " and a.answer_score>0 ";
                 dbc.SetCommand(cmd);
                 TesttableAnswers = dbc.ExecuteQuery();
                 return TesttableAnswers;
@@ -318,7 +318,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
         /// </summary>
         public void DeleteCustomerInfo()
         {
-            string cmd = "delete from " + VersionInfo.TablePrefix + "tb_hg_employee_info where qnaire_no = " + qnaireNo;
+            string cmd = "delete from " + VersionInfo.TablePrefix + "tb_hg_employee_info where template_no = " + tm.TemplateNo + " and qnaire_no = " + qnaireNo;
 
             dbc.SetCommand(cmd);
             dbc.ExecuteUpdate();
@@ -332,7 +332,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
 
         public void DeleteTestCustomerInfo()
         {
-            string cmd = "delete from " + VersionInfo.TablePrefix + "tb_hg_employee_info where qnaire_no = " + qnaireNo;
+            string cmd = "delete from " + VersionInfo.TablePrefix + "tb_hg_employee_info where template_no = " + tm.TemplateNo + " and qnaire_no = " + qnaireNo;
 
             dbc.SetCommand(cmd);
             dbc.ExecuteUpdate();
