@@ -238,9 +238,9 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
             }
             else
             {
-                // Removes the first matching "tag," text; tags that are substrings of other tags
-                // could match the wrong entry.
-                result = result.Replace(((CheckBox)sender).Tag.ToString() + ",", "");
+                // Removes the whole "tag," entry; the leading comma keeps a tag from matching the
+                // end of another tag.
+                result = ("," + result).Replace("," + ((CheckBox)sender).Tag.ToString() + ",", ",").Substring(1);
                 selectedItem.Remove((CheckBox)sender);
             }
         }
