@@ -108,7 +108,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
                 string sql = "select sum(a.answer_score) from (select title_no,sub_title_no,answer_no,answer_score from "
                     + VersionInfo.TablePrefix + "tb_hg_answer_model where template_no = " + tm.TemplateNo.ToString()
                     +  ") a inner join (select qnaire_no,title_no,sub_title_no,answer_value from " + VersionInfo.TablePrefix
-                    + "tb_hg_answers where qnaire_no = " + QnaireNo + ") b on a.title_no = b.title_no and a.sub_title_no = b.sub_title_no " 
+                    + "tb_hg_answers where template_no = " + tm.TemplateNo.ToString() + " and qnaire_no = " + QnaireNo + ") b on a.title_no = b.title_no and a.sub_title_no = b.sub_title_no " 
                     + (new ParamsConfQnaire().Version.Equals(QnaireVersion.Online)? "where instr(b.answer_value,a.answer_no || ',') > 0 ": "where instr(b.answer_value,a.answer_no + ',') > 0 ");
                 dbc.SetCommand(sql);
                 DataTable dtScore = dbc.ExecuteQuery();
@@ -194,7 +194,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
         /// </summary>
         public void DeleteCustomerInfo()
         {
-            string sql = "delete from " + VersionInfo.TablePrefix + "tb_hg_customer_info where qnaire_no = " + qnaireNo;
+            string sql = "delete from " + VersionInfo.TablePrefix + "tb_hg_customer_info where template_no = " + TM.TemplateNo.ToString() + " and qnaire_no = " + qnaireNo;
             dbc.SetCommand(sql);
             dbc.ExecuteUpdate();
 
@@ -207,13 +207,13 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
         /// </summary>
         public void SaveCustomerInfo(string branchCode,string custNo, string clientName, string openDate, string email, string sex, string tel)
         {
-            string sql = "delete from " + VersionInfo.TablePrefix + "tb_hg_customer_info where cust_no = '" + 
-                EscapeSql(custNo.ToString()) + "' and template_no = " + tm.TemplateNo.ToString();
+            string sql = "delete from " + VersionInfo.TablePrefix + "tb_hg_answers a where a.template_no = " + tm.TemplateNo.ToString() + " and a.qnaire_no in (select qnaire_no from "
+                + VersionInfo.TablePrefix + "tb_hg_customer_info where cust_no = '" + EscapeSql(custNo.ToString()) + "' and template_no = " + tm.TemplateNo.ToString() + ")";
             dbc.SetCommand(sql);
             dbc.ExecuteUpdate();
 
-            sql = "delete from " + VersionInfo.TablePrefix + "tb_hg_answers a where a.qnaire_no in (select qnaire_no from "
-                + VersionInfo.TablePrefix + "tb_hg_customer_info where cust_no = '" + EscapeSql(custNo.ToString()) + "')";
+            sql = "delete from " + VersionInfo.TablePrefix + "tb_hg_customer_info where cust_no = '" + 
+                EscapeSql(custNo.ToString()) + "' and template_no = " + tm.TemplateNo.ToString();
             dbc.SetCommand(sql);
             dbc.ExecuteUpdate();
 
