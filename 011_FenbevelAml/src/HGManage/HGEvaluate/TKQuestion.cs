@@ -64,8 +64,10 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
 			DataRow[] dra = tableAnswer.Select("title_no = "+titleNo+" and sub_title_no = "+subTitleNo);
 			DataRow[] sub = tm.GetAswerModel(titleNo,subTitleNo); 
 	
-			// The radio factory is chosen only for answer type "0".
+			// The radio factory is used for answer type "0" and for every other answer type.
 			if (drSubTitle["answer_type"].ToString() == "0")
+				qf = new QuestionRadioFactory();
+			else
 				qf = new QuestionRadioFactory();
 
 			labelSubTitle = qf.CreateLabel(drSubTitle["sub_title_name"].ToString()+drSubTitle["sub_title_content"].ToString());
