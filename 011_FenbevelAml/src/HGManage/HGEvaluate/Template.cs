@@ -231,7 +231,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
             {
                 // The filter text is not escaped, so templateType must not contain a single quote.
                 TrainTableVersion.DefaultView.RowFilter = "  template_type = '" + templateType + "'";
-                TraintableVersionFilted = TrainTableVersion.DefaultView.ToTable();
+                TraintableVersionFilted = TraintableVersion.DefaultView.ToTable();
                 return TraintableVersionFilted.DefaultView;
             }
         }
@@ -302,7 +302,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
             {
                 if (TesttableVersion == null)
                 {
-                    dbc.SetCommand("select template_no,template_name,template_content,template_type,template_file,client_type from "
+                    dbc.SetCommand("select template_no,template_name,template_content,template_type,template_file,client_type,test_flag from "
                          + VersionInfo.TablePrefix + "tb_hg_version   order by template_no");
                     TesttableVersion = dbc.ExecuteQuery();
                 }
@@ -591,7 +591,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
                  + VersionInfo.TablePrefix + "TB_HG_EVALUATE_answer_model where template_no = " + templateNo);
             dbc.ExecuteUpdate();
 
-            DataRow[] rows = tableVersion.Select("template_no = " + templateNo);
+            DataRow[] rows = TableVersion.Select("template_no = " + templateNo);
             for (int i = 0; i < rows.Length; i++)
             {
                 rows[i].Delete();
@@ -1361,7 +1361,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
             // the factor 60*60*24 turns the remaining days into seconds. For example, a start of
             // 09:00, exam_min of 90 and sysdate of 10:00 give (0.0625 - 0.0417) * 86400 = 1800
             // seconds left. The result is negative once the end time has passed.
-            string testNo = "select (to_date(test_date||' '||test_time,'yyyy-mm-dd hh24:mi:ss') + exam_min*1/24/60 - sysdate) * 60 * 60 * 24 as timelimit from " 
+            string testNo = "select trunc((to_date(test_date||' '||test_time,'yyyy-mm-dd hh24:mi:ss') + exam_min*1/24/60 - sysdate) * 60 * 60 * 24) as timelimit from " 
                  + VersionInfo.TablePrefix + "tb_hg_exam where enable_flag=1  ";
             dbc.SetCommand(testNo);
             DataTable table = dbc.ExecuteQuery();
