@@ -58,9 +58,9 @@ namespace Fenbevel.Aml.HGManage
 		public KeyWordsContent[] GetNextMenu(string type_level)
 		{
 			DataView dv = this.KeyWordsListTable.DefaultView;
-			// type_level goes into the filter unquoted. The filter is set on the table's shared
+			// type_level goes into the filter as a quoted string literal. The filter is set on the table's shared
 			// DefaultView, so it stays in place after this call.
-			dv.RowFilter = "UP_KEY_WORDS="+type_level;
+			dv.RowFilter = "UP_KEY_WORDS='"+type_level.Replace("'", "''")+"'";
 			// No matching children gives an empty array, not null.
 			KeyWordsContent[] KeyWords = new KeyWordsContent[dv.Count];
 			for(int i = 0; i < dv.Count;i++)
