@@ -83,6 +83,7 @@ namespace Fenbevel.Aml.ReportTable
             if (e.Value == null || dr == null) return;
 
             DataGridView dgv = (DataGridView)sender;
+            DataGridViewCellPaintingEventArgs sourceArgs = e;
             int crossStartColIndex = (int)dr["colIndex"];
             int crossEndRowIndex = (int)dr["rowIndex"];
             // A cell inside a span but not its anchor is repainted as the anchor, so every covered
@@ -93,7 +94,7 @@ namespace Fenbevel.Aml.ReportTable
                 string value = dr["value"].ToString();
                 // An empty value falls back to the anchor cell's value, or for header spans to the
                 // column name.
-                value = value.Length == 0 ? ((crossEndRowIndex >= 0) ? dgv[crossStartColIndex, crossEndRowIndex].Value.ToString() : dgv.Columns[crossStartColIndex].Name) : value;
+                value = value.Length == 0 ? ((crossEndRowIndex >= 0) ? Convert.ToString(dgv[crossStartColIndex, crossEndRowIndex].Value) : dgv.Columns[crossStartColIndex].Name) : value;
                 e = new DataGridViewCellPaintingEventArgs(dgv, e.Graphics, rec, rec, crossEndRowIndex, crossStartColIndex, DataGridViewElementStates.Displayed, value, null, "", dgv.DefaultCellStyle, dgv.AdvancedCellBorderStyle, DataGridViewPaintParts.All);
             }
 
@@ -110,7 +111,7 @@ namespace Fenbevel.Aml.ReportTable
                         drs = this.tableStyle.Select("colIndex = " + e.ColumnIndex + " and rowIndex < " + e.RowIndex);
                         for (int i = 0; i < drs.Length; i++)
                         {
-                            string value = (string)drs[i]["value"];
+                            string value = drs[i]["value"].ToString();
                             rec = GetRectangle(dgv, drs[i], e);
                             DrawCell(dgv, rec, drs[i], e);
                         }
@@ -125,7 +126,7 @@ namespace Fenbevel.Aml.ReportTable
             }
             // Marks the cell handled so the grid's own painting does not draw over the merged
             // area.
-            e.Handled = true;
+            sourceArgs.Handled = true;
 
         }
 
