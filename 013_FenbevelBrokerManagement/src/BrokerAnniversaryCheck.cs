@@ -162,18 +162,17 @@ namespace Fenbevel.BrokerManagement
             // An empty or blank PASSED_EXAM leaves every exam unchecked.
             if (a != null && !a.Trim().Equals(""))
             {
-                // The stored list has no trailing comma, so one is appended here; this lets the
-                // last id match the "id," pattern used below.
-                a += ",";
+                // The stored list has no leading or trailing comma, so one is added at each end;
+                // this lets the first and last ids match the ",id," pattern used below.
+                a = "," + a + ",";
                 for (int i = 0; i < lbxBrokerPassExam.Items.Count; i++)
                 {
                     // Each checked-list item at index i is assumed to match row i of dvPassedExam,
-                    // since both come from the same view. A trailing comma is added to the id so
-                    // that a whole id matches, not part of a longer one. For example, with
-                    // PASSED_EXAM "3,12" the string becomes "3,12,", which contains "12," but not
-                    // "1,". An id that ends with the same digits as a stored one can still match;
-                    // for example, "2," is found inside "12,".
-                    string f = dvPassedExam.ToTable().Rows[i]["id"] + ",";
+                    // since both come from the same view. A comma is added on each side of the id
+                    // so that a whole id matches, not part of a longer one. For example, with
+                    // PASSED_EXAM "3,12" the string becomes ",3,12,", which contains ",12," but
+                    // not ",1," or ",2,".
+                    string f = "," + dvPassedExam.ToTable().Rows[i]["id"] + ",";
                     if (a.Contains(f)) lbxBrokerPassExam.SetItemChecked(i, true);
                 }
             }
