@@ -243,15 +243,15 @@ namespace Fenbevel.BrokerManagement
             // PASSED_EXAM holds exam ids joined by commas. Empty or blank means no exam is ticked.
             if (passExam != null && !passExam.Trim().Equals(""))
             {
-                // A trailing comma is added so each id can be found as "id,". For example, "2,5"
-                // becomes "2,5,", and exam 5 matches on "5,".
-                passExam += ",";
+                // Commas are added at both ends so each id can be found as ",id,". For example, "2,5"
+                // becomes ",2,5,", and exam 5 matches on ",5,".
+                passExam = "," + passExam + ",";
 
                 for (int i = 0; i < lbxBrokerPassExam.Items.Count; i++)
                 {
                     // ToTable rebuilds a table from the view on every pass. Its rows follow the
                     // same order as the list items.
-                    string value = dvPassedExam.ToTable().Rows[i]["id"].ToString() + ",";
+                    string value = "," + dvPassedExam.ToTable().Rows[i]["id"].ToString() + ",";
                     if (passExam.Contains(value))
                         lbxBrokerPassExam.SetItemChecked(i, true);
                 }
