@@ -246,6 +246,12 @@ namespace Fenbevel.BrokerManagement
                     return;
                 }
             }
+            if (cbxbrokerbranch.SelectedValue == null || cbxbroker.SelectedValue == null)
+            {
+                ClientInfo.ShowError("经纪人不能为空");
+                this.cbxbroker.Focus();
+                return;
+            }
             businessid = cbxbusiness.SelectedValue.ToString().Trim();
             custname = this.txbcustname.Text.Trim();
             custaccount = this.txbcustaccount.Text.Trim();
