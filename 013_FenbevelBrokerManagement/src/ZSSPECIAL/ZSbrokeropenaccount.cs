@@ -1053,9 +1053,8 @@ namespace Fenbevel.BrokerManagement.ZSSPECIAL
 			this.inx--;
 			this.btnNext.Enabled = true;
 			this.btnSave.Enabled = false;
-			// Prev is disabled when inx + 1 equals the first configured page id. With a
-			// configuration that starts at "1", that means inx has returned to 0.
-			if(this.inx+1 == int.Parse(tabPageArr[0]))
+			// Prev is disabled once inx has returned to 0, the first configured page.
+			if(this.inx == 0)
 			{
 				this.btnPrev.Enabled = false;
 			}
@@ -1872,11 +1871,14 @@ namespace Fenbevel.BrokerManagement.ZSSPECIAL
         #region 薪酬模型参数查询和设置
         /// <summary>
         /// The parameters are reloaded from the service whenever the template selection changes.
-        /// firstParams and mflag are reset because they refer to rows of the previous template.
+        /// firstParams, mflag, the entered parameter rows and their count are reset because they
+        /// refer to the previous template.
         /// </summary>
         private void btnQuery_Click(object sender, System.EventArgs e)
 		{
 			
+			this.dtparams.Clear();
+			this.params_count = 0;
 			this.firstParams = "0";
 			this.mflag = false;
 			// Both "" and "-1" mean no real template is selected. In that case the grid is just
