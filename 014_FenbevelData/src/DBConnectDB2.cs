@@ -458,8 +458,8 @@ namespace Fenbevel.Data
 					dbtype = DB2Type.Char;
 					break;
 				case SqlDbType.DateTime:
-					// DateTime maps to Date, so the time part may not be carried.
-					dbtype = DB2Type.Date;
+					// DateTime maps to Timestamp, so the time part is carried.
+					dbtype = DB2Type.Timestamp;
 					break;
 				case SqlDbType.Decimal:
 					dbtype = DB2Type.Decimal;
