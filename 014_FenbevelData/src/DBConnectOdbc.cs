@@ -266,7 +266,7 @@ namespace Fenbevel.Data
 					OType=OdbcType.Char;
 					break;
 				case System.Data.SqlDbType.DateTime:
-					OType=OdbcType.Date;
+					OType=OdbcType.DateTime;
 					break;
 				case System.Data.SqlDbType.Decimal:
 					OType=OdbcType.Decimal;
