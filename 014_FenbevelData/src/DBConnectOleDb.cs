@@ -425,7 +425,7 @@ namespace Fenbevel.Data
         static OleDbType GetType(SqlDbType type)
         {
             // Maps SqlDbType to OleDbType. Float and Real both map to Double, Image maps to
-            // VarBinary, and every unlisted type, including NVarChar, Bit and UniqueIdentifier,
+            // VarBinary, NVarChar maps to VarWChar, and every unlisted type, including Bit and UniqueIdentifier,
             // falls back to VarChar.
             OleDbType rtnType;
             switch (type)
@@ -465,6 +465,9 @@ namespace Fenbevel.Data
                     break;
                 case SqlDbType.VarChar:
                     rtnType = OleDbType.VarChar;
+                    break;
+                case SqlDbType.NVarChar:
+                    rtnType = OleDbType.VarWChar;
                     break;
                 default:
                     rtnType = OleDbType.VarChar;
