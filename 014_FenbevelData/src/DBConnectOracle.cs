@@ -520,9 +520,7 @@ namespace Fenbevel.Data
 					dbtype = OracleType.Number;
 					break;
 				case SqlDbType.Binary:
-					// Binary maps to Clob and Decimal and Real to Double, so they do not match the
-					// other providers' mappings.
-					dbtype = OracleType.Clob;
+					dbtype = OracleType.Raw;
 					break;
 				case SqlDbType.Char:
 					dbtype = OracleType.Char;
@@ -531,7 +529,7 @@ namespace Fenbevel.Data
 					dbtype = OracleType.DateTime;
 					break;
 				case SqlDbType.Decimal:
-					dbtype = OracleType.Double;
+					dbtype = OracleType.Number;
 					break;
 				case SqlDbType.Float:
 					dbtype = OracleType.Double;
@@ -543,6 +541,7 @@ namespace Fenbevel.Data
 					dbtype = OracleType.Int32;
 					break;
 				case SqlDbType.Real:
+					// Real maps to Double, so it does not match the other providers' mappings.
 					dbtype = OracleType.Double;
 					break;
 				case SqlDbType.SmallInt:
