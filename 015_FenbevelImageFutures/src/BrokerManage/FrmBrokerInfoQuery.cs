@@ -53,9 +53,9 @@ namespace Fenbevel.ImageFutures.BrokerManage
 
                 InterFaceFunc func = this.commSearch1.GetCurFunc();
                 dgv = func.datagrid;
-                // Double-clicking a row runs the review handler directly, even when the button
-                // panel is hidden.
-                dgv.CellDoubleClick += new DataGridViewCellEventHandler(BrokerCheckButton_Click);
+                // Double-clicking a row runs the review handler only when the button
+                // panel is visible.
+                dgv.CellDoubleClick += new DataGridViewCellEventHandler(dgv_CellDoubleClick);
             }
             catch (Exception ex)
             {
