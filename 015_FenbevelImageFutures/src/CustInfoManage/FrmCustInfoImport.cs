@@ -245,7 +245,7 @@ namespace Fenbevel.ImageFutures.CustInfoManage
                     {
                         this.BtnUpload_Click(this.BtnUpload, null);
                     }
-                    if (dr.Equals(DialogResult.No))
+                    if (dr.Equals(DialogResult.Cancel))
                     {
                         this.DgvCustList.CurrentCell = this.DgvCustList.Rows[cur_datagrid_row_id].Cells[this.DgvCustList.CurrentCell.ColumnIndex];
                         this.DgvCustList.Rows[cur_datagrid_row_id].Selected = true;
@@ -466,6 +466,7 @@ namespace Fenbevel.ImageFutures.CustInfoManage
             // InitTW returns without creating tw when the colour depth is below 15 bits, so tw can
             // still be null after this call.
             this.InitTW();
+            if (this.tw == null) return;
             // Register the message filter only once. EndingScan removes it and resets the flag, so
             // each acquisition adds at most one filter.
             if (!msgfilter)
@@ -614,7 +615,7 @@ namespace Fenbevel.ImageFutures.CustInfoManage
                     {
                         this.BtnUpload_Click(this.BtnUpload, null);
                     }
-                    if (dr.Equals(DialogResult.No))
+                    if (dr.Equals(DialogResult.Cancel))
                     {
                         e.Cancel=true;
                     }
