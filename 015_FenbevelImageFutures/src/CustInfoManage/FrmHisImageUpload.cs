@@ -44,6 +44,7 @@ namespace Fenbevel.ImageFutures.CustInfoManage
         {
             try
             {
+                if (backgroundWorkerUpload.IsBusy) return;
                 if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
                 {
                     string cdir = folderBrowserDialog.SelectedPath;
@@ -117,18 +118,18 @@ namespace Fenbevel.ImageFutures.CustInfoManage
                         DataTable custTable = cbi.CustBaseInfoSearch(CustAccount, "1");
                         if (custTable.Rows.Count > 0)
                         {
-                            dr["CUST_NAME"] = custTable.Rows[0]["client_name"].ToString();
+                            SetCell(dr, "CUST_NAME", custTable.Rows[0]["client_name"].ToString());
                             // A client already flagged complete is left alone and none of their
                             // files are uploaded.
                             if (custTable.Rows[0]["full_info_flag"].ToString().Equals("1"))//客户资料已完整
                             {
-                                dr["REMARK"] = "该客户资料已经完整";
+                                SetCell(dr, "REMARK", "该客户资料已经完整");
                                 continue;//continue将忽略以下所有语句流程进入下个循环
                             }
                         }
                         else
                         {
-                            dr["REMARK"] = "该客户不存在";
+                            SetCell(dr, "REMARK", "该客户不存在");
                             continue;
                         }
                         // Stored per-type counts for this client, so earlier uploads count toward
@@ -164,7 +165,7 @@ namespace Fenbevel.ImageFutures.CustInfoManage
                             // This runs even when the file is skipped or no longer exists, so
                             // UPCOUNT and the progress bar count files handled rather than files
                             // uploaded.
-                            dr["UPCOUNT"] = int.Parse(dr["UPCOUNT"].ToString()) + 1;
+                            SetCell(dr, "UPCOUNT", int.Parse(dr["UPCOUNT"].ToString()) + 1);
                             this.backgroundWorkerUpload.ReportProgress(++upcount);
                         }
                         //判定客户资料完整
@@ -184,7 +185,7 @@ namespace Fenbevel.ImageFutures.CustInfoManage
                             }
                         }
                         if(FullInfo) cbi.ModifyFullInfo(CustAccount, "1", "");
-                        dr["REMARK"] = "上传成功";
+                        SetCell(dr, "REMARK", "上传成功");
                     }
                     catch (Exception err)
                     {
@@ -214,6 +215,10 @@ namespace Fenbevel.ImageFutures.CustInfoManage
             if (client_type.Equals(Item.BUSINESS_CATEGORY)) return true;
             if (Item.BUSINESS_CATEGORY.Length == 0) return IsNeed(Item.PRI_INFO_TYPE, client_type);
             return false;//读到底层还与客户属性不能对应上
+        }
+        private void SetCell(DataRow dr, string column, object value)
+        {
+            this.Invoke(new MethodInvoker(delegate { dr[column] = value; }));
         }
         private int ImageUploadAmount(string InfoType)
         {
