@@ -199,10 +199,8 @@ namespace Fenbevel.ImageFutures.CustInfoManage
                                 catch { }
                             }
 
-                            // Both local files are removed before the server call, so if the call
-                            // throws, this item is no longer in the cache.
-                            File.Delete(files[j]);
-                            File.Delete(imagePathName);
+                            // Both local files are removed after the server call, so if the call
+                            // throws, this item stays in the cache.
                             cbi.CustPlusInfoAdd(dr["CAPITAL_ACCOUNT"].ToString(),
                                 ea.InfoType,
                              ea.ImageRemark,
@@ -210,11 +208,13 @@ namespace Fenbevel.ImageFutures.CustInfoManage
                                 fileData,
                                   ea.FileExt,
                                    ea.ImageSize.ToString());
+                            File.Delete(files[j]);
+                            File.Delete(imagePathName);
                         }
 
                         // This counts even when the file has vanished since the scan, so progress
                         // still advances by one per listed file.
-                        dr["UPCOUNT"] = int.Parse(dr["UPCOUNT"].ToString()) + 1;
+                        this.Invoke((MethodInvoker)delegate { dr["UPCOUNT"] = int.Parse(dr["UPCOUNT"].ToString()) + 1; });
                         this.backgroundWorkerUpload.ReportProgress(++prog);
                     }
 
@@ -237,7 +237,7 @@ namespace Fenbevel.ImageFutures.CustInfoManage
                             File.Delete(fullInfoFiles[j]);
                         }
 
-                        dr["UPCOUNT"] = int.Parse(dr["UPCOUNT"].ToString()) + 1;
+                        this.Invoke((MethodInvoker)delegate { dr["UPCOUNT"] = int.Parse(dr["UPCOUNT"].ToString()) + 1; });
                         this.backgroundWorkerUpload.ReportProgress(++prog);
 
                     }
