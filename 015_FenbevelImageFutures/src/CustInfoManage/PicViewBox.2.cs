@@ -141,7 +141,10 @@ namespace Fenbevel.ImageFutures.CustInfoManage
 			//加到图片列表和未上传列表
             this.archives.Insert(0,new EleArchives(filename,this.SelectedInfoType,BusinessType));
             //未上传列表加入该图片
-            unUploadArchives.Add(archives[0]);
+            lock (unUploadArchives)
+            {
+                unUploadArchives.Add(archives[0]);
+            }
 
             //更新该类别已上传列表
             ImageInfoTypeTree.SetImageUploadAmount(1);
@@ -273,7 +276,10 @@ namespace Fenbevel.ImageFutures.CustInfoManage
                         ImageInfoTypeItem item = imgtype.GetImageInfoTypeItem(ele.InfoType);
                         if (ele.ImageSize > item.MaxPicSize)
                             throw new Exception(item.TYPE_NAME + "的文件大小不能超过" + item.MaxPicSize.ToString() + "KB");
-                        ele.ImageIndex = cbi.CustPlusInfoAdd(cap_acc, ele);
+                        if (cap_acc.Length > 0)
+                            ele.ImageIndex = cbi.CustPlusInfoAdd(cap_acc, ele);
+                        else
+                            ele.ImageIndex = cbi.BranchPlusInfoAdd(branch_code, ele.InfoType, ele.ImageRemark, ele.PicinfoKey, ele.data, ele.FileExt, ele.ImageSize.ToString());
 						// When the current item is removed, i is decremented so that the item
 						// shifted into slot i is not skipped.
 						unUploadArchives.RemoveAt(i);
@@ -329,9 +335,19 @@ namespace Fenbevel.ImageFutures.CustInfoManage
             try
             {
                 iupcount = 0;
-                for (int i = 0; i < unUploadArchives.Count; i++)
+                ArrayList pending;
+                lock (unUploadArchives)
                 {
-                    EleArchives ele = (EleArchives)unUploadArchives[i];
+                    pending = new ArrayList(unUploadArchives);
+                }
+                for (int i = 0; i < pending.Count; i++)
+                {
+                    EleArchives ele = (EleArchives)pending[i];
+                    // An image deleted or moved since the copy was taken is no longer pending.
+                    lock (unUploadArchives)
+                    {
+                        if (!unUploadArchives.Contains(ele)) continue;
+                    }
                     if (ele.ImageIndex.Length == 0)
                     {
                         ImageInfoTypeItem item = imgtype.GetImageInfoTypeItem(ele.InfoType);
@@ -343,8 +359,10 @@ namespace Fenbevel.ImageFutures.CustInfoManage
                             ele.ImageIndex = cbi.CustPlusInfoAdd(cap_acc, ele.InfoType, ele.ImageRemark, ele.PicinfoKey, ele.data, ele.FileExt, ele.ImageSize.ToString());
                         else
                             ele.ImageIndex = cbi.BranchPlusInfoAdd(branch_code, ele.InfoType, ele.ImageRemark, ele.PicinfoKey, ele.data, ele.FileExt, ele.ImageSize.ToString());
-                        unUploadArchives.RemoveAt(i);
-                        i--;
+                        lock (unUploadArchives)
+                        {
+                            unUploadArchives.Remove(ele);
+                        }
                         iupcount++;
                     }
                 }
@@ -419,7 +437,12 @@ namespace Fenbevel.ImageFutures.CustInfoManage
                 cbi.CustPlusInfoDel(cap_acc, ele.ImageIndex);
             }
             else//未上传列表删除此项
-                this.unUploadArchives.Remove(ele);
+            {
+                lock (unUploadArchives)
+                {
+                    this.unUploadArchives.Remove(ele);
+                }
+            }
 
             //删除此影像
             archives.RemoveAt(currentImage);
@@ -498,6 +521,7 @@ namespace Fenbevel.ImageFutures.CustInfoManage
 								object[] objs = this.cbi.CustInfoPicAndKeysSearch(this.cap_acc, node_tag);
 
 								//如果内存中的数据集里有该类影像
+								lock (unUploadArchives)
 								for (int i = 0; i < unUploadArchives.Count; i++)
 								{
 									EleArchives ele = (EleArchives)unUploadArchives[i];
