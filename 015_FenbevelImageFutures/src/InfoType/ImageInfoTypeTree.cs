@@ -59,20 +59,23 @@ namespace Fenbevel.ImageFutures.InfoType
 
             CustBaseInfo custInfo = new CustBaseInfo();
             custInfo.IsOffLine = IsOffLine;
-            // An empty account keeps the previous UpCountTable, so counts from an earlier account
-            // can still show.
+            // An empty account clears the upload counts, so no counts are shown.
             if(capital_account.Length>0)
             {
                 DataSet ds=custInfo.GetUploadImageAmount(capital_account);
                 UpCountTable = ds.Tables["upcount"];
             }
+            else
+                UpCountTable = null;
 
             // "2" shows only its own categories; "0", "1" and "3" also show shared categories with
-            // an empty BUSINESS_CATEGORY. Any other value keeps the previous filter.
+            // an empty BUSINESS_CATEGORY. Any other value shows all categories.
             if (BusinessProperty.Equals("2"))
                 strFilter = " and  BUSINESS_CATEGORY='" + BusinessProperty + "'";
             else if (BusinessProperty.Equals("0") || BusinessProperty.Equals("1") || BusinessProperty.Equals("3"))
                 strFilter = " and ( BUSINESS_CATEGORY='' or BUSINESS_CATEGORY='" + BusinessProperty+"')";
+            else
+                strFilter = "";
 
             DataView dv = smm.ImageInfoTypeTreeTable.DefaultView;
             // The filter is kept in strFilter because CreateNodesInput reuses it for every level
