@@ -152,9 +152,8 @@ namespace Fenbevel.SalaryManagement.CustRelManage
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // Calling ToString on SelectedValue throws if nothing is selected, so the null
-            // comparison never takes effect; "-1" and "" are treated as no choice.
-            if (cbxBroker.SelectedValue.ToString() == null || cbxBroker.SelectedValue.ToString().Equals("-1")||cbxBroker.SelectedValue.ToString().Equals(""))
+            // A null SelectedValue, "-1" and "" are treated as no choice.
+            if (cbxBroker.SelectedValue == null || cbxBroker.SelectedValue.ToString().Equals("-1")||cbxBroker.SelectedValue.ToString().Equals(""))
             {
                 ClientInfo.ShowInfo("目标经纪人不能为空");
                 cbxBroker.Focus();
@@ -204,9 +203,9 @@ namespace Fenbevel.SalaryManagement.CustRelManage
                     ee = ee.Substring(ee.IndexOf("=") + 1);
                     ee = ee.Substring(ee.IndexOf("=") + 1);
                     ClientInfo.ShowInfo(ee);
+                    return;
                 }
-                // This is set after the catch as well, so the dialog closes with OK even when the
-                // save threw.
+                // This is reached only when the save succeeded, so the dialog closes with OK then.
                 DialogResult = DialogResult.OK;
             }
         }
