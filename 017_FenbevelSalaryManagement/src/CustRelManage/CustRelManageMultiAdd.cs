@@ -335,6 +335,11 @@ namespace Fenbevel.SalaryManagement.CustRelManage
 			string brokerId=this.cbxEmp.SelectedValue.ToString().Trim();
 			string disratio=this.tbDisratio.Text.ToString().Trim();
 			
+			if(this.cbxBranch.SelectedValue==null || cbxBranch.SelectedValue.ToString().Equals("-1")||cbxBranch.SelectedValue.ToString().Equals(""))
+			{
+				ClientInfo.ShowInfo("客户营业部未选择！");
+				return;
+			}
 			string branchId=this.cbxBranch.SelectedValue.ToString().Trim();
 			string relType=this.cbxRelType.SelectedValue.ToString().Trim();
 			// The co-development flag is always sent as "-1" here; the co-developer list in
