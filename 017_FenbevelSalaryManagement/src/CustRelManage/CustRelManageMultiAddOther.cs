@@ -379,6 +379,12 @@ namespace Fenbevel.SalaryManagement.CustRelManage
                 ClientInfo.ShowInfo("营销人员未选择");
                 return;
             }
+            else if (cbxCustBranch.SelectedValue == null || cbxCustBranch.SelectedValue.ToString().Equals("-1") || cbxCustBranch.SelectedValue.ToString().Equals(""))
+            {
+                ClientInfo.ShowInfo("客户营业部未选择！");
+                cbxCustBranch.Focus();
+                return;
+            }
             else if (cbxRelType.SelectedValue == null || cbxRelType.SelectedValue.ToString().Equals("-1") || cbxRelType.SelectedValue.ToString().Equals(""))
             {
                 ClientInfo.ShowInfo("关系类型不能为空");
