@@ -227,6 +227,7 @@ namespace Fenbevel.SalaryManagement.CustRelManage
                 errorMessages = errorMessages.Substring(errorMessages.IndexOf("=") + 1);
                 errorMessages = errorMessages.Substring(errorMessages.IndexOf("=") + 1);
                 ClientInfo.ShowInfo(errorMessages);
+                return ;
             }
 			
             this.DialogResult = DialogResult.OK;
@@ -453,7 +454,7 @@ namespace Fenbevel.SalaryManagement.CustRelManage
 
         private void cbxDept_ValueChanged(object sender, EventArgs e)
         {
-            // A null or "-1" value leaves the previous broker list in place.
+            // A null or "-1" value empties the broker list.
             if (this.cbxDept.Value != null && !this.cbxDept.Value.Equals("-1")) 
             {
                 string deptId = this.cbxDept.Value.Trim();
@@ -462,6 +463,11 @@ namespace Fenbevel.SalaryManagement.CustRelManage
                 // Detaches the old branch's view before binding this branch's brokers.
                 this.cbxBroker.DataSource = null;
                 Fenbevel.Services.DataDictoinaryBuilder.Build().DataBind(dvbroker,this.cbxBroker);
+            }
+            else
+            {
+                this.cbxBroker.DataSource = null;
+                this.cbxBroker.Items.Clear();
             }
         }
 	}
