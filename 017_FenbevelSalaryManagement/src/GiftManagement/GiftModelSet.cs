@@ -224,9 +224,8 @@ namespace Fenbevel.SalaryManagement.GiftManagement
                     if (clbrestaurant.GetItemChecked(j))
                     {
 
-                        // Gift ids are read by position: checked index j picks row j of table 3,
-                        // so the gift list must be bound in the same row order as that table.
-                        clbRestaurantValueMarked = clbRestaurantValueMarked + dtRestaurant.Rows[j][0] + ",";
+                        // Gift ids are read from the value member of the checked item itself.
+                        clbRestaurantValueMarked = clbRestaurantValueMarked + ((DataRowView)clbrestaurant.Items[j])[clbrestaurant.ValueMember] + ",";
                     }
                 }
                 if (clbRestaurantValueMarked != null)
@@ -246,7 +245,7 @@ namespace Fenbevel.SalaryManagement.GiftManagement
                     if (clbelement.GetItemChecked(j))
                     {
 
-                        // Same positional rule as the gifts: checked index j of the element list
+                        // Positional rule: checked index j of the element list
                         // maps to row j of table 2 of the same service call that filled clbelement
                         // on load.
                         clbElementValueMarked = clbElementValueMarked + dtElement.Rows[j][0] + ",";
