@@ -313,38 +313,47 @@ namespace Fenbevel.SalaryManagement
             // A lower bound equal to its upper bound is refused as well, so every band has a
             // positive width. For example, 60-60 is rejected and 60-61 is accepted. The emptiness
             // checks above mean that every visible upper bound reaching this point holds text.
-            // int.Parse throws if the text is not an integer.
-            if (tbx1up.Text.ToString().Trim() != "" && int.Parse(tbx1down.Text) >= int.Parse(tbx1up.Text) && tbx1up.Visible == true)
+            // Visible upper bounds that are not integers are refused first, so int.Parse below succeeds.
+            int bound;
+            if ((tbx1up.Visible && !int.TryParse(tbx1up.Text, out bound)) || (tbx2up.Visible && !int.TryParse(tbx2up.Text, out bound))
+                || (tbx3up.Visible && !int.TryParse(tbx3up.Text, out bound)) || (tbx4up.Visible && !int.TryParse(tbx4up.Text, out bound))
+                || (tbx5up.Visible && !int.TryParse(tbx5up.Text, out bound)) || (tbx6up.Visible && !int.TryParse(tbx6up.Text, out bound))
+                || (tbx7up.Visible && !int.TryParse(tbx7up.Text, out bound)))
+            {
+                ClientInfo.ShowInfo("区间上限必须为整数!");
+                return;
+            }
+            if (tbx1up.Visible == true && tbx1up.Text.ToString().Trim() != "" && int.Parse(tbx1down.Text) >= int.Parse(tbx1up.Text))
             {
                 ClientInfo.ShowInfo("区间下限不能大于上限!");
                 return;
             }
-            if (tbx2up.Text.ToString().Trim() != "" && int.Parse(tbx2down.Text) >= int.Parse(tbx2up.Text) && tbx2up.Visible == true)
+            if (tbx2up.Visible == true && tbx2up.Text.ToString().Trim() != "" && int.Parse(tbx2down.Text) >= int.Parse(tbx2up.Text))
             {
                 ClientInfo.ShowInfo("区间下限不能大于上限!");
                 return;
             }
-            if (tbx3up.Text.ToString().Trim() != "" && int.Parse(tbx3down.Text) >= int.Parse(tbx3up.Text) && tbx3up.Visible == true)
+            if (tbx3up.Visible == true && tbx3up.Text.ToString().Trim() != "" && int.Parse(tbx3down.Text) >= int.Parse(tbx3up.Text))
             {
                 ClientInfo.ShowInfo("区间下限不能大于上限!");
                 return;
             }
-            if (tbx4up.Text.ToString().Trim() != "" && int.Parse(tbx4down.Text) >= int.Parse(tbx4up.Text) && tbx4up.Visible == true)
+            if (tbx4up.Visible == true && tbx4up.Text.ToString().Trim() != "" && int.Parse(tbx4down.Text) >= int.Parse(tbx4up.Text))
             {
                 ClientInfo.ShowInfo("区间下限不能大于上限!");
                 return;
             }
-            if (tbx5up.Text.ToString().Trim() != "" && int.Parse(tbx5down.Text) >= int.Parse(tbx5up.Text) && tbx5up.Visible == true)
+            if (tbx5up.Visible == true && tbx5up.Text.ToString().Trim() != "" && int.Parse(tbx5down.Text) >= int.Parse(tbx5up.Text))
             {
                 ClientInfo.ShowInfo("区间下限不能大于上限!");
                 return;
             }
-            if (tbx6up.Text.ToString().Trim() != "" && int.Parse(tbx6down.Text) >= int.Parse(tbx6up.Text) && tbx6up.Visible == true)
+            if (tbx6up.Visible == true && tbx6up.Text.ToString().Trim() != "" && int.Parse(tbx6down.Text) >= int.Parse(tbx6up.Text))
             {
                 ClientInfo.ShowInfo("区间下限不能大于上限!");
                 return;
             }
-            if (tbx7up.Text.ToString().Trim() != "" && int.Parse(tbx7down.Text) >= int.Parse(tbx7up.Text) && tbx7up.Visible == true)
+            if (tbx7up.Visible == true && tbx7up.Text.ToString().Trim() != "" && int.Parse(tbx7down.Text) >= int.Parse(tbx7up.Text))
             {
                 ClientInfo.ShowInfo("区间下限不能大于上限!");
                 return;
