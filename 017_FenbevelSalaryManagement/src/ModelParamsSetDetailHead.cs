@@ -212,8 +212,9 @@ namespace Fenbevel.SalaryManagement
                     this.btnDel.Visible = false;
 
                     // The calculation mode comes from the first head-office row, not from init_dt.
-                    string calc_mode = rtable.Rows[0]["ELEMENT_PARAMS_CLASS"].ToString();
-                    this.cbxCalcMode.SelectedValue = calc_mode;
+                    string calc_mode = rtable.Rows.Count > 0 ? rtable.Rows[0]["ELEMENT_PARAMS_CLASS"].ToString() : "";
+                    if (calc_mode.Length > 0)
+                        this.cbxCalcMode.SelectedValue = calc_mode;
                     this.cbxCalcMode.Enabled=false;
 
                     string paramsvalue="";
@@ -229,9 +230,9 @@ namespace Fenbevel.SalaryManagement
                     this.textBox1.Text = minparamsvalue;
                     this.textBox2.Text = maxparamsvalue;
 
-                    string fact_value = rtable.Rows[0]["FACT_VALUE"].ToString();
-                    string min_value = rtable.Rows[0]["MIN_VALUE"].ToString();
-                    string max_value = rtable.Rows[0]["MAX_VALUE"].ToString();
+                    string fact_value = rtable.Rows.Count > 0 ? rtable.Rows[0]["FACT_VALUE"].ToString() : "";
+                    string min_value = rtable.Rows.Count > 0 ? rtable.Rows[0]["MIN_VALUE"].ToString() : "";
+                    string max_value = rtable.Rows.Count > 0 ? rtable.Rows[0]["MAX_VALUE"].ToString() : "";
                     toolTip1.SetToolTip(this.tbxParams, "已经设置的值：" + fact_value);
                     toolTip1.SetToolTip(this.textBox1, "已经设置的最小值：" + min_value);
                     toolTip1.SetToolTip(this.textBox2, "已经设置的最大值：" + max_value);
