@@ -281,13 +281,13 @@ namespace Fenbevel.SalaryManagement
                 str[1] = ((DataRowView)lbxParams.SelectedItem).Row.ItemArray[2].ToString();
                 return str;
             }
-            else if (paramstype.Equals("3"))
+            else if (paramstype.Equals("3") && tbxConstant.Text.Trim().Length > 0 && ClientInfo.IsNumberAndDot(tbxConstant.Text.Trim()))
             {
                 string[] str = new string[2];
-                // A constant gives only "c" with an empty value. The real constant is read from
-                // the text box in btnAddFormula_Click; btnAddCondition_Click stores this bare "c".
-                str[0] = "c" ;
-                str[1] = "";
+                // A constant gives "c" plus the number in the constant box, with the number as
+                // its value.
+                str[0] = "c" + tbxConstant.Text.Trim();
+                str[1] = tbxConstant.Text.Trim();
                 return str;
             }
             return null;
