@@ -169,6 +169,10 @@ namespace Fenbevel.Services
 		{
             this.SqlCmd = Sql;            
 			this.SqlCmdType = CmdType;
+            this.inoutlist.Clear();
+            this.dbtypelist.Clear();
+            this.valueslist.Clear();
+            this.paramNamelist.Clear();
         }
 
         /// <summary>
