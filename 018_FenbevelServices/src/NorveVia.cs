@@ -46,9 +46,11 @@ namespace Fenbevel.Services
                 if (ex.Message.StartsWith("无法连接到远程服务器"))
                 {
                     // The call is retried once, and only if ChangeServer reports success.
-                    // Otherwise ret stays null and null is returned with no exception.
+                    // Otherwise the original exception is rethrown.
                     if (WebServiceProxy.ChangeServer())
                         ret = base.Invoke(methodName, parameters);
+                    else
+                        throw;
                 }
                 else
                     throw ex;
@@ -116,8 +118,7 @@ namespace Fenbevel.Services
             }
             else
             {
-                // Goes through the failover Invoke above. If that returns null, ret[0] below
-                // throws.
+                // Goes through the failover Invoke above.
                 ret = Invoke(methodName, parameters);
                 if (filename.Length > 0 && IsCache)
                 {
