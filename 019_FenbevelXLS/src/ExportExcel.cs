@@ -318,10 +318,10 @@ namespace Fenbevel.XLS
                         // curRow now points just below the header row.
                         m_objRange = (Excel.Range)m_objSheet.Cells[curRow, j + 1];
                         m_objRange = m_objRange.get_Resize(rowCount, 1);
-                        // Value types get thousands separators, with no decimals for integers and
-                        // two decimals otherwise. Text format "@" keeps strings such as
-                        // leading-zero codes from being converted by Excel.
-                        if (columnType[j].IsValueType)
+                        // Value types other than DateTime get thousands separators, with no
+                        // decimals for integers and two decimals otherwise. Text format "@" keeps
+                        // strings such as leading-zero codes from being converted by Excel.
+                        if (columnType[j].IsValueType && !columnType[j].Equals(typeof(DateTime)))
                         {
                             m_objRange.HorizontalAlignment = Excel.XlHAlign.xlHAlignRight;
                             if (columnType[j].Equals(Type.GetType("System.Int64")) ||
@@ -616,9 +616,8 @@ namespace Fenbevel.XLS
                 }
               
                 m_objSheets = m_objBook.Worksheets;
-                // With a single sheet, m_objSheet is not set here, so the page setup below depends
-                // on it still being assigned.
-                if (m_objSheets.Count > 1)
+                // The first sheet is always used for the page setup below.
+                if (m_objSheets.Count >= 1)
                 {
                     m_objSheet = (Excel._Worksheet)m_objSheets[1];
                     m_objSheet.Activate();
