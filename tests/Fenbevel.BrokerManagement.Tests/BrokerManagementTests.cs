@@ -313,6 +313,38 @@ public class BrokerManagementTests
     }
 
     [Fact]
+    public void PassedExams_ShownAndSavedByWholeId_NotByAShorterIdItEndsWith()
+    {
+        // Exam 201 ends with the digits of 90201 (证券从业资格), the one exam JJ1002 passed.
+        BaseService.service.ExecSqlUpdate("insert into tb_show_list values (201, '期货投资咨询', '9', 'BrokerBase.PassedExam', NULL, '0', 9)");
+        ClearMemory.ClearMem();
+        try
+        {
+            Form list = Open("01300001");
+            List<string> ticked = new List<string>();
+            Func<Form, string> exams = f => { CheckedListBox box = Find<CheckedListBox>(f, "lbxBrokerPassExam"); return string.Join(",", box.CheckedItems.Cast<object>().Select(box.GetItemText)); };
+            Answer(() => ListButton(list, "broker_code", "JJ1002", "资料查看"), f =>
+            {
+                ticked.Add(exams(f));
+                f.Close();
+            });
+            Answer(() => ListButton(list, "broker_code", "JJ1002", "资料修改"), f =>
+            {
+                ticked.Add(exams(f));
+                ticked.AddRange(Answer(() => Press(f, "btnSave")));
+            });
+            list.Close();
+            Assert.Equal(new[] { "证券从业资格", "证券从业资格", "修改成功!" }, ticked);
+            Assert.Equal("90201", Sql("select passed_exam from tb_broker where id = 1002").Rows[0][0]);
+        }
+        finally
+        {
+            BaseService.service.ExecSqlUpdate("delete from tb_show_list where id = 201");
+            ClearMemory.ClearMem();
+        }
+    }
+
+    [Fact]
     public void AuditProjectFunctions_AndGuaranteeForecast_ThroughTheStandIn()
     {
         ProjectFunction pf = new ProjectFunction();
