@@ -253,6 +253,26 @@ public class BrokerManagementTests
     }
 
     [Fact]
+    public void WizardWithPagesNotStartingAtOne_DisablesPrevBackOnItsFirstPage()
+    {
+        BaseService.service.ExecSqlUpdate("update tb_tab_page set tab_page = '3,1,2,4,5,6,7' where func_id = '1'");
+        try
+        {
+            Form w = Open("01300002");
+            Press(w, "btnNext");                                 // 从业经历: none
+            Assert.Equal("tabPage1", Find<TabControl>(w, "tabBrokerInfo").TabPages[0].Name);
+            Press(w, "btnPrev");
+            Assert.Equal("tabPage3", Find<TabControl>(w, "tabBrokerInfo").TabPages[0].Name);
+            Assert.False(Find<Button>(w, "btnPrev").Enabled);
+            Press(w, "btnCan");
+        }
+        finally
+        {
+            BaseService.service.ExecSqlUpdate("update tb_tab_page set tab_page = '1,2,3,4,5,6,7' where func_id = '1'");
+        }
+    }
+
+    [Fact]
     public void BrokerUpdateAccount_EditsChecksAndSaves_AndOpensInItsOtherModes()
     {
         BaseService.service.ExecSqlUpdate("update tb_broker set status = '2' where id = 1003");
