@@ -157,6 +157,27 @@ public class BrokerManagementTests
     }
 
     [Fact]
+    public void ComplaintForADepartmentWithoutBrokers_AsksForTheBroker()
+    {
+        BaseService.service.ExecSqlUpdate("insert into tb_dept values (23, '第一营业部投资银行部', 2, '2', '0002', 1)");
+        try
+        {
+            Form screen = Open("01300006");
+            Choose(screen, "cbxbrokerbranch", "第一营业部投资银行部");
+            Find<TextBox>(screen, "txbcustaccount").Text = "10000002";
+            Find<TextBox>(screen, "txbphone").Text = "13800000002";
+            Find<TextBox>(screen, "txbsubject").Text = "服务态度";
+            Find<TextBox>(screen, "txbcontent").Text = "无人接待";
+            Assert.Equal(new[] { "经纪人不能为空" }, Answer(() => Press(screen, "button1")));
+            screen.Close();
+        }
+        finally
+        {
+            BaseService.service.ExecSqlUpdate("delete from tb_dept where dept_id = 23");
+        }
+    }
+
+    [Fact]
     public void ReturnVisitFromMenu_FindsTheClientAndTheBranchsBrokers()
     {
         Form screen = Open("01300008");
