@@ -322,13 +322,13 @@ namespace Fenbevel.SalaryManagement.GTTeam
                 tempArr[1] = ((DataRowView)(lbxParams.SelectedItem)).Row.ItemArray[2].ToString();
                 return tempArr;
             }
-            else if (paramstype.Equals("3"))
+            else if (paramstype.Equals("3") && tbxConstant.Text.Trim().Length > 0 && ClientInfo.IsNumberAndDot(tbxConstant.Text.Trim()))
             {
                 String[] tempArr = new string[2];
-                // With an empty value this only yields the bare "c" prefix; a typed constant is
-                // handled in btnAddFormula_Click instead.
-                tempArr[0] = "c";
-                tempArr[1] = "";
+                // A constant gives "c" plus the number in the constant box, with the number as
+                // its value.
+                tempArr[0] = "c" + tbxConstant.Text.Trim();
+                tempArr[1] = tbxConstant.Text.Trim();
                 return tempArr;
             }
 
@@ -361,7 +361,7 @@ namespace Fenbevel.SalaryManagement.GTTeam
             String type = "";
             String code = "";
             String value = "";
-            // Conditions take only list items; the constant box is not read here.
+            // Conditions take the list items and, after a constant was added, that constant.
             String[] arr = this.GetElementValue();
             if (arr == null)
             {
