@@ -160,8 +160,9 @@ namespace Fenbevel.SalaryManagement.CustRelManage
                 str = str.Substring(str.IndexOf("=") + 1);
                 str = str.Substring(str.IndexOf("=") + 1);
                 ClientInfo.ShowInfo(str);
+                return;
             }
-            // Runs even after a failed update, so the caller gets OK either way.
+            // Reached only when the update succeeded, so the dialog closes with OK then.
             this.DialogResult = DialogResult.OK;
         }
 
