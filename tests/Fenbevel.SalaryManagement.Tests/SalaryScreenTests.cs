@@ -207,6 +207,8 @@ public class SalaryScreenTests
     {
         using (Form add = Open("CustRelManage.CustRelManageAdd#1"))
         {
+            Pick(add, "cbxDept", "1");
+            Assert.Equal(new[] { "目标经纪人不能为空" }, Click(add, "btnSave"));
             Pick(add, "cbxDept", "11");
             Pick(add, "cbxBroker", "1702");
             Pick(add, "cbxBranchCode", "0001");
@@ -465,6 +467,8 @@ public class SalaryScreenTests
             Assert.Equal("10", Find<TextBox>(set, "tbx2down").Text);
             Assert.Equal(new[] { "区间下限不能大于上限!" }, Click(set, "btnsave"));
             Assert.Equal("0", One("select count(*) from kmms.tb_exam_interval where dept_id = 2"));
+            Find<TextBox>(set, "tbx2up").Text = "20.5";
+            Assert.Equal(new[] { "区间上限必须为整数!" }, Click(set, "btnsave"));
             Find<TextBox>(set, "tbx2up").Text = "20";
             Assert.Equal(new[] { "保存成功!" }, Click(set, "btnsave"));
         }
