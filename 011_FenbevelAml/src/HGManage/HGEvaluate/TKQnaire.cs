@@ -109,7 +109,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
                     + VersionInfo.TablePrefix + "tb_hg_answer_model where template_no = " + tm.TemplateNo.ToString()
                     +  ") a inner join (select qnaire_no,title_no,sub_title_no,answer_value from " + VersionInfo.TablePrefix
                     + "tb_hg_answers where template_no = " + tm.TemplateNo.ToString() + " and qnaire_no = " + QnaireNo + ") b on a.title_no = b.title_no and a.sub_title_no = b.sub_title_no " 
-                    + (new ParamsConfQnaire().Version.Equals(QnaireVersion.Online)? "where instr(b.answer_value,a.answer_no || ',') > 0 ": "where instr(b.answer_value,a.answer_no + ',') > 0 ");
+                    + (new ParamsConfQnaire().Version.Equals(QnaireVersion.Online)? "where instr(b.answer_value || ',',a.answer_no || ',') > 0 ": "where instr(b.answer_value + ',',a.answer_no + ',') > 0 ");
                 dbc.SetCommand(sql);
                 DataTable dtScore = dbc.ExecuteQuery();
                 int? score = dtScore.Rows[0][0].ToString() == "" ? 0 : int.Parse(dtScore.Rows[0][0].ToString());
