@@ -46,11 +46,11 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
             System.Data.DataRow[] rows_model;
             rows_model = tm.GetAswerModel(titleNo, subTitleNo);
 
-            // Only answer_type "0" sets a factory here; any other value leaves qf null, so
-            // CreateLabel below throws.
+            // The radio factory is used for answer_type "0" and for every other answer type.
             switch (rowSubTitle["answer_type"].ToString())
             {
                 case "0":
+                default:
                     qf = new QuestionRadioFactory();
                     break;
             }
@@ -138,8 +138,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
             System.Data.DataTable tableModel = tm.TableAnswerModel;
             System.Data.DataRow[] rows = tableModel.Select("title_no = " + titleNo + " and sub_title_no = " + subTitleNo);
             this.required = (rowSubTitle["required"].ToString() == "1"); ;
-            // As in the statistics overload, only answer_type "0" is handled; other values leave
-            // qf null.
+            // Only answer_type "0" is handled; other values leave qf null.
             switch (rowSubTitle["answer_type"].ToString())
             {
                 case "0":
