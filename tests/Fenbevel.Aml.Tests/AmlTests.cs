@@ -331,6 +331,18 @@ public class AmlTests
     }
 
     [Fact]
+    public void QnaireNew_ModifiedQnaireWithABlankRequiredQuestionKeepsItsAnswers()
+    {
+        Qnaire stored = new Qnaire(new Template(1));
+        stored.SaveAnswers(new[] { "0:0 C," }, "Q0001");
+        ClientInfo.InvokePlusIn("Fenbevel.Aml.dll?Fenbevel.Aml.HGManage.HGEvaluate.FrmQnaireNew#" + stored.QnaireNo + ",1", main);
+        Form f = main.MdiChildren.Last();
+        Assert.Equal("请确认第2题是否已填写！", Answer(() => Find<Button>(f, "btnSave").PerformClick(), Press("OK"), Press("OK")).Last());
+        Assert.Equal(1L, Sql("select count(*) from aml.tb_hg_evaluate_answers where template_no = 1 and qnaire_no = " + stored.QnaireNo).Rows[0][0]);
+        f.Close();
+    }
+
+    [Fact]
     public void QnaireNewTrain_PracticeAnswersReplaceTheLastOnes()
     {
         Form f = Open("01100010");
