@@ -283,6 +283,23 @@ public class AmlTests
     }
 
     [Fact]
+    public void QnaireTemplate_IsDeletedAfterChangesWereDiscardedOnSwitching()
+    {
+        Form f = Open("01100007");
+        ComboBox cmb = Find<ComboBox>(f, "cmbTemplateNo");
+        Answer(() => Find<Button>(f, "btnAddTemplate").PerformClick(), Fill("txtName", "员工行为测评"));
+        string no = cmb.SelectedValue.ToString();
+        Answer(() => Find<Button>(f, "btnAddGroup").PerformClick(), Fill("txtName", "行为规范"));
+        Answer(() => Find<Button>(f, "btnSave").PerformClick(), Press("OK"));
+        Answer(() => Find<Button>(f, "btnAddGroup").PerformClick(), Fill("txtName", "未保存的组"));
+        Answer(() => cmb.SelectedIndex = 0, Press("No"));
+        cmb.SelectedIndex = cmb.Items.Count - 1;
+        Assert.Equal(new[] { "删除成功！" }, Answer(() => Find<Button>(f, "btnDeleteTemplate").PerformClick(), Press("OK"), Press("OK")).Skip(1));
+        Assert.Equal(0L, Sql("select count(*) from aml.tb_hg_evaluate_version where template_no = " + no).Rows[0][0]);
+        f.Close();
+    }
+
+    [Fact]
     public void QnaireTKTemplate_BankWithTypeQuestionAndOptionIsSavedAndDeleted()
     {
         Form f = Open("01100008");
