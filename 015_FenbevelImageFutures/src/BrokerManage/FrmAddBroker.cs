@@ -226,7 +226,7 @@ namespace Fenbevel.ImageFutures.BrokerManage
             // 
             // btnOk
             // 
-            this.btnOk.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnOk.Location = new System.Drawing.Point(43, 119);
             this.btnOk.Name = "btnOk";
             this.btnOk.Size = new System.Drawing.Size(75, 23);
