@@ -393,7 +393,13 @@ public class ImageFuturesTests : IDisposable
         Form upload = Open("本地影像资料上传");
         Assert.Equal(new[] { "10000001" }, Column(Find<DataGridView>(upload, "DgvCustList"), "CAPITAL_ACCOUNT"));
         Assert.Equal(new[] { "2" }, Column(Find<DataGridView>(upload, "DgvCustList"), "IMAGECOUNT"));
+        // With the back end out of reach the upload fails, and the cache keeps the image for the next run.
+        string url = BaseService.service.Url;
+        BaseService.service.Url = "http://127.0.0.1:1/eldafen/services/Services";
         Run(() => { Find<Button>(upload, "btnUpload").PerformClick(); Pump(() => messages.Count > 2); });
+        BaseService.service.Url = url;
+        Assert.Equal(files, Directory.GetFiles(Path.Combine(cache, "10000001", "11")).Select(Path.GetFileName).OrderBy(n => n).ToArray());
+        Run(() => { Find<Button>(upload, "btnUpload").PerformClick(); Pump(() => messages.Count > 3); });
         Assert.Equal("上传完成!", messages.Last());
         Assert.Equal("11 .jpg 待补反面", Sql("select i.info_type || ' ' || i.fileext || ' ' || c.remark from tb_img_image i join tb_img_cust c on c.capital_account = i.owner_code").Rows.Cast<DataRow>().Single()[0]);
         Assert.False(Directory.Exists(Path.Combine(cache, "10000001")));
@@ -640,6 +646,14 @@ public class ImageFuturesTests : IDisposable
         Assert.Equal("", Find<Label>(box, "LabXiS").Text);
         Assert.Equal(new Size(32, 32), Find<Label>(box, "PicBoxView1").Image.Size);
         Run(() => file.Text = big);
+        // Closing with pictures unsaved, answered Cancel: the form stays open with them.
+        Run(() => import.Close(), f =>
+        {
+            if (f.Text != "询问") return false;
+            f.Controls.OfType<Button>().Single(b => b.Text == "Cancel").PerformClick();   // Mono's "No" button also has DialogResult Cancel
+            return true;
+        });
+        Assert.False(import.IsDisposed);
         Run(() => { Find<Button>(import, "BtnUpload").PerformClick(); Pump(() => messages.Count > 3); });
         Assert.Equal(new[] { "其他资料的文件大小不能超过100KB", "资料保存成功,总共上传了2个文档!" }, messages.Skip(2));
         object[] stored = BaseService.service.ImgFutCustBaseInfoPicQuery("00012345", "3");
