@@ -164,11 +164,12 @@ namespace Fenbevel.WorkView
 
         }
         /// <summary>
-        /// Synchronize pulls the control's current value into the field (ctl to field).
+        /// Synchronize goes the way a WorkViewConvertEventArgs names, else pulls the control's
+        /// current value into the field (ctl to field).
         /// </summary>
         protected virtual void WorkField_Synchronize(object sender, EventArgs e)
         {
-            Convert(true);
+            Convert(e is WorkViewConvertEventArgs ? ((WorkViewConvertEventArgs)e).Direction : true);
 
         }
         /// <summary>
