@@ -102,6 +102,36 @@ public class DataConnectionTests
     }
 
     [Fact]
+    public void PushConnection_ReopenedAfterClose_StillReceivesPushes()
+    {
+        BccConnection listener = Conn(9000);
+        listener.RequestType = "900001";
+        listener.IfNeedPush = true;
+        listener.Open();
+        listener.Close();
+        listener.Open();
+        AutoResetEvent got = new AutoResetEvent(false);
+        listener.DataReceived += (s, e) => got.Set();
+        try
+        {
+            DataPushService.Start("127.0.0.1", 4001, new int[] { 7000 });
+            BccConnection sender = Conn(7000);
+            sender.RequestType = "900001";
+            sender.Open();
+            sender.Params.Add(new CommandParam("vsmess", typeof(string), "hello"));
+            sender.ExecCommand();
+            sender.Close();
+            Assert.True(got.WaitOne(5000));
+        }
+        finally
+        {
+            DataPushService.Stop();
+            listener.Close();
+            listener.IfNeedPush = false;
+        }
+    }
+
+    [Fact]
     public void DataPushService_PushesRequestsSentToItsFunction_UntilStopped()
     {
         List<DataPushEventArgs> pushed = new List<DataPushEventArgs>();
