@@ -472,6 +472,9 @@ namespace Fenbevel.Data
 				case SqlDbType.VarChar:
 					dbtype = OleDbType.VarChar;
 					break;
+				case SqlDbType.NVarChar:
+					dbtype = OleDbType.VarWChar;
+					break;
 				default:
 					dbtype = OleDbType.VarChar;
 					break;
