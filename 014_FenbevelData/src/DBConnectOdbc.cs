@@ -292,6 +292,9 @@ namespace Fenbevel.Data
 				case System.Data.SqlDbType.VarChar:
 					OType=OdbcType.VarChar;
 					break;
+				case System.Data.SqlDbType.NVarChar:
+					OType=OdbcType.NVarChar;
+					break;
 				default:
 					OType=OdbcType.VarChar;
 					break;

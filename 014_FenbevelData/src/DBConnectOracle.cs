@@ -553,13 +553,16 @@ namespace Fenbevel.Data
 				case SqlDbType.VarChar:
 					dbtype = OracleType.VarChar;
 					break;
+				case SqlDbType.NVarChar:
+					dbtype = OracleType.NVarChar;
+					break;
 				case SqlDbType.Udt:
 					// Udt is the only way to request a Cursor, which ExecuteQuery with table names
 					// uses to name result tables.
 					dbtype = OracleType.Cursor;
 					break;
 				default:
-					// Any unlisted SqlDbType, such as NVarChar or Bit, is sent as VarChar.
+					// Any unlisted SqlDbType, such as Bit, is sent as VarChar.
 					dbtype = OracleType.VarChar;
 					break;
 			}
