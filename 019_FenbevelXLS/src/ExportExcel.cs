@@ -529,7 +529,7 @@ namespace Fenbevel.XLS
                             // is finished.
                             m_objRange = (Excel.Range)m_objSheet.Cells[tempRange.Row, tempRange.Column + j];
                             m_objRange = m_objRange.Resize[rowCount, 1];
-                            if (columnType[j].IsValueType)
+                            if (columnType[j].IsValueType && !columnType[j].Equals(typeof(DateTime)))
                             {
                                 m_objRange.HorizontalAlignment = Excel.XlHAlign.xlHAlignRight;
                                 if (columnType[j].Equals(Type.GetType("System.Int64")) || columnType[j].Equals(Type.GetType("System.Int32")) || columnType[j].Equals(Type.GetType("System.Int16")))
