@@ -258,9 +258,9 @@ namespace Fenbevel.DataConnection
                     foreach (FieldDescriptor descriptor in descriptors)
                     {
                         if (_protocolFile != null && _fieldMapping[_protocolFile][_requestType].Response.ContainsKey(descriptor.FieldName))
-                            Columns.Add(_fieldMapping[_protocolFile][_requestType].Response[descriptor.FieldName].SbpField, descriptor.FieldType);
+                            Columns.Add(_fieldMapping[_protocolFile][_requestType].Response[descriptor.FieldName].SbpField, descriptor.FieldType ?? typeof(string));
                         else
-                            Columns.Add(descriptor.FieldName, descriptor.FieldType);
+                            Columns.Add(descriptor.FieldName, descriptor.FieldType ?? typeof(string));
                     }
                 }
             }
