@@ -1,6 +1,6 @@
 #!/bin/bash
 # Starts / stops the stand-in for the back end (the SOAP web service the client's proxy in
-# 018_FenbevelServices/src/Eldafen calls): a MariaDB (sql_mode=ORACLE, loopback only) loaded with
+# Fenbevel.Services/src/Eldafen calls): a MariaDB (sql_mode=ORACLE, loopback only) loaded with
 # stubs/EldafenServer/schema/*.sql, and stubs/EldafenServer (under mono) answering on
 # http://127.0.0.1:$ELDAFEN_PORT/eldafen/services/Services.
 # Needs: mariadb-server, mono-complete, and dotnet (to build the server when bin/ is missing or old).

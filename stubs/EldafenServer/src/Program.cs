@@ -1,5 +1,5 @@
 // Stand-in for the back end's SOAP 1.1 RPC/encoded web service (an Axis server at
-// .../eldafen/services/Services), whose generated client proxy is 018_FenbevelServices/src/Eldafen.
+// .../eldafen/services/Services), whose generated client proxy is Fenbevel.Services/src/Eldafen.
 // It answers the same wire format on http://127.0.0.1:<port>/eldafen/services/Services and runs each
 // operation from the mapping files ops/*.xml against MariaDB (see Ops.cs and ops/core.xml).
 // Settings (environment): ELDAFEN_PORT (or the first argument, default 18080), ELDAFEN_DB (connection
