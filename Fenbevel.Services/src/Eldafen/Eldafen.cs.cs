@@ -19,11 +19,11 @@ namespace Fenbevel.Services.Eldafen {
         /// dropped, and so is any error it carried.
         /// </summary>
         private void OnFCSMgetTeamListOperationCompleted(object arg) {
-            if ((this.rp != null)) {
+            if ((this.FCSMgetTeamListCompletedEvent != null)) {
                 // The argument posted back by InvokeAsync is always an InvokeCompletedEventArgs,
                 // so this cast holds for any callback registered through the Async methods below.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rp(this, new FCSMgetTeamListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetTeamListCompletedEvent(this, new FCSMgetTeamListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -68,11 +68,11 @@ namespace Fenbevel.Services.Eldafen {
         /// Runs on the captured context, not on the network thread.
         /// </summary>
         private void OnFCSMgetTeamListnewOperationCompleted(object arg) {
-            if ((this.rq != null)) {
+            if ((this.FCSMgetTeamListnewCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and the caller's state are passed through unchanged,
                 // so the subscriber must check Error before using the result.
-                this.rq(this, new FCSMgetTeamListnewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetTeamListnewCompletedEvent(this, new FCSMgetTeamListnewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -119,10 +119,10 @@ namespace Fenbevel.Services.Eldafen {
         /// the user state.
         /// </summary>
         private void OnFCSMSalaryElementSaveOperationCompleted(object arg) {
-            if ((this.rr != null)) {
+            if ((this.FCSMSalaryElementSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // AsyncCompletedEventArgs is used because there is no result to hand on.
-                this.rr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMSalaryElementSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -150,9 +150,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSalaryElementSave_newOperationCompleted(object arg) {
-            if ((this.rs != null)) {
+            if ((this.FCSMSalaryElementSave_newCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMSalaryElementSave_newCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -185,9 +185,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSalaryModelSaveOperationCompleted(object arg) {
-            if ((this.rt != null)) {
+            if ((this.FCSMSalaryModelSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMSalaryModelSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -214,9 +214,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSalaryModelSave_newOperationCompleted(object arg) {
-            if ((this.ru != null)) {
+            if ((this.FCSMSalaryModelSave_newCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ru(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMSalaryModelSave_newCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,9 +241,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetSalaryModelListOperationCompleted(object arg) {
-            if ((this.rv != null)) {
+            if ((this.FCSMgetSalaryModelListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rv(this, new FCSMgetSalaryModelListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetSalaryModelListCompletedEvent(this, new FCSMgetSalaryModelListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -266,9 +266,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetSalaryModelList_newOperationCompleted(object arg) {
-            if ((this.rw != null)) {
+            if ((this.FCSMgetSalaryModelList_newCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rw(this, new FCSMgetSalaryModelList_newCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetSalaryModelList_newCompletedEvent(this, new FCSMgetSalaryModelList_newCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetSalaryModelSetByIDOperationCompleted(object arg) {
-            if ((this.rx != null)) {
+            if ((this.FCSMgetSalaryModelSetByIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rx(this, new FCSMgetSalaryModelSetByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetSalaryModelSetByIDCompletedEvent(this, new FCSMgetSalaryModelSetByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -324,9 +324,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetSalaryformulaByIDOperationCompleted(object arg) {
-            if ((this.ry != null)) {
+            if ((this.FCSMgetSalaryformulaByIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ry(this, new FCSMgetSalaryformulaByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetSalaryformulaByIDCompletedEvent(this, new FCSMgetSalaryformulaByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetformulamodelByIDOperationCompleted(object arg) {
-            if ((this.rz != null)) {
+            if ((this.FCSMgetformulamodelByIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rz(this, new FCSMgetformulamodelByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetformulamodelByIDCompletedEvent(this, new FCSMgetformulamodelByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -396,9 +396,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSalaryModelSetSaveOperationCompleted(object arg) {
-            if ((this.sa != null)) {
+            if ((this.FCSMSalaryModelSetSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sa(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMSalaryModelSetSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -425,9 +425,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSalaryModelSetSave_newOperationCompleted(object arg) {
-            if ((this.sb != null)) {
+            if ((this.FCSMSalaryModelSetSave_newCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMSalaryModelSetSave_newCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -454,9 +454,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFormulaModelSaveOperationCompleted(object arg) {
-            if ((this.sc != null)) {
+            if ((this.FCSMFormulaModelSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMFormulaModelSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,9 +480,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSalaryEelementDelOperationCompleted(object arg) {
-            if ((this.sd != null)) {
+            if ((this.FCSMSalaryEelementDelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMSalaryEelementDelCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -505,9 +505,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSalaryEelementDel_newOperationCompleted(object arg) {
-            if ((this.se != null)) {
+            if ((this.FCSMSalaryEelementDel_newCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.se(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMSalaryEelementDel_newCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -530,9 +530,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSalaryModelDelOperationCompleted(object arg) {
-            if ((this.sf != null)) {
+            if ((this.FCSMSalaryModelDelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMSalaryModelDelCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -555,9 +555,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSalaryModelSetDelOperationCompleted(object arg) {
-            if ((this.sg != null)) {
+            if ((this.FCSMSalaryModelSetDelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMSalaryModelSetDelCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -581,9 +581,9 @@ namespace Fenbevel.Services.Eldafen {
         
         private void OnFCSMsalaryformuladelOperationCompleted(object arg) {
             // As with the other events, the error is reported only if someone is subscribed.
-            if ((this.sh != null)) {
+            if ((this.FCSMsalaryformuladelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMsalaryformuladelCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

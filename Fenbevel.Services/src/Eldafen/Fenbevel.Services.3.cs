@@ -18,9 +18,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnGetAllBrokerListByDeptOperationCompleted(object arg) {
-            if ((this.ve != null)) {
+            if ((this.GetAllBrokerListByDeptCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ve(this, new GetAllBrokerListByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllBrokerListByDeptCompletedEvent(this, new GetAllBrokerListByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -46,9 +46,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetTrunkOperationCompleted(object arg) {
-            if ((this.vf != null)) {
+            if ((this.CRMCommFuncgetTrunkCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vf(this, new CRMCommFuncgetTrunkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CRMCommFuncgetTrunkCompletedEvent(this, new CRMCommFuncgetTrunkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -74,9 +74,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetSalaryPeriodOperationCompleted(object arg) {
-            if ((this.vg != null)) {
+            if ((this.CRMCommFuncgetSalaryPeriodCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vg(this, new CRMCommFuncgetSalaryPeriodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CRMCommFuncgetSalaryPeriodCompletedEvent(this, new CRMCommFuncgetSalaryPeriodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -104,9 +104,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetBranchByUserOperationCompleted(object arg) {
-            if ((this.vh != null)) {
+            if ((this.CRMCommFuncgetBranchByUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vh(this, new CRMCommFuncgetBranchByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CRMCommFuncgetBranchByUserCompletedEvent(this, new CRMCommFuncgetBranchByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,9 +136,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetNetByUserOperationCompleted(object arg) {
-            if ((this.vi != null)) {
+            if ((this.CRMCommFuncgetNetByUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vi(this, new CRMCommFuncgetNetByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CRMCommFuncgetNetByUserCompletedEvent(this, new CRMCommFuncgetNetByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -167,9 +167,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetNetByUser1OperationCompleted(object arg) {
-            if ((this.vj != null)) {
+            if ((this.CRMCommFuncgetNetByUser1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vj(this, new CRMCommFuncgetNetByUser1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CRMCommFuncgetNetByUser1CompletedEvent(this, new CRMCommFuncgetNetByUser1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -195,9 +195,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetAllDeptOperationCompleted(object arg) {
-            if ((this.vk != null)) {
+            if ((this.SCRMgetAllDeptCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vk(this, new SCRMgetAllDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetAllDeptCompletedEvent(this, new SCRMgetAllDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +225,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetShowListByTypeOperationCompleted(object arg) {
-            if ((this.vl != null)) {
+            if ((this.SCRMgetShowListByTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vl(this, new SCRMgetShowListByTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetShowListByTypeCompletedEvent(this, new SCRMgetShowListByTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -255,9 +255,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetUpperDeptListByUserIdOperationCompleted(object arg) {
-            if ((this.vm != null)) {
+            if ((this.SCRMgetUpperDeptListByUserIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vm(this, new SCRMgetUpperDeptListByUserIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetUpperDeptListByUserIdCompletedEvent(this, new SCRMgetUpperDeptListByUserIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -287,9 +287,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetLowerUserByDeptAndUserOperationCompleted(object arg) {
-            if ((this.vn != null)) {
+            if ((this.CRMCommFuncgetLowerUserByDeptAndUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vn(this, new CRMCommFuncgetLowerUserByDeptAndUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CRMCommFuncgetLowerUserByDeptAndUserCompletedEvent(this, new CRMCommFuncgetLowerUserByDeptAndUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -315,9 +315,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetCommNameOperationCompleted(object arg) {
-            if ((this.vo != null)) {
+            if ((this.CRMCommFuncgetCommNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vo(this, new CRMCommFuncgetCommNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CRMCommFuncgetCommNameCompletedEvent(this, new CRMCommFuncgetCommNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetLastTradeDateOperationCompleted(object arg) {
-            if ((this.vp != null)) {
+            if ((this.CRMCommFuncgetLastTradeDateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vp(this, new CRMCommFuncgetLastTradeDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CRMCommFuncgetLastTradeDateCompletedEvent(this, new CRMCommFuncgetLastTradeDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -373,9 +373,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnGetTeamLeaderByDeptOperationCompleted(object arg) {
-            if ((this.vq != null)) {
+            if ((this.GetTeamLeaderByDeptCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vq(this, new GetTeamLeaderByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTeamLeaderByDeptCompletedEvent(this, new GetTeamLeaderByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,9 +407,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetCustInfoOperationCompleted(object arg) {
-            if ((this.vr != null)) {
+            if ((this.SCRMgetCustInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vr(this, new SCRMgetCustInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetCustInfoCompletedEvent(this, new SCRMgetCustInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,9 +443,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetCustInfoOtherOperationCompleted(object arg) {
-            if ((this.vs != null)) {
+            if ((this.SCRMgetCustInfoOtherCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vs(this, new SCRMgetCustInfoOtherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetCustInfoOtherCompletedEvent(this, new SCRMgetCustInfoOtherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -475,9 +475,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetStocknameOperationCompleted(object arg) {
-            if ((this.vt != null)) {
+            if ((this.SCRMgetStocknameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vt(this, new SCRMgetStocknameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetStocknameCompletedEvent(this, new SCRMgetStocknameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -507,9 +507,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMpswdSaveOperationCompleted(object arg) {
-            if ((this.vu != null)) {
+            if ((this.SCRMpswdSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMpswdSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -537,9 +537,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetUserTypeListOperationCompleted(object arg) {
-            if ((this.vv != null)) {
+            if ((this.getUserTypeListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vv(this, new getUserTypeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserTypeListCompletedEvent(this, new getUserTypeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

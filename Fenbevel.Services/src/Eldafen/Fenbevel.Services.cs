@@ -9,15 +9,15 @@ namespace Fenbevel.Services.Eldafen {
         public event searchTestDataCompletedEventHandler searchTestDataCompleted {
             // Delegate += is not atomic. Subscribing from several threads at once can lose a
             // handler, so subscribe from one thread, such as the Windows Forms UI thread.
-            add { this.nk += value; }
+            add { this.searchTestDataCompletedEvent += value; }
             // Removing a handler that was never added leaves the field unchanged and throws
             // nothing. Removing the last handler sets the field to null.
-            remove { this.nk -= value; }
+            remove { this.searchTestDataCompletedEvent -= value; }
         }
         
         public event searchFunctionColumnCompletedEventHandler searchFunctionColumnCompleted {
-            add { this.nl += value; }
-            remove { this.nl -= value; }
+            add { this.searchFunctionColumnCompletedEvent += value; }
+            remove { this.searchFunctionColumnCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -25,28 +25,28 @@ namespace Fenbevel.Services.Eldafen {
         /// subscribed to one call would also fire when the other call completes.
         /// </summary>
         public event insertFunctionColumnCompletedEventHandler insertFunctionColumnCompleted {
-            add { this.nm += value; }
-            remove { this.nm -= value; }
+            add { this.insertFunctionColumnCompletedEvent += value; }
+            remove { this.insertFunctionColumnCompletedEvent -= value; }
         }
         
         public event deleteFunctionColumnCompletedEventHandler deleteFunctionColumnCompleted {
-            add { this.nn += value; }
-            remove { this.nn -= value; }
+            add { this.deleteFunctionColumnCompletedEvent += value; }
+            remove { this.deleteFunctionColumnCompletedEvent -= value; }
         }
         
         public event deleteTestDataCompletedEventHandler deleteTestDataCompleted {
-            add { this.no += value; }
-            remove { this.no -= value; }
+            add { this.deleteTestDataCompletedEvent += value; }
+            remove { this.deleteTestDataCompletedEvent -= value; }
         }
         
         public event updateFunctionStatusCompletedEventHandler updateFunctionStatusCompleted {
-            add { this.np += value; }
-            remove { this.np -= value; }
+            add { this.updateFunctionStatusCompletedEvent += value; }
+            remove { this.updateFunctionStatusCompletedEvent -= value; }
         }
         
         public event createFunctionSPCompletedEventHandler createFunctionSPCompleted {
-            add { this.nq += value; }
-            remove { this.nq -= value; }
+            add { this.createFunctionSPCompletedEvent += value; }
+            remove { this.createFunctionSPCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -54,88 +54,88 @@ namespace Fenbevel.Services.Eldafen {
         /// later callFunctionSP call on this object until it is removed.
         /// </summary>
         public event callFunctionSPCompletedEventHandler callFunctionSPCompleted {
-            add { this.nr += value; }
-            remove { this.nr -= value; }
+            add { this.callFunctionSPCompletedEvent += value; }
+            remove { this.callFunctionSPCompletedEvent -= value; }
         }
         
         public event releaseFunctionCompletedEventHandler releaseFunctionCompleted {
-            add { this.ns += value; }
-            remove { this.ns -= value; }
+            add { this.releaseFunctionCompletedEvent += value; }
+            remove { this.releaseFunctionCompletedEvent -= value; }
         }
         
         public event searchFunctionParamCompletedEventHandler searchFunctionParamCompleted {
-            add { this.nt += value; }
-            remove { this.nt -= value; }
+            add { this.searchFunctionParamCompletedEvent += value; }
+            remove { this.searchFunctionParamCompletedEvent -= value; }
         }
         
         public event searchParamFilterCompletedEventHandler searchParamFilterCompleted {
-            add { this.nu += value; }
-            remove { this.nu -= value; }
+            add { this.searchParamFilterCompletedEvent += value; }
+            remove { this.searchParamFilterCompletedEvent -= value; }
         }
         
         public event insertFunctionParamCompletedEventHandler insertFunctionParamCompleted {
-            add { this.nv += value; }
-            remove { this.nv -= value; }
+            add { this.insertFunctionParamCompletedEvent += value; }
+            remove { this.insertFunctionParamCompletedEvent -= value; }
         }
         
         public event searchTaskDefineCompletedEventHandler searchTaskDefineCompleted {
-            add { this.nw += value; }
-            remove { this.nw -= value; }
+            add { this.searchTaskDefineCompletedEvent += value; }
+            remove { this.searchTaskDefineCompletedEvent -= value; }
         }
         
         public event searchTaskIdNewCompletedEventHandler searchTaskIdNewCompleted {
-            add { this.nx += value; }
-            remove { this.nx -= value; }
+            add { this.searchTaskIdNewCompletedEvent += value; }
+            remove { this.searchTaskIdNewCompletedEvent -= value; }
         }
         
         public event searchTaskCodeNewCompletedEventHandler searchTaskCodeNewCompleted {
-            add { this.ny += value; }
-            remove { this.ny -= value; }
+            add { this.searchTaskCodeNewCompletedEvent += value; }
+            remove { this.searchTaskCodeNewCompletedEvent -= value; }
         }
         
         public event insertTaskDefineCompletedEventHandler insertTaskDefineCompleted {
-            add { this.nz += value; }
-            remove { this.nz -= value; }
+            add { this.insertTaskDefineCompletedEvent += value; }
+            remove { this.insertTaskDefineCompletedEvent -= value; }
         }
         
         public event searchFuncAlarmDefineCompletedEventHandler searchFuncAlarmDefineCompleted {
-            add { this.oa += value; }
-            remove { this.oa -= value; }
+            add { this.searchFuncAlarmDefineCompletedEvent += value; }
+            remove { this.searchFuncAlarmDefineCompletedEvent -= value; }
         }
         
         public event setFuncAlarmEnableCompletedEventHandler setFuncAlarmEnableCompleted {
-            add { this.ob += value; }
-            remove { this.ob -= value; }
+            add { this.setFuncAlarmEnableCompletedEvent += value; }
+            remove { this.setFuncAlarmEnableCompletedEvent -= value; }
         }
         
         public event searchFuncAlarmSetCompletedEventHandler searchFuncAlarmSetCompleted {
-            add { this.oc += value; }
-            remove { this.oc -= value; }
+            add { this.searchFuncAlarmSetCompletedEvent += value; }
+            remove { this.searchFuncAlarmSetCompletedEvent -= value; }
         }
         
         public event deleteFuncAlarmSetCompletedEventHandler deleteFuncAlarmSetCompleted {
-            add { this.od += value; }
-            remove { this.od -= value; }
+            add { this.deleteFuncAlarmSetCompletedEvent += value; }
+            remove { this.deleteFuncAlarmSetCompletedEvent -= value; }
         }
         
         public event insertFuncAlarmSetCompletedEventHandler insertFuncAlarmSetCompleted {
-            add { this.oe += value; }
-            remove { this.oe -= value; }
+            add { this.insertFuncAlarmSetCompletedEvent += value; }
+            remove { this.insertFuncAlarmSetCompletedEvent -= value; }
         }
         
         public event searchFuncAlarmScaleSetCompletedEventHandler searchFuncAlarmScaleSetCompleted {
-            add { this.of += value; }
-            remove { this.of -= value; }
+            add { this.searchFuncAlarmScaleSetCompletedEvent += value; }
+            remove { this.searchFuncAlarmScaleSetCompletedEvent -= value; }
         }
         
         public event deleteFuncAlarmScaleSetCompletedEventHandler deleteFuncAlarmScaleSetCompleted {
-            add { this.og += value; }
-            remove { this.og -= value; }
+            add { this.deleteFuncAlarmScaleSetCompletedEvent += value; }
+            remove { this.deleteFuncAlarmScaleSetCompletedEvent -= value; }
         }
         
         public event insertFuncAlarmScaleSetCompletedEventHandler insertFuncAlarmScaleSetCompleted {
-            add { this.oh += value; }
-            remove { this.oh -= value; }
+            add { this.insertFuncAlarmScaleSetCompletedEvent += value; }
+            remove { this.insertFuncAlarmScaleSetCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -143,18 +143,18 @@ namespace Fenbevel.Services.Eldafen {
         /// a handler after a call has already finished does not replay it.
         /// </summary>
         public event busiTypeQueryCompletedEventHandler busiTypeQueryCompleted {
-            add { this.oi += value; }
-            remove { this.oi -= value; }
+            add { this.busiTypeQueryCompletedEvent += value; }
+            remove { this.busiTypeQueryCompletedEvent -= value; }
         }
         
         public event busiViewQueryCompletedEventHandler busiViewQueryCompleted {
-            add { this.oj += value; }
-            remove { this.oj -= value; }
+            add { this.busiViewQueryCompletedEvent += value; }
+            remove { this.busiViewQueryCompletedEvent -= value; }
         }
         
         public event busiTypeSetCompletedEventHandler busiTypeSetCompleted {
-            add { this.ok += value; }
-            remove { this.ok -= value; }
+            add { this.busiTypeSetCompletedEvent += value; }
+            remove { this.busiTypeSetCompletedEvent -= value; }
         }
     }
 }

@@ -76,170 +76,170 @@ namespace Fenbevel.Services.Eldafen
         /// </summary>
         public event getGroupCompletedEventHandler getGroupCompleted
         {
-            add { ExchangeHandler(ref a, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref a, value, Delegate.Remove); }
+            add { ExchangeHandler(ref getGroupCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getGroupCompletedEvent, value, Delegate.Remove); }
         }
 
         public event addFilterCompletedEventHandler addFilterCompleted
         {
-            add { ExchangeHandler(ref b, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref b, value, Delegate.Remove); }
+            add { ExchangeHandler(ref addFilterCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref addFilterCompletedEvent, value, Delegate.Remove); }
         }
 
         public event loginCompletedEventHandler loginCompleted
         {
-            add { ExchangeHandler(ref c, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref c, value, Delegate.Remove); }
+            add { ExchangeHandler(ref loginCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref loginCompletedEvent, value, Delegate.Remove); }
         }
 
         public event login1CompletedEventHandler login1Completed
         {
-            add { ExchangeHandler(ref d, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref d, value, Delegate.Remove); }
+            add { ExchangeHandler(ref login1CompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref login1CompletedEvent, value, Delegate.Remove); }
         }
 
         public event logoutCompletedEventHandler logoutCompleted
         {
-            add { ExchangeHandler(ref f, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref f, value, Delegate.Remove); }
+            add { ExchangeHandler(ref logoutCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref logoutCompletedEvent, value, Delegate.Remove); }
         }
 
         public event lockUserCompletedEventHandler lockUserCompleted
         {
-            add { ExchangeHandler(ref g, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref g, value, Delegate.Remove); }
+            add { ExchangeHandler(ref lockUserCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref lockUserCompletedEvent, value, Delegate.Remove); }
         }
 
         public event getLoginUserIDCompletedEventHandler getLoginUserIDCompleted
         {
-            add { ExchangeHandler(ref h, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref h, value, Delegate.Remove); }
+            add { ExchangeHandler(ref getLoginUserIDCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getLoginUserIDCompletedEvent, value, Delegate.Remove); }
         }
 
         public event IsUserPasswordExpiredCompletedEventHandler IsUserPasswordExpiredCompleted
         {
-            add { ExchangeHandler(ref i, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref i, value, Delegate.Remove); }
+            add { ExchangeHandler(ref IsUserPasswordExpiredCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref IsUserPasswordExpiredCompletedEvent, value, Delegate.Remove); }
         }
 
         public event getDictionaryCompletedEventHandler getDictionaryCompleted
         {
-            add { ExchangeHandler(ref j, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref j, value, Delegate.Remove); }
+            add { ExchangeHandler(ref getDictionaryCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getDictionaryCompletedEvent, value, Delegate.Remove); }
         }
 
         public event getSysParamsDictCompletedEventHandler getSysParamsDictCompleted
         {
-            add { ExchangeHandler(ref k, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref k, value, Delegate.Remove); }
+            add { ExchangeHandler(ref getSysParamsDictCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getSysParamsDictCompletedEvent, value, Delegate.Remove); }
         }
 
         public event getInterFaceCompletedEventHandler getInterFaceCompleted
         {
-            add { ExchangeHandler(ref l, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref l, value, Delegate.Remove); }
+            add { ExchangeHandler(ref getInterFaceCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getInterFaceCompletedEvent, value, Delegate.Remove); }
         }
 
         public event getMenuCompletedEventHandler getMenuCompleted
         {
-            add { ExchangeHandler(ref m, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref m, value, Delegate.Remove); }
+            add { ExchangeHandler(ref getMenuCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getMenuCompletedEvent, value, Delegate.Remove); }
         }
 
         public event getPlugInCompletedEventHandler getPlugInCompleted
         {
-            add { ExchangeHandler(ref n, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref n, value, Delegate.Remove); }
+            add { ExchangeHandler(ref getPlugInCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getPlugInCompletedEvent, value, Delegate.Remove); }
         }
 
         public event getSearchResultCompletedEventHandler getSearchResultCompleted
         {
-            add { ExchangeHandler(ref o, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref o, value, Delegate.Remove); }
+            add { ExchangeHandler(ref getSearchResultCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getSearchResultCompletedEvent, value, Delegate.Remove); }
         }
 
         public event modifyResultFieldDataCompletedEventHandler modifyResultFieldDataCompleted
         {
-            add { ExchangeHandler(ref p, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref p, value, Delegate.Remove); }
+            add { ExchangeHandler(ref modifyResultFieldDataCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref modifyResultFieldDataCompletedEvent, value, Delegate.Remove); }
         }
 
         public event auditResultFieldDataCompletedEventHandler auditResultFieldDataCompleted
         {
-            add { ExchangeHandler(ref q, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref q, value, Delegate.Remove); }
+            add { ExchangeHandler(ref auditResultFieldDataCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref auditResultFieldDataCompletedEvent, value, Delegate.Remove); }
         }
 
         public event getAllUserAndRiskNameCompletedEventHandler getAllUserAndRiskNameCompleted
         {
-            add { ExchangeHandler(ref r, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref r, value, Delegate.Remove); }
+            add { ExchangeHandler(ref getAllUserAndRiskNameCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getAllUserAndRiskNameCompletedEvent, value, Delegate.Remove); }
         }
 
         public event getAllexplainUserCompletedEventHandler getAllexplainUserCompleted
         {
-            add { ExchangeHandler(ref s, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref s, value, Delegate.Remove); }
+            add { ExchangeHandler(ref getAllexplainUserCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getAllexplainUserCompletedEvent, value, Delegate.Remove); }
         }
 
         public event setPostilStatusCompletedEventHandler setPostilStatusCompleted
         {
-            add { ExchangeHandler(ref t, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref t, value, Delegate.Remove); }
+            add { ExchangeHandler(ref setPostilStatusCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref setPostilStatusCompletedEvent, value, Delegate.Remove); }
         }
 
         public event setPostilManualCompletedEventHandler setPostilManualCompleted
         {
-            add { ExchangeHandler(ref u, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref u, value, Delegate.Remove); }
+            add { ExchangeHandler(ref setPostilManualCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref setPostilManualCompletedEvent, value, Delegate.Remove); }
         }
 
         public event getNewRiskNameCompletedEventHandler getNewRiskNameCompleted
         {
-            add { ExchangeHandler(ref v, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref v, value, Delegate.Remove); }
+            add { ExchangeHandler(ref getNewRiskNameCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getNewRiskNameCompletedEvent, value, Delegate.Remove); }
         }
 
         public event modifyPostilCompletedEventHandler modifyPostilCompleted
         {
-            add { ExchangeHandler(ref w, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref w, value, Delegate.Remove); }
+            add { ExchangeHandler(ref modifyPostilCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref modifyPostilCompletedEvent, value, Delegate.Remove); }
         }
 
         public event modifyPostil1CompletedEventHandler modifyPostil1Completed
         {
-            add { ExchangeHandler(ref x, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref x, value, Delegate.Remove); }
+            add { ExchangeHandler(ref modifyPostil1CompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref modifyPostil1CompletedEvent, value, Delegate.Remove); }
         }
 
         public event getRowIdPostilCompletedEventHandler getRowIdPostilCompleted
         {
-            add { ExchangeHandler(ref y, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref y, value, Delegate.Remove); }
+            add { ExchangeHandler(ref getRowIdPostilCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getRowIdPostilCompletedEvent, value, Delegate.Remove); }
         }
 
         public event getPostilByPostIDCompletedEventHandler getPostilByPostIDCompleted
         {
-            add { ExchangeHandler(ref z, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref z, value, Delegate.Remove); }
+            add { ExchangeHandler(ref getPostilByPostIDCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getPostilByPostIDCompletedEvent, value, Delegate.Remove); }
         }
 
         public event getFiledataCompletedEventHandler getFiledataCompleted
         {
-            add { ExchangeHandler(ref aa, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref aa, value, Delegate.Remove); }
+            add { ExchangeHandler(ref getFiledataCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getFiledataCompletedEvent, value, Delegate.Remove); }
         }
 
         public event getGroupAndMemberTypeCompletedEventHandler getGroupAndMemberTypeCompleted
         {
-            add { ExchangeHandler(ref ab, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref ab, value, Delegate.Remove); }
+            add { ExchangeHandler(ref getGroupAndMemberTypeCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getGroupAndMemberTypeCompletedEvent, value, Delegate.Remove); }
         }
 
         public event tempGroupUpdateCompletedEventHandler tempGroupUpdateCompleted
         {
-            add { ExchangeHandler(ref ac, value, Delegate.Combine); }
-            remove { ExchangeHandler(ref ac, value, Delegate.Remove); }
+            add { ExchangeHandler(ref tempGroupUpdateCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref tempGroupUpdateCompletedEvent, value, Delegate.Remove); }
         }
 
         /// <summary>

@@ -34,170 +34,170 @@ namespace Fenbevel.Services.Eldafen {
         
         /// <remarks/>
         public event saveIBInfoAvisoExcelCompletedEventHandler saveIBInfoAvisoExcelCompleted {
-            add { CombineHandler(ref mi, value); }
-            remove { RemoveHandler(ref mi, value); }
+            add { CombineHandler(ref saveIBInfoAvisoExcelCompletedEvent, value); }
+            remove { RemoveHandler(ref saveIBInfoAvisoExcelCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event deleteIBFilesCompletedEventHandler deleteIBFilesCompleted {
-            add { CombineHandler(ref mj, value); }
-            remove { RemoveHandler(ref mj, value); }
+            add { CombineHandler(ref deleteIBFilesCompletedEvent, value); }
+            remove { RemoveHandler(ref deleteIBFilesCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event ibDeleteFiles1CompletedEventHandler ibDeleteFiles1Completed {
-            add { CombineHandler(ref mk, value); }
-            remove { RemoveHandler(ref mk, value); }
+            add { CombineHandler(ref ibDeleteFiles1CompletedEvent, value); }
+            remove { RemoveHandler(ref ibDeleteFiles1CompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getIBFileTypeCompletedEventHandler getIBFileTypeCompleted {
-            add { CombineHandler(ref ml, value); }
-            remove { RemoveHandler(ref ml, value); }
+            add { CombineHandler(ref getIBFileTypeCompletedEvent, value); }
+            remove { RemoveHandler(ref getIBFileTypeCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getIBFileListCompletedEventHandler getIBFileListCompleted {
-            add { CombineHandler(ref mm, value); }
-            remove { RemoveHandler(ref mm, value); }
+            add { CombineHandler(ref getIBFileListCompletedEvent, value); }
+            remove { RemoveHandler(ref getIBFileListCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event ibGetFileList1CompletedEventHandler ibGetFileList1Completed {
-            add { CombineHandler(ref mn, value); }
-            remove { RemoveHandler(ref mn, value); }
+            add { CombineHandler(ref ibGetFileList1CompletedEvent, value); }
+            remove { RemoveHandler(ref ibGetFileList1CompletedEvent, value); }
         }
         
         /// <remarks/>
         public event createFileOnServerCompletedEventHandler createFileOnServerCompleted {
-            add { CombineHandler(ref mo, value); }
-            remove { RemoveHandler(ref mo, value); }
+            add { CombineHandler(ref createFileOnServerCompletedEvent, value); }
+            remove { RemoveHandler(ref createFileOnServerCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event ibCreateFileOnServer1CompletedEventHandler ibCreateFileOnServer1Completed {
-            add { CombineHandler(ref mp, value); }
-            remove { RemoveHandler(ref mp, value); }
+            add { CombineHandler(ref ibCreateFileOnServer1CompletedEvent, value); }
+            remove { RemoveHandler(ref ibCreateFileOnServer1CompletedEvent, value); }
         }
         
         /// <remarks/>
         public event uploadIBFileCompletedEventHandler uploadIBFileCompleted {
-            add { CombineHandler(ref mq, value); }
-            remove { RemoveHandler(ref mq, value); }
+            add { CombineHandler(ref uploadIBFileCompletedEvent, value); }
+            remove { RemoveHandler(ref uploadIBFileCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getFileInfoCompletedEventHandler getFileInfoCompleted {
-            add { CombineHandler(ref mr, value); }
-            remove { RemoveHandler(ref mr, value); }
+            add { CombineHandler(ref getFileInfoCompletedEvent, value); }
+            remove { RemoveHandler(ref getFileInfoCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getCheckModelCompletedEventHandler getCheckModelCompleted {
-            add { CombineHandler(ref ms, value); }
-            remove { RemoveHandler(ref ms, value); }
+            add { CombineHandler(ref getCheckModelCompletedEvent, value); }
+            remove { RemoveHandler(ref getCheckModelCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event changeFileCompletedEventHandler changeFileCompleted {
-            add { CombineHandler(ref mt, value); }
-            remove { RemoveHandler(ref mt, value); }
+            add { CombineHandler(ref changeFileCompletedEvent, value); }
+            remove { RemoveHandler(ref changeFileCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getNewProjIDCompletedEventHandler getNewProjIDCompleted {
-            add { CombineHandler(ref mu, value); }
-            remove { RemoveHandler(ref mu, value); }
+            add { CombineHandler(ref getNewProjIDCompletedEvent, value); }
+            remove { RemoveHandler(ref getNewProjIDCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event uploadTemplateFileCompletedEventHandler uploadTemplateFileCompleted {
-            add { CombineHandler(ref mv, value); }
-            remove { RemoveHandler(ref mv, value); }
+            add { CombineHandler(ref uploadTemplateFileCompletedEvent, value); }
+            remove { RemoveHandler(ref uploadTemplateFileCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getTemplateFileCompletedEventHandler getTemplateFileCompleted {
-            add { CombineHandler(ref mw, value); }
-            remove { RemoveHandler(ref mw, value); }
+            add { CombineHandler(ref getTemplateFileCompletedEvent, value); }
+            remove { RemoveHandler(ref getTemplateFileCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getIBInfoAvisoCompletedEventHandler getIBInfoAvisoCompleted {
-            add { CombineHandler(ref mx, value); }
-            remove { RemoveHandler(ref mx, value); }
+            add { CombineHandler(ref getIBInfoAvisoCompletedEvent, value); }
+            remove { RemoveHandler(ref getIBInfoAvisoCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getIBTradeSetCompletedEventHandler getIBTradeSetCompleted {
-            add { CombineHandler(ref my, value); }
-            remove { RemoveHandler(ref my, value); }
+            add { CombineHandler(ref getIBTradeSetCompletedEvent, value); }
+            remove { RemoveHandler(ref getIBTradeSetCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event saveIBTradeSetCompletedEventHandler saveIBTradeSetCompleted {
-            add { CombineHandler(ref mz, value); }
-            remove { RemoveHandler(ref mz, value); }
+            add { CombineHandler(ref saveIBTradeSetCompletedEvent, value); }
+            remove { RemoveHandler(ref saveIBTradeSetCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event ibExistProjectOldCompletedEventHandler ibExistProjectOldCompleted {
-            add { CombineHandler(ref na, value); }
-            remove { RemoveHandler(ref na, value); }
+            add { CombineHandler(ref ibExistProjectOldCompletedEvent, value); }
+            remove { RemoveHandler(ref ibExistProjectOldCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event ibSaveProjectOldCompletedEventHandler ibSaveProjectOldCompleted {
-            add { CombineHandler(ref nb, value); }
-            remove { RemoveHandler(ref nb, value); }
+            add { CombineHandler(ref ibSaveProjectOldCompletedEvent, value); }
+            remove { RemoveHandler(ref ibSaveProjectOldCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event ibGetNewProjIDOldCompletedEventHandler ibGetNewProjIDOldCompleted {
-            add { CombineHandler(ref nc, value); }
-            remove { RemoveHandler(ref nc, value); }
+            add { CombineHandler(ref ibGetNewProjIDOldCompletedEvent, value); }
+            remove { RemoveHandler(ref ibGetNewProjIDOldCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event ibGetFileInfo1CompletedEventHandler ibGetFileInfo1Completed {
-            add { CombineHandler(ref nd, value); }
-            remove { RemoveHandler(ref nd, value); }
+            add { CombineHandler(ref ibGetFileInfo1CompletedEvent, value); }
+            remove { RemoveHandler(ref ibGetFileInfo1CompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getSeqCompletedEventHandler getSeqCompleted {
-            add { CombineHandler(ref ne, value); }
-            remove { RemoveHandler(ref ne, value); }
+            add { CombineHandler(ref getSeqCompletedEvent, value); }
+            remove { RemoveHandler(ref getSeqCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event searchFunctionDefineCompletedEventHandler searchFunctionDefineCompleted {
-            add { CombineHandler(ref nf, value); }
-            remove { RemoveHandler(ref nf, value); }
+            add { CombineHandler(ref searchFunctionDefineCompletedEvent, value); }
+            remove { RemoveHandler(ref searchFunctionDefineCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event searchFunctionIdNewCompletedEventHandler searchFunctionIdNewCompleted {
-            add { CombineHandler(ref ng, value); }
-            remove { RemoveHandler(ref ng, value); }
+            add { CombineHandler(ref searchFunctionIdNewCompletedEvent, value); }
+            remove { RemoveHandler(ref searchFunctionIdNewCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event insertFunctionCompletedEventHandler insertFunctionCompleted {
-            add { CombineHandler(ref nh, value); }
-            remove { RemoveHandler(ref nh, value); }
+            add { CombineHandler(ref insertFunctionCompletedEvent, value); }
+            remove { RemoveHandler(ref insertFunctionCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event deleteFunctionCompletedEventHandler deleteFunctionCompleted {
-            add { CombineHandler(ref ni, value); }
-            remove { RemoveHandler(ref ni, value); }
+            add { CombineHandler(ref deleteFunctionCompletedEvent, value); }
+            remove { RemoveHandler(ref deleteFunctionCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event createFunctionTableCompletedEventHandler createFunctionTableCompleted {
-            add { CombineHandler(ref nj, value); }
-            remove { RemoveHandler(ref nj, value); }
+            add { CombineHandler(ref createFunctionTableCompletedEvent, value); }
+            remove { RemoveHandler(ref createFunctionTableCompletedEvent, value); }
         }
     }
 }

@@ -16,7 +16,7 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // Take one snapshot before the loop. Every retry replaces it with the value the
                 // exchange actually found, so the field is not read again without a guard.
-                busiTypeDelCompletedEventHandler handler1 = this.ol;
+                busiTypeDelCompletedEventHandler handler1 = this.busiTypeDelCompletedEvent;
                 busiTypeDelCompletedEventHandler busiTypeDelCompleted;
                 // The loop ends only once the exchange succeeds against an unchanged snapshot.
                 // Under heavy contention it can run several times, but each pass does a bounded
@@ -32,14 +32,14 @@ namespace Fenbevel.Services.Eldafen {
                     // exact delegate read on this pass. It returns whatever was there, so a
                     // concurrent add or remove on another thread shows up as a mismatch and the
                     // loop retries instead of overwriting that change.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ol, handler2, busiTypeDelCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.busiTypeDelCompletedEvent, handler2, busiTypeDelCompleted);
                 }
                 while ((object)handler1 != (object)busiTypeDelCompleted);
             }
             remove {
                 // Removal starts from a snapshot too, so it never has to lock the proxy instance
                 // while a completion may be firing.
-                busiTypeDelCompletedEventHandler handler3 = this.ol;
+                busiTypeDelCompletedEventHandler handler3 = this.busiTypeDelCompletedEvent;
                 busiTypeDelCompletedEventHandler busiTypeDelCompleted;
                 do {
                     busiTypeDelCompleted = handler3;
@@ -50,7 +50,7 @@ namespace Fenbevel.Services.Eldafen {
                     // The same compare-and-swap guard applies to removal. Without it, two threads
                     // removing at once could each start from the same list, and one removal would
                     // silently come back.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ol, handler4, busiTypeDelCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.busiTypeDelCompletedEvent, handler4, busiTypeDelCompleted);
                 }
                 while ((object)handler3 != (object)busiTypeDelCompleted);
             }
@@ -62,26 +62,26 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event busiTypeInfoSaveCompletedEventHandler busiTypeInfoSaveCompleted {
             add {
-                busiTypeInfoSaveCompletedEventHandler handler1 = this.om;
+                busiTypeInfoSaveCompletedEventHandler handler1 = this.busiTypeInfoSaveCompletedEvent;
                 busiTypeInfoSaveCompletedEventHandler busiTypeInfoSaveCompleted;
                 do {
                     busiTypeInfoSaveCompleted = handler1;
                     busiTypeInfoSaveCompletedEventHandler handler2 = (busiTypeInfoSaveCompletedEventHandler)System.Delegate.Combine(busiTypeInfoSaveCompleted, value);
                     // Retries if another thread changed the handler list between the read and the
                     // exchange.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.om, handler2, busiTypeInfoSaveCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.busiTypeInfoSaveCompletedEvent, handler2, busiTypeInfoSaveCompleted);
                 }
                 while ((object)handler1 != (object)busiTypeInfoSaveCompleted);
             }
             remove {
-                busiTypeInfoSaveCompletedEventHandler handler3 = this.om;
+                busiTypeInfoSaveCompletedEventHandler handler3 = this.busiTypeInfoSaveCompletedEvent;
                 busiTypeInfoSaveCompletedEventHandler busiTypeInfoSaveCompleted;
                 do {
                     busiTypeInfoSaveCompleted = handler3;
                     busiTypeInfoSaveCompletedEventHandler handler4 = (busiTypeInfoSaveCompletedEventHandler)System.Delegate.Remove(busiTypeInfoSaveCompleted, value);
                     // Retries on contention, so a concurrent add is never discarded by this
                     // removal.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.om, handler4, busiTypeInfoSaveCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.busiTypeInfoSaveCompletedEvent, handler4, busiTypeInfoSaveCompleted);
                 }
                 while ((object)handler3 != (object)busiTypeInfoSaveCompleted);
             }
@@ -93,25 +93,25 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event busiTypeCancelCompletedEventHandler busiTypeCancelCompleted {
             add {
-                busiTypeCancelCompletedEventHandler handler1 = this.oo;
+                busiTypeCancelCompletedEventHandler handler1 = this.busiTypeCancelCompletedEvent;
                 busiTypeCancelCompletedEventHandler busiTypeCancelCompleted;
                 do {
                     busiTypeCancelCompleted = handler1;
                     busiTypeCancelCompletedEventHandler handler2 = (busiTypeCancelCompletedEventHandler)System.Delegate.Combine(busiTypeCancelCompleted, value);
                     // The combined list is published only if no other subscriber got in first.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.oo, handler2, busiTypeCancelCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.busiTypeCancelCompletedEvent, handler2, busiTypeCancelCompleted);
                 }
                 while ((object)handler1 != (object)busiTypeCancelCompleted);
             }
             remove {
-                busiTypeCancelCompletedEventHandler handler3 = this.oo;
+                busiTypeCancelCompletedEventHandler handler3 = this.busiTypeCancelCompletedEvent;
                 busiTypeCancelCompletedEventHandler busiTypeCancelCompleted;
                 do {
                     busiTypeCancelCompleted = handler3;
                     busiTypeCancelCompletedEventHandler handler4 = (busiTypeCancelCompletedEventHandler)System.Delegate.Remove(busiTypeCancelCompleted, value);
                     // A failed exchange hands back the newer list, and removal is tried again on
                     // it.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.oo, handler4, busiTypeCancelCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.busiTypeCancelCompletedEvent, handler4, busiTypeCancelCompleted);
                 }
                 while ((object)handler3 != (object)busiTypeCancelCompleted);
             }
@@ -123,26 +123,26 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event getReportTemplateCompletedEventHandler getReportTemplateCompleted {
             add {
-                getReportTemplateCompletedEventHandler handler1 = this.op;
+                getReportTemplateCompletedEventHandler handler1 = this.getReportTemplateCompletedEvent;
                 getReportTemplateCompletedEventHandler getReportTemplateCompleted;
                 do {
                     getReportTemplateCompleted = handler1;
                     getReportTemplateCompletedEventHandler handler2 = (getReportTemplateCompletedEventHandler)System.Delegate.Combine(getReportTemplateCompleted, value);
                     // The compare-and-swap keeps concurrent subscriptions from overwriting each
                     // other.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.op, handler2, getReportTemplateCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.getReportTemplateCompletedEvent, handler2, getReportTemplateCompleted);
                 }
                 while ((object)handler1 != (object)getReportTemplateCompleted);
             }
             remove {
-                getReportTemplateCompletedEventHandler handler3 = this.op;
+                getReportTemplateCompletedEventHandler handler3 = this.getReportTemplateCompletedEvent;
                 getReportTemplateCompletedEventHandler getReportTemplateCompleted;
                 do {
                     getReportTemplateCompleted = handler3;
                     getReportTemplateCompletedEventHandler handler4 = (getReportTemplateCompletedEventHandler)System.Delegate.Remove(getReportTemplateCompleted, value);
                     // If this was the last handler, null is stored here, leaving the event with no
                     // subscribers.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.op, handler4, getReportTemplateCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.getReportTemplateCompletedEvent, handler4, getReportTemplateCompleted);
                 }
                 while ((object)handler3 != (object)getReportTemplateCompleted);
             }
@@ -153,26 +153,26 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event getReportsInfoCompletedEventHandler getReportsInfoCompleted {
             add {
-                getReportsInfoCompletedEventHandler handler1 = this.oq;
+                getReportsInfoCompletedEventHandler handler1 = this.getReportsInfoCompletedEvent;
                 getReportsInfoCompletedEventHandler getReportsInfoCompleted;
                 do {
                     getReportsInfoCompleted = handler1;
                     getReportsInfoCompletedEventHandler handler2 = (getReportsInfoCompletedEventHandler)System.Delegate.Combine(getReportsInfoCompleted, value);
                     // Published only if the list is unchanged since the read; otherwise the loop
                     // retries.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.oq, handler2, getReportsInfoCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.getReportsInfoCompletedEvent, handler2, getReportsInfoCompleted);
                 }
                 while ((object)handler1 != (object)getReportsInfoCompleted);
             }
             remove {
-                getReportsInfoCompletedEventHandler handler3 = this.oq;
+                getReportsInfoCompletedEventHandler handler3 = this.getReportsInfoCompletedEvent;
                 getReportsInfoCompletedEventHandler getReportsInfoCompleted;
                 do {
                     getReportsInfoCompleted = handler3;
                     getReportsInfoCompletedEventHandler handler4 = (getReportsInfoCompletedEventHandler)System.Delegate.Remove(getReportsInfoCompleted, value);
                     // A handler that was never subscribed leaves the list as it was, and the
                     // exchange still succeeds.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.oq, handler4, getReportsInfoCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.getReportsInfoCompletedEvent, handler4, getReportsInfoCompleted);
                 }
                 while ((object)handler3 != (object)getReportsInfoCompleted);
             }
@@ -183,25 +183,25 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event saveCheckExpressionCompletedEventHandler saveCheckExpressionCompleted {
             add {
-                saveCheckExpressionCompletedEventHandler handler1 = this.os;
+                saveCheckExpressionCompletedEventHandler handler1 = this.saveCheckExpressionCompletedEvent;
                 saveCheckExpressionCompletedEventHandler saveCheckExpressionCompleted;
                 do {
                     saveCheckExpressionCompleted = handler1;
                     saveCheckExpressionCompletedEventHandler handler2 = (saveCheckExpressionCompletedEventHandler)System.Delegate.Combine(saveCheckExpressionCompleted, value);
                     // The same retry guard as the other add accessors applies.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.os, handler2, saveCheckExpressionCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.saveCheckExpressionCompletedEvent, handler2, saveCheckExpressionCompleted);
                 }
                 while ((object)handler1 != (object)saveCheckExpressionCompleted);
             }
             remove {
-                saveCheckExpressionCompletedEventHandler handler3 = this.os;
+                saveCheckExpressionCompletedEventHandler handler3 = this.saveCheckExpressionCompletedEvent;
                 saveCheckExpressionCompletedEventHandler saveCheckExpressionCompleted;
                 do {
                     saveCheckExpressionCompleted = handler3;
                     saveCheckExpressionCompletedEventHandler handler4 = (saveCheckExpressionCompletedEventHandler)System.Delegate.Remove(saveCheckExpressionCompleted, value);
                     // Detach before the subscriber is disposed, or the proxy keeps it reachable
                     // through this list.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.os, handler4, saveCheckExpressionCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.saveCheckExpressionCompletedEvent, handler4, saveCheckExpressionCompleted);
                 }
                 while ((object)handler3 != (object)saveCheckExpressionCompleted);
             }
@@ -212,24 +212,24 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event getCheckExpressionCompletedEventHandler getCheckExpressionCompleted {
             add {
-                getCheckExpressionCompletedEventHandler handler1 = this.ot;
+                getCheckExpressionCompletedEventHandler handler1 = this.getCheckExpressionCompletedEvent;
                 getCheckExpressionCompletedEventHandler getCheckExpressionCompleted;
                 do {
                     getCheckExpressionCompleted = handler1;
                     getCheckExpressionCompletedEventHandler handler2 = (getCheckExpressionCompletedEventHandler)System.Delegate.Combine(getCheckExpressionCompleted, value);
                     // Publishes the new list only against an unchanged snapshot.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ot, handler2, getCheckExpressionCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.getCheckExpressionCompletedEvent, handler2, getCheckExpressionCompleted);
                 }
                 while ((object)handler1 != (object)getCheckExpressionCompleted);
             }
             remove {
-                getCheckExpressionCompletedEventHandler handler3 = this.ot;
+                getCheckExpressionCompletedEventHandler handler3 = this.getCheckExpressionCompletedEvent;
                 getCheckExpressionCompletedEventHandler getCheckExpressionCompleted;
                 do {
                     getCheckExpressionCompleted = handler3;
                     getCheckExpressionCompletedEventHandler handler4 = (getCheckExpressionCompletedEventHandler)System.Delegate.Remove(getCheckExpressionCompleted, value);
                     // Removing under contention retries rather than blocking.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ot, handler4, getCheckExpressionCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.getCheckExpressionCompletedEvent, handler4, getCheckExpressionCompleted);
                 }
                 while ((object)handler3 != (object)getCheckExpressionCompleted);
             }
@@ -240,25 +240,25 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event ImgMangetImageInfoTypeCompletedEventHandler ImgMangetImageInfoTypeCompleted {
             add {
-                ImgMangetImageInfoTypeCompletedEventHandler handler1 = this.ou;
+                ImgMangetImageInfoTypeCompletedEventHandler handler1 = this.ImgMangetImageInfoTypeCompletedEvent;
                 ImgMangetImageInfoTypeCompletedEventHandler ImgMangetImageInfoTypeCompleted;
                 do {
                     ImgMangetImageInfoTypeCompleted = handler1;
                     ImgMangetImageInfoTypeCompletedEventHandler handler2 = (ImgMangetImageInfoTypeCompletedEventHandler)System.Delegate.Combine(ImgMangetImageInfoTypeCompleted, value);
                     // The exchange returns the prior value; the loop compares it by reference with
                     // the snapshot.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ou, handler2, ImgMangetImageInfoTypeCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ImgMangetImageInfoTypeCompletedEvent, handler2, ImgMangetImageInfoTypeCompleted);
                 }
                 while ((object)handler1 != (object)ImgMangetImageInfoTypeCompleted);
             }
             remove {
-                ImgMangetImageInfoTypeCompletedEventHandler handler3 = this.ou;
+                ImgMangetImageInfoTypeCompletedEventHandler handler3 = this.ImgMangetImageInfoTypeCompletedEvent;
                 ImgMangetImageInfoTypeCompletedEventHandler ImgMangetImageInfoTypeCompleted;
                 do {
                     ImgMangetImageInfoTypeCompleted = handler3;
                     ImgMangetImageInfoTypeCompletedEventHandler handler4 = (ImgMangetImageInfoTypeCompletedEventHandler)System.Delegate.Remove(ImgMangetImageInfoTypeCompleted, value);
                     // Only the last matching occurrence of the handler is removed.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ou, handler4, ImgMangetImageInfoTypeCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ImgMangetImageInfoTypeCompletedEvent, handler4, ImgMangetImageInfoTypeCompleted);
                 }
                 while ((object)handler3 != (object)ImgMangetImageInfoTypeCompleted);
             }
@@ -269,25 +269,25 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event ImgManimageInfoTypeAddCompletedEventHandler ImgManimageInfoTypeAddCompleted {
             add {
-                ImgManimageInfoTypeAddCompletedEventHandler handler1 = this.ov;
+                ImgManimageInfoTypeAddCompletedEventHandler handler1 = this.ImgManimageInfoTypeAddCompletedEvent;
                 ImgManimageInfoTypeAddCompletedEventHandler ImgManimageInfoTypeAddCompleted;
                 do {
                     ImgManimageInfoTypeAddCompleted = handler1;
                     ImgManimageInfoTypeAddCompletedEventHandler handler2 = (ImgManimageInfoTypeAddCompletedEventHandler)System.Delegate.Combine(ImgManimageInfoTypeAddCompleted, value);
                     // A concurrent change makes the exchange fail, and the combine is rebuilt from
                     // the newer list.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ov, handler2, ImgManimageInfoTypeAddCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ImgManimageInfoTypeAddCompletedEvent, handler2, ImgManimageInfoTypeAddCompleted);
                 }
                 while ((object)handler1 != (object)ImgManimageInfoTypeAddCompleted);
             }
             remove {
-                ImgManimageInfoTypeAddCompletedEventHandler handler3 = this.ov;
+                ImgManimageInfoTypeAddCompletedEventHandler handler3 = this.ImgManimageInfoTypeAddCompletedEvent;
                 ImgManimageInfoTypeAddCompletedEventHandler ImgManimageInfoTypeAddCompleted;
                 do {
                     ImgManimageInfoTypeAddCompleted = handler3;
                     ImgManimageInfoTypeAddCompletedEventHandler handler4 = (ImgManimageInfoTypeAddCompletedEventHandler)System.Delegate.Remove(ImgManimageInfoTypeAddCompleted, value);
                     // The removal retries until it applies to the current list.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ov, handler4, ImgManimageInfoTypeAddCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ImgManimageInfoTypeAddCompletedEvent, handler4, ImgManimageInfoTypeAddCompleted);
                 }
                 while ((object)handler3 != (object)ImgManimageInfoTypeAddCompleted);
             }
@@ -298,24 +298,24 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event ImgManimageInfoTypeUpdateCompletedEventHandler ImgManimageInfoTypeUpdateCompleted {
             add {
-                ImgManimageInfoTypeUpdateCompletedEventHandler handler1 = this.ow;
+                ImgManimageInfoTypeUpdateCompletedEventHandler handler1 = this.ImgManimageInfoTypeUpdateCompletedEvent;
                 ImgManimageInfoTypeUpdateCompletedEventHandler ImgManimageInfoTypeUpdateCompleted;
                 do {
                     ImgManimageInfoTypeUpdateCompleted = handler1;
                     ImgManimageInfoTypeUpdateCompletedEventHandler handler2 = (ImgManimageInfoTypeUpdateCompletedEventHandler)System.Delegate.Combine(ImgManimageInfoTypeUpdateCompleted, value);
                     // The same compare-and-swap publish as the other add accessors is used.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ow, handler2, ImgManimageInfoTypeUpdateCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ImgManimageInfoTypeUpdateCompletedEvent, handler2, ImgManimageInfoTypeUpdateCompleted);
                 }
                 while ((object)handler1 != (object)ImgManimageInfoTypeUpdateCompleted);
             }
             remove {
-                ImgManimageInfoTypeUpdateCompletedEventHandler handler3 = this.ow;
+                ImgManimageInfoTypeUpdateCompletedEventHandler handler3 = this.ImgManimageInfoTypeUpdateCompletedEvent;
                 ImgManimageInfoTypeUpdateCompletedEventHandler ImgManimageInfoTypeUpdateCompleted;
                 do {
                     ImgManimageInfoTypeUpdateCompleted = handler3;
                     ImgManimageInfoTypeUpdateCompletedEventHandler handler4 = (ImgManimageInfoTypeUpdateCompletedEventHandler)System.Delegate.Remove(ImgManimageInfoTypeUpdateCompleted, value);
                     // A null result means no handlers remain.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ow, handler4, ImgManimageInfoTypeUpdateCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ImgManimageInfoTypeUpdateCompletedEvent, handler4, ImgManimageInfoTypeUpdateCompleted);
                 }
                 while ((object)handler3 != (object)ImgManimageInfoTypeUpdateCompleted);
             }
@@ -326,24 +326,24 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event ImgManimageInfoTypeDeleteCompletedEventHandler ImgManimageInfoTypeDeleteCompleted {
             add {
-                ImgManimageInfoTypeDeleteCompletedEventHandler handler1 = this.ox;
+                ImgManimageInfoTypeDeleteCompletedEventHandler handler1 = this.ImgManimageInfoTypeDeleteCompletedEvent;
                 ImgManimageInfoTypeDeleteCompletedEventHandler ImgManimageInfoTypeDeleteCompleted;
                 do {
                     ImgManimageInfoTypeDeleteCompleted = handler1;
                     ImgManimageInfoTypeDeleteCompletedEventHandler handler2 = (ImgManimageInfoTypeDeleteCompletedEventHandler)System.Delegate.Combine(ImgManimageInfoTypeDeleteCompleted, value);
                     // Retries on contention so that no subscriber is lost.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ox, handler2, ImgManimageInfoTypeDeleteCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ImgManimageInfoTypeDeleteCompletedEvent, handler2, ImgManimageInfoTypeDeleteCompleted);
                 }
                 while ((object)handler1 != (object)ImgManimageInfoTypeDeleteCompleted);
             }
             remove {
-                ImgManimageInfoTypeDeleteCompletedEventHandler handler3 = this.ox;
+                ImgManimageInfoTypeDeleteCompletedEventHandler handler3 = this.ImgManimageInfoTypeDeleteCompletedEvent;
                 ImgManimageInfoTypeDeleteCompletedEventHandler ImgManimageInfoTypeDeleteCompleted;
                 do {
                     ImgManimageInfoTypeDeleteCompleted = handler3;
                     ImgManimageInfoTypeDeleteCompletedEventHandler handler4 = (ImgManimageInfoTypeDeleteCompletedEventHandler)System.Delegate.Remove(ImgManimageInfoTypeDeleteCompleted, value);
                     // Duplicates need one removal each.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ox, handler4, ImgManimageInfoTypeDeleteCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ImgManimageInfoTypeDeleteCompletedEvent, handler4, ImgManimageInfoTypeDeleteCompleted);
                 }
                 while ((object)handler3 != (object)ImgManimageInfoTypeDeleteCompleted);
             }
@@ -354,24 +354,24 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event ImgMangetImageFindKeyInputConfigCompletedEventHandler ImgMangetImageFindKeyInputConfigCompleted {
             add {
-                ImgMangetImageFindKeyInputConfigCompletedEventHandler handler1 = this.oy;
+                ImgMangetImageFindKeyInputConfigCompletedEventHandler handler1 = this.ImgMangetImageFindKeyInputConfigCompletedEvent;
                 ImgMangetImageFindKeyInputConfigCompletedEventHandler ImgMangetImageFindKeyInputConfigCompleted;
                 do {
                     ImgMangetImageFindKeyInputConfigCompleted = handler1;
                     ImgMangetImageFindKeyInputConfigCompletedEventHandler handler2 = (ImgMangetImageFindKeyInputConfigCompletedEventHandler)System.Delegate.Combine(ImgMangetImageFindKeyInputConfigCompleted, value);
                     // Published only if no other thread changed the list in between.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.oy, handler2, ImgMangetImageFindKeyInputConfigCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ImgMangetImageFindKeyInputConfigCompletedEvent, handler2, ImgMangetImageFindKeyInputConfigCompleted);
                 }
                 while ((object)handler1 != (object)ImgMangetImageFindKeyInputConfigCompleted);
             }
             remove {
-                ImgMangetImageFindKeyInputConfigCompletedEventHandler handler3 = this.oy;
+                ImgMangetImageFindKeyInputConfigCompletedEventHandler handler3 = this.ImgMangetImageFindKeyInputConfigCompletedEvent;
                 ImgMangetImageFindKeyInputConfigCompletedEventHandler ImgMangetImageFindKeyInputConfigCompleted;
                 do {
                     ImgMangetImageFindKeyInputConfigCompleted = handler3;
                     ImgMangetImageFindKeyInputConfigCompletedEventHandler handler4 = (ImgMangetImageFindKeyInputConfigCompletedEventHandler)System.Delegate.Remove(ImgMangetImageFindKeyInputConfigCompleted, value);
                     // The exchange guards the removal against a racing add.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.oy, handler4, ImgMangetImageFindKeyInputConfigCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ImgMangetImageFindKeyInputConfigCompletedEvent, handler4, ImgMangetImageFindKeyInputConfigCompleted);
                 }
                 while ((object)handler3 != (object)ImgMangetImageFindKeyInputConfigCompleted);
             }
@@ -382,24 +382,24 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event ImgManimageBusinessKeySaveCompletedEventHandler ImgManimageBusinessKeySaveCompleted {
             add {
-                ImgManimageBusinessKeySaveCompletedEventHandler handler1 = this.oz;
+                ImgManimageBusinessKeySaveCompletedEventHandler handler1 = this.ImgManimageBusinessKeySaveCompletedEvent;
                 ImgManimageBusinessKeySaveCompletedEventHandler ImgManimageBusinessKeySaveCompleted;
                 do {
                     ImgManimageBusinessKeySaveCompleted = handler1;
                     ImgManimageBusinessKeySaveCompletedEventHandler handler2 = (ImgManimageBusinessKeySaveCompletedEventHandler)System.Delegate.Combine(ImgManimageBusinessKeySaveCompleted, value);
                     // Same lock-free publish as above.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.oz, handler2, ImgManimageBusinessKeySaveCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ImgManimageBusinessKeySaveCompletedEvent, handler2, ImgManimageBusinessKeySaveCompleted);
                 }
                 while ((object)handler1 != (object)ImgManimageBusinessKeySaveCompleted);
             }
             remove {
-                ImgManimageBusinessKeySaveCompletedEventHandler handler3 = this.oz;
+                ImgManimageBusinessKeySaveCompletedEventHandler handler3 = this.ImgManimageBusinessKeySaveCompletedEvent;
                 ImgManimageBusinessKeySaveCompletedEventHandler ImgManimageBusinessKeySaveCompleted;
                 do {
                     ImgManimageBusinessKeySaveCompleted = handler3;
                     ImgManimageBusinessKeySaveCompletedEventHandler handler4 = (ImgManimageBusinessKeySaveCompletedEventHandler)System.Delegate.Remove(ImgManimageBusinessKeySaveCompleted, value);
                     // Retries until the removal lands on the current list.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.oz, handler4, ImgManimageBusinessKeySaveCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ImgManimageBusinessKeySaveCompletedEvent, handler4, ImgManimageBusinessKeySaveCompleted);
                 }
                 while ((object)handler3 != (object)ImgManimageBusinessKeySaveCompleted);
             }
@@ -410,24 +410,24 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event ImgMangetImageInfoByKeyCompletedEventHandler ImgMangetImageInfoByKeyCompleted {
             add {
-                ImgMangetImageInfoByKeyCompletedEventHandler handler1 = this.pa;
+                ImgMangetImageInfoByKeyCompletedEventHandler handler1 = this.ImgMangetImageInfoByKeyCompletedEvent;
                 ImgMangetImageInfoByKeyCompletedEventHandler ImgMangetImageInfoByKeyCompleted;
                 do {
                     ImgMangetImageInfoByKeyCompleted = handler1;
                     ImgMangetImageInfoByKeyCompletedEventHandler handler2 = (ImgMangetImageInfoByKeyCompletedEventHandler)System.Delegate.Combine(ImgMangetImageInfoByKeyCompleted, value);
                     // A concurrent subscriber forces a retry instead of being overwritten.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.pa, handler2, ImgMangetImageInfoByKeyCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ImgMangetImageInfoByKeyCompletedEvent, handler2, ImgMangetImageInfoByKeyCompleted);
                 }
                 while ((object)handler1 != (object)ImgMangetImageInfoByKeyCompleted);
             }
             remove {
-                ImgMangetImageInfoByKeyCompletedEventHandler handler3 = this.pa;
+                ImgMangetImageInfoByKeyCompletedEventHandler handler3 = this.ImgMangetImageInfoByKeyCompletedEvent;
                 ImgMangetImageInfoByKeyCompletedEventHandler ImgMangetImageInfoByKeyCompleted;
                 do {
                     ImgMangetImageInfoByKeyCompleted = handler3;
                     ImgMangetImageInfoByKeyCompletedEventHandler handler4 = (ImgMangetImageInfoByKeyCompletedEventHandler)System.Delegate.Remove(ImgMangetImageInfoByKeyCompleted, value);
                     // Removing an absent handler is harmless.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.pa, handler4, ImgMangetImageInfoByKeyCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ImgMangetImageInfoByKeyCompletedEvent, handler4, ImgMangetImageInfoByKeyCompleted);
                 }
                 while ((object)handler3 != (object)ImgMangetImageInfoByKeyCompleted);
             }
@@ -438,24 +438,24 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event ImgMancustBaseInfoSearchCompletedEventHandler ImgMancustBaseInfoSearchCompleted {
             add {
-                ImgMancustBaseInfoSearchCompletedEventHandler handler1 = this.pb;
+                ImgMancustBaseInfoSearchCompletedEventHandler handler1 = this.ImgMancustBaseInfoSearchCompletedEvent;
                 ImgMancustBaseInfoSearchCompletedEventHandler ImgMancustBaseInfoSearchCompleted;
                 do {
                     ImgMancustBaseInfoSearchCompleted = handler1;
                     ImgMancustBaseInfoSearchCompletedEventHandler handler2 = (ImgMancustBaseInfoSearchCompletedEventHandler)System.Delegate.Combine(ImgMancustBaseInfoSearchCompleted, value);
                     // Same compare-and-swap publish as above.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.pb, handler2, ImgMancustBaseInfoSearchCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ImgMancustBaseInfoSearchCompletedEvent, handler2, ImgMancustBaseInfoSearchCompleted);
                 }
                 while ((object)handler1 != (object)ImgMancustBaseInfoSearchCompleted);
             }
             remove {
-                ImgMancustBaseInfoSearchCompletedEventHandler handler3 = this.pb;
+                ImgMancustBaseInfoSearchCompletedEventHandler handler3 = this.ImgMancustBaseInfoSearchCompletedEvent;
                 ImgMancustBaseInfoSearchCompletedEventHandler ImgMancustBaseInfoSearchCompleted;
                 do {
                     ImgMancustBaseInfoSearchCompleted = handler3;
                     ImgMancustBaseInfoSearchCompletedEventHandler handler4 = (ImgMancustBaseInfoSearchCompletedEventHandler)System.Delegate.Remove(ImgMancustBaseInfoSearchCompleted, value);
                     // Retries on contention.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.pb, handler4, ImgMancustBaseInfoSearchCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ImgMancustBaseInfoSearchCompletedEvent, handler4, ImgMancustBaseInfoSearchCompleted);
                 }
                 while ((object)handler3 != (object)ImgMancustBaseInfoSearchCompleted);
             }
@@ -466,24 +466,24 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event ImgManAddCustBaseCompletedEventHandler ImgManAddCustBaseCompleted {
             add {
-                ImgManAddCustBaseCompletedEventHandler handler1 = this.pc;
+                ImgManAddCustBaseCompletedEventHandler handler1 = this.ImgManAddCustBaseCompletedEvent;
                 ImgManAddCustBaseCompletedEventHandler ImgManAddCustBaseCompleted;
                 do {
                     ImgManAddCustBaseCompleted = handler1;
                     ImgManAddCustBaseCompletedEventHandler handler2 = (ImgManAddCustBaseCompletedEventHandler)System.Delegate.Combine(ImgManAddCustBaseCompleted, value);
                     // Published only against an unchanged snapshot.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.pc, handler2, ImgManAddCustBaseCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ImgManAddCustBaseCompletedEvent, handler2, ImgManAddCustBaseCompleted);
                 }
                 while ((object)handler1 != (object)ImgManAddCustBaseCompleted);
             }
             remove {
-                ImgManAddCustBaseCompletedEventHandler handler3 = this.pc;
+                ImgManAddCustBaseCompletedEventHandler handler3 = this.ImgManAddCustBaseCompletedEvent;
                 ImgManAddCustBaseCompletedEventHandler ImgManAddCustBaseCompleted;
                 do {
                     ImgManAddCustBaseCompleted = handler3;
                     ImgManAddCustBaseCompletedEventHandler handler4 = (ImgManAddCustBaseCompletedEventHandler)System.Delegate.Remove(ImgManAddCustBaseCompleted, value);
                     // The last handler removed leaves null.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.pc, handler4, ImgManAddCustBaseCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ImgManAddCustBaseCompletedEvent, handler4, ImgManAddCustBaseCompleted);
                 }
                 while ((object)handler3 != (object)ImgManAddCustBaseCompleted);
             }
@@ -494,24 +494,24 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event ImgMancustBaseInfoPicQueryFromImgNoCompletedEventHandler ImgMancustBaseInfoPicQueryFromImgNoCompleted {
             add {
-                ImgMancustBaseInfoPicQueryFromImgNoCompletedEventHandler handler1 = this.pd;
+                ImgMancustBaseInfoPicQueryFromImgNoCompletedEventHandler handler1 = this.ImgMancustBaseInfoPicQueryFromImgNoCompletedEvent;
                 ImgMancustBaseInfoPicQueryFromImgNoCompletedEventHandler ImgMancustBaseInfoPicQueryFromImgNoCompleted;
                 do {
                     ImgMancustBaseInfoPicQueryFromImgNoCompleted = handler1;
                     ImgMancustBaseInfoPicQueryFromImgNoCompletedEventHandler handler2 = (ImgMancustBaseInfoPicQueryFromImgNoCompletedEventHandler)System.Delegate.Combine(ImgMancustBaseInfoPicQueryFromImgNoCompleted, value);
                     // Retries if another thread changed the list first.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.pd, handler2, ImgMancustBaseInfoPicQueryFromImgNoCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ImgMancustBaseInfoPicQueryFromImgNoCompletedEvent, handler2, ImgMancustBaseInfoPicQueryFromImgNoCompleted);
                 }
                 while ((object)handler1 != (object)ImgMancustBaseInfoPicQueryFromImgNoCompleted);
             }
             remove {
-                ImgMancustBaseInfoPicQueryFromImgNoCompletedEventHandler handler3 = this.pd;
+                ImgMancustBaseInfoPicQueryFromImgNoCompletedEventHandler handler3 = this.ImgMancustBaseInfoPicQueryFromImgNoCompletedEvent;
                 ImgMancustBaseInfoPicQueryFromImgNoCompletedEventHandler ImgMancustBaseInfoPicQueryFromImgNoCompleted;
                 do {
                     ImgMancustBaseInfoPicQueryFromImgNoCompleted = handler3;
                     ImgMancustBaseInfoPicQueryFromImgNoCompletedEventHandler handler4 = (ImgMancustBaseInfoPicQueryFromImgNoCompletedEventHandler)System.Delegate.Remove(ImgMancustBaseInfoPicQueryFromImgNoCompleted, value);
                     // Only the last matching occurrence is removed.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.pd, handler4, ImgMancustBaseInfoPicQueryFromImgNoCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ImgMancustBaseInfoPicQueryFromImgNoCompletedEvent, handler4, ImgMancustBaseInfoPicQueryFromImgNoCompleted);
                 }
                 while ((object)handler3 != (object)ImgMancustBaseInfoPicQueryFromImgNoCompleted);
             }
@@ -522,24 +522,24 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event ImgMancustBaseInfoPicQueryCompletedEventHandler ImgMancustBaseInfoPicQueryCompleted {
             add {
-                ImgMancustBaseInfoPicQueryCompletedEventHandler handler1 = this.pe;
+                ImgMancustBaseInfoPicQueryCompletedEventHandler handler1 = this.ImgMancustBaseInfoPicQueryCompletedEvent;
                 ImgMancustBaseInfoPicQueryCompletedEventHandler ImgMancustBaseInfoPicQueryCompleted;
                 do {
                     ImgMancustBaseInfoPicQueryCompleted = handler1;
                     ImgMancustBaseInfoPicQueryCompletedEventHandler handler2 = (ImgMancustBaseInfoPicQueryCompletedEventHandler)System.Delegate.Combine(ImgMancustBaseInfoPicQueryCompleted, value);
                     // Same lock-free publish as above.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.pe, handler2, ImgMancustBaseInfoPicQueryCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ImgMancustBaseInfoPicQueryCompletedEvent, handler2, ImgMancustBaseInfoPicQueryCompleted);
                 }
                 while ((object)handler1 != (object)ImgMancustBaseInfoPicQueryCompleted);
             }
             remove {
-                ImgMancustBaseInfoPicQueryCompletedEventHandler handler3 = this.pe;
+                ImgMancustBaseInfoPicQueryCompletedEventHandler handler3 = this.ImgMancustBaseInfoPicQueryCompletedEvent;
                 ImgMancustBaseInfoPicQueryCompletedEventHandler ImgMancustBaseInfoPicQueryCompleted;
                 do {
                     ImgMancustBaseInfoPicQueryCompleted = handler3;
                     ImgMancustBaseInfoPicQueryCompletedEventHandler handler4 = (ImgMancustBaseInfoPicQueryCompletedEventHandler)System.Delegate.Remove(ImgMancustBaseInfoPicQueryCompleted, value);
                     // The removal retries under contention.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.pe, handler4, ImgMancustBaseInfoPicQueryCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ImgMancustBaseInfoPicQueryCompletedEvent, handler4, ImgMancustBaseInfoPicQueryCompleted);
                 }
                 while ((object)handler3 != (object)ImgMancustBaseInfoPicQueryCompleted);
             }
@@ -550,24 +550,24 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event ImgMancustBaseInfoCertPicQueryCompletedEventHandler ImgMancustBaseInfoCertPicQueryCompleted {
             add {
-                ImgMancustBaseInfoCertPicQueryCompletedEventHandler handler1 = this.pf;
+                ImgMancustBaseInfoCertPicQueryCompletedEventHandler handler1 = this.ImgMancustBaseInfoCertPicQueryCompletedEvent;
                 ImgMancustBaseInfoCertPicQueryCompletedEventHandler ImgMancustBaseInfoCertPicQueryCompleted;
                 do {
                     ImgMancustBaseInfoCertPicQueryCompleted = handler1;
                     ImgMancustBaseInfoCertPicQueryCompletedEventHandler handler2 = (ImgMancustBaseInfoCertPicQueryCompletedEventHandler)System.Delegate.Combine(ImgMancustBaseInfoCertPicQueryCompleted, value);
                     // The combined list is published only if it is unchanged since the read.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.pf, handler2, ImgMancustBaseInfoCertPicQueryCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ImgMancustBaseInfoCertPicQueryCompletedEvent, handler2, ImgMancustBaseInfoCertPicQueryCompleted);
                 }
                 while ((object)handler1 != (object)ImgMancustBaseInfoCertPicQueryCompleted);
             }
             remove {
-                ImgMancustBaseInfoCertPicQueryCompletedEventHandler handler3 = this.pf;
+                ImgMancustBaseInfoCertPicQueryCompletedEventHandler handler3 = this.ImgMancustBaseInfoCertPicQueryCompletedEvent;
                 ImgMancustBaseInfoCertPicQueryCompletedEventHandler ImgMancustBaseInfoCertPicQueryCompleted;
                 do {
                     ImgMancustBaseInfoCertPicQueryCompleted = handler3;
                     ImgMancustBaseInfoCertPicQueryCompletedEventHandler handler4 = (ImgMancustBaseInfoCertPicQueryCompletedEventHandler)System.Delegate.Remove(ImgMancustBaseInfoCertPicQueryCompleted, value);
                     // Detach handlers whose owner is going away.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.pf, handler4, ImgMancustBaseInfoCertPicQueryCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ImgMancustBaseInfoCertPicQueryCompletedEvent, handler4, ImgMancustBaseInfoCertPicQueryCompleted);
                 }
                 while ((object)handler3 != (object)ImgMancustBaseInfoCertPicQueryCompleted);
             }
@@ -578,24 +578,24 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event ImgManmodifyFullInfoCompletedEventHandler ImgManmodifyFullInfoCompleted {
             add {
-                ImgManmodifyFullInfoCompletedEventHandler handler1 = this.pg;
+                ImgManmodifyFullInfoCompletedEventHandler handler1 = this.ImgManmodifyFullInfoCompletedEvent;
                 ImgManmodifyFullInfoCompletedEventHandler ImgManmodifyFullInfoCompleted;
                 do {
                     ImgManmodifyFullInfoCompleted = handler1;
                     ImgManmodifyFullInfoCompletedEventHandler handler2 = (ImgManmodifyFullInfoCompletedEventHandler)System.Delegate.Combine(ImgManmodifyFullInfoCompleted, value);
                     // Concurrent adds cannot overwrite each other here.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.pg, handler2, ImgManmodifyFullInfoCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ImgManmodifyFullInfoCompletedEvent, handler2, ImgManmodifyFullInfoCompleted);
                 }
                 while ((object)handler1 != (object)ImgManmodifyFullInfoCompleted);
             }
             remove {
-                ImgManmodifyFullInfoCompletedEventHandler handler3 = this.pg;
+                ImgManmodifyFullInfoCompletedEventHandler handler3 = this.ImgManmodifyFullInfoCompletedEvent;
                 ImgManmodifyFullInfoCompletedEventHandler ImgManmodifyFullInfoCompleted;
                 do {
                     ImgManmodifyFullInfoCompleted = handler3;
                     ImgManmodifyFullInfoCompletedEventHandler handler4 = (ImgManmodifyFullInfoCompletedEventHandler)System.Delegate.Remove(ImgManmodifyFullInfoCompleted, value);
                     // Retries until applied to the current list.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.pg, handler4, ImgManmodifyFullInfoCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ImgManmodifyFullInfoCompletedEvent, handler4, ImgManmodifyFullInfoCompleted);
                 }
                 while ((object)handler3 != (object)ImgManmodifyFullInfoCompleted);
             }
@@ -606,24 +606,24 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event ImgMancustCertInfoAddCompletedEventHandler ImgMancustCertInfoAddCompleted {
             add {
-                ImgMancustCertInfoAddCompletedEventHandler handler1 = this.ph;
+                ImgMancustCertInfoAddCompletedEventHandler handler1 = this.ImgMancustCertInfoAddCompletedEvent;
                 ImgMancustCertInfoAddCompletedEventHandler ImgMancustCertInfoAddCompleted;
                 do {
                     ImgMancustCertInfoAddCompleted = handler1;
                     ImgMancustCertInfoAddCompletedEventHandler handler2 = (ImgMancustCertInfoAddCompletedEventHandler)System.Delegate.Combine(ImgMancustCertInfoAddCompleted, value);
                     // Same compare-and-swap publish as above.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ph, handler2, ImgMancustCertInfoAddCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ImgMancustCertInfoAddCompletedEvent, handler2, ImgMancustCertInfoAddCompleted);
                 }
                 while ((object)handler1 != (object)ImgMancustCertInfoAddCompleted);
             }
             remove {
-                ImgMancustCertInfoAddCompletedEventHandler handler3 = this.ph;
+                ImgMancustCertInfoAddCompletedEventHandler handler3 = this.ImgMancustCertInfoAddCompletedEvent;
                 ImgMancustCertInfoAddCompletedEventHandler ImgMancustCertInfoAddCompleted;
                 do {
                     ImgMancustCertInfoAddCompleted = handler3;
                     ImgMancustCertInfoAddCompletedEventHandler handler4 = (ImgMancustCertInfoAddCompletedEventHandler)System.Delegate.Remove(ImgMancustCertInfoAddCompleted, value);
                     // Removing an absent handler leaves the list unchanged.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ph, handler4, ImgMancustCertInfoAddCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ImgMancustCertInfoAddCompletedEvent, handler4, ImgMancustCertInfoAddCompleted);
                 }
                 while ((object)handler3 != (object)ImgMancustCertInfoAddCompleted);
             }
@@ -634,24 +634,24 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event ImgMancustPlusInfoAddCompletedEventHandler ImgMancustPlusInfoAddCompleted {
             add {
-                ImgMancustPlusInfoAddCompletedEventHandler handler1 = this.pi;
+                ImgMancustPlusInfoAddCompletedEventHandler handler1 = this.ImgMancustPlusInfoAddCompletedEvent;
                 ImgMancustPlusInfoAddCompletedEventHandler ImgMancustPlusInfoAddCompleted;
                 do {
                     ImgMancustPlusInfoAddCompleted = handler1;
                     ImgMancustPlusInfoAddCompletedEventHandler handler2 = (ImgMancustPlusInfoAddCompletedEventHandler)System.Delegate.Combine(ImgMancustPlusInfoAddCompleted, value);
                     // Retries on contention.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.pi, handler2, ImgMancustPlusInfoAddCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ImgMancustPlusInfoAddCompletedEvent, handler2, ImgMancustPlusInfoAddCompleted);
                 }
                 while ((object)handler1 != (object)ImgMancustPlusInfoAddCompleted);
             }
             remove {
-                ImgMancustPlusInfoAddCompletedEventHandler handler3 = this.pi;
+                ImgMancustPlusInfoAddCompletedEventHandler handler3 = this.ImgMancustPlusInfoAddCompletedEvent;
                 ImgMancustPlusInfoAddCompletedEventHandler ImgMancustPlusInfoAddCompleted;
                 do {
                     ImgMancustPlusInfoAddCompleted = handler3;
                     ImgMancustPlusInfoAddCompletedEventHandler handler4 = (ImgMancustPlusInfoAddCompletedEventHandler)System.Delegate.Remove(ImgMancustPlusInfoAddCompleted, value);
                     // Null remains once the last handler is gone.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.pi, handler4, ImgMancustPlusInfoAddCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ImgMancustPlusInfoAddCompletedEvent, handler4, ImgMancustPlusInfoAddCompleted);
                 }
                 while ((object)handler3 != (object)ImgMancustPlusInfoAddCompleted);
             }
@@ -662,24 +662,24 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event ImgManBranchPlusInfoAddCompletedEventHandler ImgManBranchPlusInfoAddCompleted {
             add {
-                ImgManBranchPlusInfoAddCompletedEventHandler handler1 = this.pk;
+                ImgManBranchPlusInfoAddCompletedEventHandler handler1 = this.ImgManBranchPlusInfoAddCompletedEvent;
                 ImgManBranchPlusInfoAddCompletedEventHandler ImgManBranchPlusInfoAddCompleted;
                 do {
                     ImgManBranchPlusInfoAddCompleted = handler1;
                     ImgManBranchPlusInfoAddCompletedEventHandler handler2 = (ImgManBranchPlusInfoAddCompletedEventHandler)System.Delegate.Combine(ImgManBranchPlusInfoAddCompleted, value);
                     // Published only against an unchanged snapshot.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.pk, handler2, ImgManBranchPlusInfoAddCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ImgManBranchPlusInfoAddCompletedEvent, handler2, ImgManBranchPlusInfoAddCompleted);
                 }
                 while ((object)handler1 != (object)ImgManBranchPlusInfoAddCompleted);
             }
             remove {
-                ImgManBranchPlusInfoAddCompletedEventHandler handler3 = this.pk;
+                ImgManBranchPlusInfoAddCompletedEventHandler handler3 = this.ImgManBranchPlusInfoAddCompletedEvent;
                 ImgManBranchPlusInfoAddCompletedEventHandler ImgManBranchPlusInfoAddCompleted;
                 do {
                     ImgManBranchPlusInfoAddCompleted = handler3;
                     ImgManBranchPlusInfoAddCompletedEventHandler handler4 = (ImgManBranchPlusInfoAddCompletedEventHandler)System.Delegate.Remove(ImgManBranchPlusInfoAddCompleted, value);
                     // The removal retries if another thread got in first.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.pk, handler4, ImgManBranchPlusInfoAddCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ImgManBranchPlusInfoAddCompletedEvent, handler4, ImgManBranchPlusInfoAddCompleted);
                 }
                 while ((object)handler3 != (object)ImgManBranchPlusInfoAddCompleted);
             }
@@ -690,24 +690,24 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event ImgMancustPlusInfoDelCompletedEventHandler ImgMancustPlusInfoDelCompleted {
             add {
-                ImgMancustPlusInfoDelCompletedEventHandler handler1 = this.pl;
+                ImgMancustPlusInfoDelCompletedEventHandler handler1 = this.ImgMancustPlusInfoDelCompletedEvent;
                 ImgMancustPlusInfoDelCompletedEventHandler ImgMancustPlusInfoDelCompleted;
                 do {
                     ImgMancustPlusInfoDelCompleted = handler1;
                     ImgMancustPlusInfoDelCompletedEventHandler handler2 = (ImgMancustPlusInfoDelCompletedEventHandler)System.Delegate.Combine(ImgMancustPlusInfoDelCompleted, value);
                     // Same lock-free publish as above.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.pl, handler2, ImgMancustPlusInfoDelCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ImgMancustPlusInfoDelCompletedEvent, handler2, ImgMancustPlusInfoDelCompleted);
                 }
                 while ((object)handler1 != (object)ImgMancustPlusInfoDelCompleted);
             }
             remove {
-                ImgMancustPlusInfoDelCompletedEventHandler handler3 = this.pl;
+                ImgMancustPlusInfoDelCompletedEventHandler handler3 = this.ImgMancustPlusInfoDelCompletedEvent;
                 ImgMancustPlusInfoDelCompletedEventHandler ImgMancustPlusInfoDelCompleted;
                 do {
                     ImgMancustPlusInfoDelCompleted = handler3;
                     ImgMancustPlusInfoDelCompletedEventHandler handler4 = (ImgMancustPlusInfoDelCompletedEventHandler)System.Delegate.Remove(ImgMancustPlusInfoDelCompleted, value);
                     // Only the last matching occurrence is removed.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.pl, handler4, ImgMancustPlusInfoDelCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ImgMancustPlusInfoDelCompletedEvent, handler4, ImgMancustPlusInfoDelCompleted);
                 }
                 while ((object)handler3 != (object)ImgMancustPlusInfoDelCompleted);
             }
@@ -718,24 +718,24 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event ImgMancustCertInfoDelCompletedEventHandler ImgMancustCertInfoDelCompleted {
             add {
-                ImgMancustCertInfoDelCompletedEventHandler handler1 = this.pm;
+                ImgMancustCertInfoDelCompletedEventHandler handler1 = this.ImgMancustCertInfoDelCompletedEvent;
                 ImgMancustCertInfoDelCompletedEventHandler ImgMancustCertInfoDelCompleted;
                 do {
                     ImgMancustCertInfoDelCompleted = handler1;
                     ImgMancustCertInfoDelCompletedEventHandler handler2 = (ImgMancustCertInfoDelCompletedEventHandler)System.Delegate.Combine(ImgMancustCertInfoDelCompleted, value);
                     // Retries if the list changed between the read and the exchange.
-                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.pm, handler2, ImgMancustCertInfoDelCompleted);
+                    handler1 = System.Threading.Interlocked.CompareExchange(ref this.ImgMancustCertInfoDelCompletedEvent, handler2, ImgMancustCertInfoDelCompleted);
                 }
                 while ((object)handler1 != (object)ImgMancustCertInfoDelCompleted);
             }
             remove {
-                ImgMancustCertInfoDelCompletedEventHandler handler3 = this.pm;
+                ImgMancustCertInfoDelCompletedEventHandler handler3 = this.ImgMancustCertInfoDelCompletedEvent;
                 ImgMancustCertInfoDelCompletedEventHandler ImgMancustCertInfoDelCompleted;
                 do {
                     ImgMancustCertInfoDelCompleted = handler3;
                     ImgMancustCertInfoDelCompletedEventHandler handler4 = (ImgMancustCertInfoDelCompletedEventHandler)System.Delegate.Remove(ImgMancustCertInfoDelCompleted, value);
                     // The compare-and-swap keeps a racing add from being undone.
-                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.pm, handler4, ImgMancustCertInfoDelCompleted);
+                    handler3 = System.Threading.Interlocked.CompareExchange(ref this.ImgMancustCertInfoDelCompletedEvent, handler4, ImgMancustCertInfoDelCompleted);
                 }
                 while ((object)handler3 != (object)ImgMancustCertInfoDelCompleted);
             }

@@ -15,10 +15,10 @@ namespace Fenbevel.Services.Eldafen {
         public event ImgMangetUploadImageAmountCompletedEventHandler ImgMangetUploadImageAmountCompleted {
             // Adding the same handler twice adds it twice, and it then runs twice per completion.
             // Adding null leaves the list unchanged.
-            add { pn += value; }
+            add { ImgMangetUploadImageAmountCompletedEvent += value; }
             // Removing a handler that was never added is a no-op. If it was added more than once,
             // only the last added occurrence is removed.
-            remove { pn -= value; }
+            remove { ImgMangetUploadImageAmountCompletedEvent -= value; }
         }
         /// <summary>
         /// The remaining events repeat this pattern with one backing field each. When adding an
@@ -26,108 +26,108 @@ namespace Fenbevel.Services.Eldafen {
         /// another call's completions.
         /// </summary>
         public event ImgMancheckUpdateCompletedEventHandler ImgMancheckUpdateCompleted {
-            add { po += value; }
-            remove { po -= value; }
+            add { ImgMancheckUpdateCompletedEvent += value; }
+            remove { ImgMancheckUpdateCompletedEvent -= value; }
         }
         public event ImgManbatCheckUpdateCompletedEventHandler ImgManbatCheckUpdateCompleted {
-            add { pp += value; }
-            remove { pp -= value; }
+            add { ImgManbatCheckUpdateCompletedEvent += value; }
+            remove { ImgManbatCheckUpdateCompletedEvent -= value; }
         }
         public event ImgManremoveCustCheckStateCompletedEventHandler ImgManremoveCustCheckStateCompleted {
-            add { pq += value; }
-            remove { pq -= value; }
+            add { ImgManremoveCustCheckStateCompletedEvent += value; }
+            remove { ImgManremoveCustCheckStateCompletedEvent -= value; }
         }
         public event ImgMancapitalModifyCompletedEventHandler ImgMancapitalModifyCompleted {
-            add { pr += value; }
-            remove { pr -= value; }
+            add { ImgMancapitalModifyCompletedEvent += value; }
+            remove { ImgMancapitalModifyCompletedEvent -= value; }
         }
         public event ImgMancapitalDeleteCompletedEventHandler ImgMancapitalDeleteCompleted {
-            add { ps += value; }
-            remove { ps -= value; }
+            add { ImgMancapitalDeleteCompletedEvent += value; }
+            remove { ImgMancapitalDeleteCompletedEvent -= value; }
         }
         public event ImgManinfoQueryQueryCommCompletedEventHandler ImgManinfoQueryQueryCommCompleted {
-            add { pt += value; }
-            remove { pt -= value; }
+            add { ImgManinfoQueryQueryCommCompletedEvent += value; }
+            remove { ImgManinfoQueryQueryCommCompletedEvent -= value; }
         }
         public event ImgManinfoBorrowQueryCommCompletedEventHandler ImgManinfoBorrowQueryCommCompleted {
-            add { pu += value; }
-            remove { pu -= value; }
+            add { ImgManinfoBorrowQueryCommCompletedEvent += value; }
+            remove { ImgManinfoBorrowQueryCommCompletedEvent -= value; }
         }
         public event ImgManinfoAddCompletedEventHandler ImgManinfoAddCompleted {
-            add { pv += value; }
-            remove { pv -= value; }
+            add { ImgManinfoAddCompletedEvent += value; }
+            remove { ImgManinfoAddCompletedEvent -= value; }
         }
         public event ImgManinfoBorrowAddCompletedEventHandler ImgManinfoBorrowAddCompleted {
-            add { pw += value; }
-            remove { pw -= value; }
+            add { ImgManinfoBorrowAddCompletedEvent += value; }
+            remove { ImgManinfoBorrowAddCompletedEvent -= value; }
         }
         public event ImgManinfoUpdateCompletedEventHandler ImgManinfoUpdateCompleted {
-            add { px += value; }
-            remove { px -= value; }
+            add { ImgManinfoUpdateCompletedEvent += value; }
+            remove { ImgManinfoUpdateCompletedEvent -= value; }
         }
         public event ImgManinfoBorrowUpdateCompletedEventHandler ImgManinfoBorrowUpdateCompleted {
-            add { py += value; }
-            remove { py -= value; }
+            add { ImgManinfoBorrowUpdateCompletedEvent += value; }
+            remove { ImgManinfoBorrowUpdateCompletedEvent -= value; }
         }
         /// <summary>
         /// The name's casing follows the service operation it mirrors, and subscribers bind to it
         /// exactly as spelled, so it must not be renamed independently.
         /// </summary>
         public event imageAuditCheckCompletedEventHandler imageAuditCheckCompleted {
-            add { pz += value; }
-            remove { pz -= value; }
+            add { imageAuditCheckCompletedEvent += value; }
+            remove { imageAuditCheckCompletedEvent -= value; }
         }
         public event getimageAuditInfoCompletedEventHandler getimageAuditInfoCompleted {
-            add { qa += value; }
-            remove { qa -= value; }
+            add { getimageAuditInfoCompletedEvent += value; }
+            remove { getimageAuditInfoCompletedEvent -= value; }
         }
         public event getImageListInfoHFCompletedEventHandler getImageListInfoHFCompleted {
-            add { qb += value; }
-            remove { qb -= value; }
+            add { getImageListInfoHFCompletedEvent += value; }
+            remove { getImageListInfoHFCompletedEvent -= value; }
         }
         public event getImageHFCompletedEventHandler getImageHFCompleted {
-            add { qc += value; }
-            remove { qc -= value; }
+            add { getImageHFCompletedEvent += value; }
+            remove { getImageHFCompletedEvent -= value; }
         }
         public event ImgFutgetImageInfoTypeCompletedEventHandler ImgFutgetImageInfoTypeCompleted {
-            add { qd += value; }
-            remove { qd -= value; }
+            add { ImgFutgetImageInfoTypeCompletedEvent += value; }
+            remove { ImgFutgetImageInfoTypeCompletedEvent -= value; }
         }
         public event ImgFutimageInfoTypeAddCompletedEventHandler ImgFutimageInfoTypeAddCompleted {
-            add { qe += value; }
-            remove { qe -= value; }
+            add { ImgFutimageInfoTypeAddCompletedEvent += value; }
+            remove { ImgFutimageInfoTypeAddCompletedEvent -= value; }
         }
         public event ImgFutimageInfoTypeUpdateCompletedEventHandler ImgFutimageInfoTypeUpdateCompleted {
-            add { qf += value; }
-            remove { qf -= value; }
+            add { ImgFutimageInfoTypeUpdateCompletedEvent += value; }
+            remove { ImgFutimageInfoTypeUpdateCompletedEvent -= value; }
         }
         public event ImgFutimageInfoTypeDeleteCompletedEventHandler ImgFutimageInfoTypeDeleteCompleted {
-            add { qg += value; }
-            remove { qg -= value; }
+            add { ImgFutimageInfoTypeDeleteCompletedEvent += value; }
+            remove { ImgFutimageInfoTypeDeleteCompletedEvent -= value; }
         }
         public event ImgFutgetImageFindKeyInputConfigCompletedEventHandler ImgFutgetImageFindKeyInputConfigCompleted {
-            add { qh += value; }
-            remove { qh -= value; }
+            add { ImgFutgetImageFindKeyInputConfigCompletedEvent += value; }
+            remove { ImgFutgetImageFindKeyInputConfigCompletedEvent -= value; }
         }
         public event ImgFutimageBusinessKeySaveCompletedEventHandler ImgFutimageBusinessKeySaveCompleted {
-            add { qi += value; }
-            remove { qi -= value; }
+            add { ImgFutimageBusinessKeySaveCompletedEvent += value; }
+            remove { ImgFutimageBusinessKeySaveCompletedEvent -= value; }
         }
         public event ImgFutgetImageInfoByKeyCompletedEventHandler ImgFutgetImageInfoByKeyCompleted {
-            add { qj += value; }
-            remove { qj -= value; }
+            add { ImgFutgetImageInfoByKeyCompletedEvent += value; }
+            remove { ImgFutgetImageInfoByKeyCompletedEvent -= value; }
         }
         public event ImgFutcustBaseInfoSearchCompletedEventHandler ImgFutcustBaseInfoSearchCompleted {
-            add { qk += value; }
-            remove { qk -= value; }
+            add { ImgFutcustBaseInfoSearchCompletedEvent += value; }
+            remove { ImgFutcustBaseInfoSearchCompletedEvent -= value; }
         }
         /// <summary>
         /// This is the last event in the sequence. Keep each add and remove pair on the same field,
         /// or unsubscribing would leave the handler attached.
         /// </summary>
         public event ImgFutAddCustBaseCompletedEventHandler ImgFutAddCustBaseCompleted {
-            add { ql += value; }
-            remove { ql -= value; }
+            add { ImgFutAddCustBaseCompletedEvent += value; }
+            remove { ImgFutAddCustBaseCompletedEvent -= value; }
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // The field is read once before the loop. Later passes reuse the value that
                 // CompareExchange hands back, so there is no second plain read.
-                FCSMgetSalaryElementCompletedEventHandler h0 = this.rk;
+                FCSMgetSalaryElementCompletedEventHandler h0 = this.FCSMgetSalaryElementCompletedEvent;
                 FCSMgetSalaryElementCompletedEventHandler h2;
                 do {
                     h2 = h0;
@@ -22,13 +22,13 @@ namespace Fenbevel.Services.Eldafen {
                     // CompareExchange writes h4 only if the field still holds h2, and it always
                     // returns the value it found. That returned value is either h2 (the swap
                     // succeeded) or a newer list from a racing thread.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rk, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetSalaryElementCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             // Removal mirrors addition, with Delegate.Remove in place of Combine. The same retry
             // rules apply, so a concurrent add and remove both take effect whatever their order.
             remove {
-                FCSMgetSalaryElementCompletedEventHandler h0 = this.rk;
+                FCSMgetSalaryElementCompletedEventHandler h0 = this.FCSMgetSalaryElementCompletedEvent;
                 FCSMgetSalaryElementCompletedEventHandler h2;
                 do {
                     h2 = h0;
@@ -39,7 +39,7 @@ namespace Fenbevel.Services.Eldafen {
                     FCSMgetSalaryElementCompletedEventHandler h4 = ((FCSMgetSalaryElementCompletedEventHandler)(System.Delegate.Remove(h2, value)));
                     // When the last handler is removed, Remove yields null and the field returns
                     // to null, the same as never subscribed.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rk, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetSalaryElementCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -50,7 +50,7 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMgetdefineFunctionCompletedEventHandler FCSMgetdefineFunctionCompleted {
             add {
-                FCSMgetdefineFunctionCompletedEventHandler h0 = this.rl;
+                FCSMgetdefineFunctionCompletedEventHandler h0 = this.FCSMgetdefineFunctionCompletedEvent;
                 FCSMgetdefineFunctionCompletedEventHandler h2;
                 do {
                     h2 = h0;
@@ -60,16 +60,16 @@ namespace Fenbevel.Services.Eldafen {
                     // If another thread won the race, h0 now holds its list. The next pass
                     // combines onto that list, so the other thread's change is kept rather than
                     // overwritten.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rl, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetdefineFunctionCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMgetdefineFunctionCompletedEventHandler h0 = this.rl;
+                FCSMgetdefineFunctionCompletedEventHandler h0 = this.FCSMgetdefineFunctionCompletedEvent;
                 FCSMgetdefineFunctionCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetdefineFunctionCompletedEventHandler h4 = ((FCSMgetdefineFunctionCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rl, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetdefineFunctionCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -81,23 +81,23 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMgetdefineFunctionparamCompletedEventHandler FCSMgetdefineFunctionparamCompleted {
             add {
-                FCSMgetdefineFunctionparamCompletedEventHandler h0 = this.rm;
+                FCSMgetdefineFunctionparamCompletedEventHandler h0 = this.FCSMgetdefineFunctionparamCompletedEvent;
                 FCSMgetdefineFunctionparamCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetdefineFunctionparamCompletedEventHandler h4 = ((FCSMgetdefineFunctionparamCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rm, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetdefineFunctionparamCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMgetdefineFunctionparamCompletedEventHandler h0 = this.rm;
+                FCSMgetdefineFunctionparamCompletedEventHandler h0 = this.FCSMgetdefineFunctionparamCompletedEvent;
                 FCSMgetdefineFunctionparamCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     // A failed pass discards the h4 it built. Nothing else held a reference to it,
                     // so the discarded list has no effect.
                     FCSMgetdefineFunctionparamCompletedEventHandler h4 = ((FCSMgetdefineFunctionparamCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rm, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetdefineFunctionparamCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -109,21 +109,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMgetDepartmentListCompletedEventHandler FCSMgetDepartmentListCompleted {
             add {
-                FCSMgetDepartmentListCompletedEventHandler h0 = this.rn;
+                FCSMgetDepartmentListCompletedEventHandler h0 = this.FCSMgetDepartmentListCompletedEvent;
                 FCSMgetDepartmentListCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetDepartmentListCompletedEventHandler h4 = ((FCSMgetDepartmentListCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rn, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetDepartmentListCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMgetDepartmentListCompletedEventHandler h0 = this.rn;
+                FCSMgetDepartmentListCompletedEventHandler h0 = this.FCSMgetDepartmentListCompletedEvent;
                 FCSMgetDepartmentListCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetDepartmentListCompletedEventHandler h4 = ((FCSMgetDepartmentListCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rn, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetDepartmentListCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -135,21 +135,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMgetRelTypeCompletedEventHandler FCSMgetRelTypeCompleted {
             add {
-                FCSMgetRelTypeCompletedEventHandler h0 = this.ro;
+                FCSMgetRelTypeCompletedEventHandler h0 = this.FCSMgetRelTypeCompletedEvent;
                 FCSMgetRelTypeCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetRelTypeCompletedEventHandler h4 = ((FCSMgetRelTypeCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.ro, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetRelTypeCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMgetRelTypeCompletedEventHandler h0 = this.ro;
+                FCSMgetRelTypeCompletedEventHandler h0 = this.FCSMgetRelTypeCompletedEvent;
                 FCSMgetRelTypeCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetRelTypeCompletedEventHandler h4 = ((FCSMgetRelTypeCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.ro, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetRelTypeCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -160,21 +160,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMgetTeamListCompletedEventHandler FCSMgetTeamListCompleted {
             add {
-                FCSMgetTeamListCompletedEventHandler h0 = this.rp;
+                FCSMgetTeamListCompletedEventHandler h0 = this.FCSMgetTeamListCompletedEvent;
                 FCSMgetTeamListCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetTeamListCompletedEventHandler h4 = ((FCSMgetTeamListCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rp, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetTeamListCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMgetTeamListCompletedEventHandler h0 = this.rp;
+                FCSMgetTeamListCompletedEventHandler h0 = this.FCSMgetTeamListCompletedEvent;
                 FCSMgetTeamListCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetTeamListCompletedEventHandler h4 = ((FCSMgetTeamListCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rp, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetTeamListCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -185,21 +185,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMgetTeamListnewCompletedEventHandler FCSMgetTeamListnewCompleted {
             add {
-                FCSMgetTeamListnewCompletedEventHandler h0 = this.rq;
+                FCSMgetTeamListnewCompletedEventHandler h0 = this.FCSMgetTeamListnewCompletedEvent;
                 FCSMgetTeamListnewCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetTeamListnewCompletedEventHandler h4 = ((FCSMgetTeamListnewCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rq, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetTeamListnewCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMgetTeamListnewCompletedEventHandler h0 = this.rq;
+                FCSMgetTeamListnewCompletedEventHandler h0 = this.FCSMgetTeamListnewCompletedEvent;
                 FCSMgetTeamListnewCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetTeamListnewCompletedEventHandler h4 = ((FCSMgetTeamListnewCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rq, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetTeamListnewCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -210,21 +210,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMSalaryElementSaveCompletedEventHandler FCSMSalaryElementSaveCompleted {
             add {
-                FCSMSalaryElementSaveCompletedEventHandler h0 = this.rr;
+                FCSMSalaryElementSaveCompletedEventHandler h0 = this.FCSMSalaryElementSaveCompletedEvent;
                 FCSMSalaryElementSaveCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryElementSaveCompletedEventHandler h4 = ((FCSMSalaryElementSaveCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rr, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryElementSaveCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMSalaryElementSaveCompletedEventHandler h0 = this.rr;
+                FCSMSalaryElementSaveCompletedEventHandler h0 = this.FCSMSalaryElementSaveCompletedEvent;
                 FCSMSalaryElementSaveCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryElementSaveCompletedEventHandler h4 = ((FCSMSalaryElementSaveCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rr, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryElementSaveCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -235,21 +235,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMSalaryElementSave_newCompletedEventHandler FCSMSalaryElementSave_newCompleted {
             add {
-                FCSMSalaryElementSave_newCompletedEventHandler h0 = this.rs;
+                FCSMSalaryElementSave_newCompletedEventHandler h0 = this.FCSMSalaryElementSave_newCompletedEvent;
                 FCSMSalaryElementSave_newCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryElementSave_newCompletedEventHandler h4 = ((FCSMSalaryElementSave_newCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rs, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryElementSave_newCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMSalaryElementSave_newCompletedEventHandler h0 = this.rs;
+                FCSMSalaryElementSave_newCompletedEventHandler h0 = this.FCSMSalaryElementSave_newCompletedEvent;
                 FCSMSalaryElementSave_newCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryElementSave_newCompletedEventHandler h4 = ((FCSMSalaryElementSave_newCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rs, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryElementSave_newCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -260,21 +260,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMSalaryModelSaveCompletedEventHandler FCSMSalaryModelSaveCompleted {
             add {
-                FCSMSalaryModelSaveCompletedEventHandler h0 = this.rt;
+                FCSMSalaryModelSaveCompletedEventHandler h0 = this.FCSMSalaryModelSaveCompletedEvent;
                 FCSMSalaryModelSaveCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryModelSaveCompletedEventHandler h4 = ((FCSMSalaryModelSaveCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rt, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryModelSaveCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMSalaryModelSaveCompletedEventHandler h0 = this.rt;
+                FCSMSalaryModelSaveCompletedEventHandler h0 = this.FCSMSalaryModelSaveCompletedEvent;
                 FCSMSalaryModelSaveCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryModelSaveCompletedEventHandler h4 = ((FCSMSalaryModelSaveCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rt, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryModelSaveCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -284,21 +284,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMSalaryModelSave_newCompletedEventHandler FCSMSalaryModelSave_newCompleted {
             add {
-                FCSMSalaryModelSave_newCompletedEventHandler h0 = this.ru;
+                FCSMSalaryModelSave_newCompletedEventHandler h0 = this.FCSMSalaryModelSave_newCompletedEvent;
                 FCSMSalaryModelSave_newCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryModelSave_newCompletedEventHandler h4 = ((FCSMSalaryModelSave_newCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.ru, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryModelSave_newCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMSalaryModelSave_newCompletedEventHandler h0 = this.ru;
+                FCSMSalaryModelSave_newCompletedEventHandler h0 = this.FCSMSalaryModelSave_newCompletedEvent;
                 FCSMSalaryModelSave_newCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryModelSave_newCompletedEventHandler h4 = ((FCSMSalaryModelSave_newCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.ru, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryModelSave_newCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -309,21 +309,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMgetSalaryModelListCompletedEventHandler FCSMgetSalaryModelListCompleted {
             add {
-                FCSMgetSalaryModelListCompletedEventHandler h0 = this.rv;
+                FCSMgetSalaryModelListCompletedEventHandler h0 = this.FCSMgetSalaryModelListCompletedEvent;
                 FCSMgetSalaryModelListCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetSalaryModelListCompletedEventHandler h4 = ((FCSMgetSalaryModelListCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rv, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetSalaryModelListCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMgetSalaryModelListCompletedEventHandler h0 = this.rv;
+                FCSMgetSalaryModelListCompletedEventHandler h0 = this.FCSMgetSalaryModelListCompletedEvent;
                 FCSMgetSalaryModelListCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetSalaryModelListCompletedEventHandler h4 = ((FCSMgetSalaryModelListCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rv, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetSalaryModelListCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -333,21 +333,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMgetSalaryModelList_newCompletedEventHandler FCSMgetSalaryModelList_newCompleted {
             add {
-                FCSMgetSalaryModelList_newCompletedEventHandler h0 = this.rw;
+                FCSMgetSalaryModelList_newCompletedEventHandler h0 = this.FCSMgetSalaryModelList_newCompletedEvent;
                 FCSMgetSalaryModelList_newCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetSalaryModelList_newCompletedEventHandler h4 = ((FCSMgetSalaryModelList_newCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rw, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetSalaryModelList_newCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMgetSalaryModelList_newCompletedEventHandler h0 = this.rw;
+                FCSMgetSalaryModelList_newCompletedEventHandler h0 = this.FCSMgetSalaryModelList_newCompletedEvent;
                 FCSMgetSalaryModelList_newCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetSalaryModelList_newCompletedEventHandler h4 = ((FCSMgetSalaryModelList_newCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rw, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetSalaryModelList_newCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -358,21 +358,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMgetSalaryModelSetByIDCompletedEventHandler FCSMgetSalaryModelSetByIDCompleted {
             add {
-                FCSMgetSalaryModelSetByIDCompletedEventHandler h0 = this.rx;
+                FCSMgetSalaryModelSetByIDCompletedEventHandler h0 = this.FCSMgetSalaryModelSetByIDCompletedEvent;
                 FCSMgetSalaryModelSetByIDCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetSalaryModelSetByIDCompletedEventHandler h4 = ((FCSMgetSalaryModelSetByIDCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rx, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetSalaryModelSetByIDCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMgetSalaryModelSetByIDCompletedEventHandler h0 = this.rx;
+                FCSMgetSalaryModelSetByIDCompletedEventHandler h0 = this.FCSMgetSalaryModelSetByIDCompletedEvent;
                 FCSMgetSalaryModelSetByIDCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetSalaryModelSetByIDCompletedEventHandler h4 = ((FCSMgetSalaryModelSetByIDCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rx, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetSalaryModelSetByIDCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -383,21 +383,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMgetSalaryformulaByIDCompletedEventHandler FCSMgetSalaryformulaByIDCompleted {
             add {
-                FCSMgetSalaryformulaByIDCompletedEventHandler h0 = this.ry;
+                FCSMgetSalaryformulaByIDCompletedEventHandler h0 = this.FCSMgetSalaryformulaByIDCompletedEvent;
                 FCSMgetSalaryformulaByIDCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetSalaryformulaByIDCompletedEventHandler h4 = ((FCSMgetSalaryformulaByIDCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.ry, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetSalaryformulaByIDCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMgetSalaryformulaByIDCompletedEventHandler h0 = this.ry;
+                FCSMgetSalaryformulaByIDCompletedEventHandler h0 = this.FCSMgetSalaryformulaByIDCompletedEvent;
                 FCSMgetSalaryformulaByIDCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetSalaryformulaByIDCompletedEventHandler h4 = ((FCSMgetSalaryformulaByIDCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.ry, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetSalaryformulaByIDCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -408,21 +408,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMgetformulamodelByIDCompletedEventHandler FCSMgetformulamodelByIDCompleted {
             add {
-                FCSMgetformulamodelByIDCompletedEventHandler h0 = this.rz;
+                FCSMgetformulamodelByIDCompletedEventHandler h0 = this.FCSMgetformulamodelByIDCompletedEvent;
                 FCSMgetformulamodelByIDCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetformulamodelByIDCompletedEventHandler h4 = ((FCSMgetformulamodelByIDCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rz, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetformulamodelByIDCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMgetformulamodelByIDCompletedEventHandler h0 = this.rz;
+                FCSMgetformulamodelByIDCompletedEventHandler h0 = this.FCSMgetformulamodelByIDCompletedEvent;
                 FCSMgetformulamodelByIDCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMgetformulamodelByIDCompletedEventHandler h4 = ((FCSMgetformulamodelByIDCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.rz, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMgetformulamodelByIDCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -432,21 +432,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMSalaryModelSetSaveCompletedEventHandler FCSMSalaryModelSetSaveCompleted {
             add {
-                FCSMSalaryModelSetSaveCompletedEventHandler h0 = this.sa;
+                FCSMSalaryModelSetSaveCompletedEventHandler h0 = this.FCSMSalaryModelSetSaveCompletedEvent;
                 FCSMSalaryModelSetSaveCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryModelSetSaveCompletedEventHandler h4 = ((FCSMSalaryModelSetSaveCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.sa, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryModelSetSaveCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMSalaryModelSetSaveCompletedEventHandler h0 = this.sa;
+                FCSMSalaryModelSetSaveCompletedEventHandler h0 = this.FCSMSalaryModelSetSaveCompletedEvent;
                 FCSMSalaryModelSetSaveCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryModelSetSaveCompletedEventHandler h4 = ((FCSMSalaryModelSetSaveCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.sa, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryModelSetSaveCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -457,21 +457,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMSalaryModelSetSave_newCompletedEventHandler FCSMSalaryModelSetSave_newCompleted {
             add {
-                FCSMSalaryModelSetSave_newCompletedEventHandler h0 = this.sb;
+                FCSMSalaryModelSetSave_newCompletedEventHandler h0 = this.FCSMSalaryModelSetSave_newCompletedEvent;
                 FCSMSalaryModelSetSave_newCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryModelSetSave_newCompletedEventHandler h4 = ((FCSMSalaryModelSetSave_newCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.sb, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryModelSetSave_newCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMSalaryModelSetSave_newCompletedEventHandler h0 = this.sb;
+                FCSMSalaryModelSetSave_newCompletedEventHandler h0 = this.FCSMSalaryModelSetSave_newCompletedEvent;
                 FCSMSalaryModelSetSave_newCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryModelSetSave_newCompletedEventHandler h4 = ((FCSMSalaryModelSetSave_newCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.sb, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryModelSetSave_newCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -481,21 +481,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMFormulaModelSaveCompletedEventHandler FCSMFormulaModelSaveCompleted {
             add {
-                FCSMFormulaModelSaveCompletedEventHandler h0 = this.sc;
+                FCSMFormulaModelSaveCompletedEventHandler h0 = this.FCSMFormulaModelSaveCompletedEvent;
                 FCSMFormulaModelSaveCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMFormulaModelSaveCompletedEventHandler h4 = ((FCSMFormulaModelSaveCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.sc, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMFormulaModelSaveCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMFormulaModelSaveCompletedEventHandler h0 = this.sc;
+                FCSMFormulaModelSaveCompletedEventHandler h0 = this.FCSMFormulaModelSaveCompletedEvent;
                 FCSMFormulaModelSaveCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMFormulaModelSaveCompletedEventHandler h4 = ((FCSMFormulaModelSaveCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.sc, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMFormulaModelSaveCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -506,21 +506,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMSalaryEelementDelCompletedEventHandler FCSMSalaryEelementDelCompleted {
             add {
-                FCSMSalaryEelementDelCompletedEventHandler h0 = this.sd;
+                FCSMSalaryEelementDelCompletedEventHandler h0 = this.FCSMSalaryEelementDelCompletedEvent;
                 FCSMSalaryEelementDelCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryEelementDelCompletedEventHandler h4 = ((FCSMSalaryEelementDelCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.sd, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryEelementDelCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMSalaryEelementDelCompletedEventHandler h0 = this.sd;
+                FCSMSalaryEelementDelCompletedEventHandler h0 = this.FCSMSalaryEelementDelCompletedEvent;
                 FCSMSalaryEelementDelCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryEelementDelCompletedEventHandler h4 = ((FCSMSalaryEelementDelCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.sd, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryEelementDelCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -530,21 +530,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMSalaryEelementDel_newCompletedEventHandler FCSMSalaryEelementDel_newCompleted {
             add {
-                FCSMSalaryEelementDel_newCompletedEventHandler h0 = this.se;
+                FCSMSalaryEelementDel_newCompletedEventHandler h0 = this.FCSMSalaryEelementDel_newCompletedEvent;
                 FCSMSalaryEelementDel_newCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryEelementDel_newCompletedEventHandler h4 = ((FCSMSalaryEelementDel_newCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.se, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryEelementDel_newCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMSalaryEelementDel_newCompletedEventHandler h0 = this.se;
+                FCSMSalaryEelementDel_newCompletedEventHandler h0 = this.FCSMSalaryEelementDel_newCompletedEvent;
                 FCSMSalaryEelementDel_newCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryEelementDel_newCompletedEventHandler h4 = ((FCSMSalaryEelementDel_newCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.se, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryEelementDel_newCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -554,21 +554,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMSalaryModelDelCompletedEventHandler FCSMSalaryModelDelCompleted {
             add {
-                FCSMSalaryModelDelCompletedEventHandler h0 = this.sf;
+                FCSMSalaryModelDelCompletedEventHandler h0 = this.FCSMSalaryModelDelCompletedEvent;
                 FCSMSalaryModelDelCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryModelDelCompletedEventHandler h4 = ((FCSMSalaryModelDelCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.sf, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryModelDelCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMSalaryModelDelCompletedEventHandler h0 = this.sf;
+                FCSMSalaryModelDelCompletedEventHandler h0 = this.FCSMSalaryModelDelCompletedEvent;
                 FCSMSalaryModelDelCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryModelDelCompletedEventHandler h4 = ((FCSMSalaryModelDelCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.sf, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryModelDelCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -578,21 +578,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMSalaryModelSetDelCompletedEventHandler FCSMSalaryModelSetDelCompleted {
             add {
-                FCSMSalaryModelSetDelCompletedEventHandler h0 = this.sg;
+                FCSMSalaryModelSetDelCompletedEventHandler h0 = this.FCSMSalaryModelSetDelCompletedEvent;
                 FCSMSalaryModelSetDelCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryModelSetDelCompletedEventHandler h4 = ((FCSMSalaryModelSetDelCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.sg, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryModelSetDelCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMSalaryModelSetDelCompletedEventHandler h0 = this.sg;
+                FCSMSalaryModelSetDelCompletedEventHandler h0 = this.FCSMSalaryModelSetDelCompletedEvent;
                 FCSMSalaryModelSetDelCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMSalaryModelSetDelCompletedEventHandler h4 = ((FCSMSalaryModelSetDelCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.sg, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMSalaryModelSetDelCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -602,21 +602,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMsalaryformuladelCompletedEventHandler FCSMsalaryformuladelCompleted {
             add {
-                FCSMsalaryformuladelCompletedEventHandler h0 = this.sh;
+                FCSMsalaryformuladelCompletedEventHandler h0 = this.FCSMsalaryformuladelCompletedEvent;
                 FCSMsalaryformuladelCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMsalaryformuladelCompletedEventHandler h4 = ((FCSMsalaryformuladelCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.sh, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMsalaryformuladelCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMsalaryformuladelCompletedEventHandler h0 = this.sh;
+                FCSMsalaryformuladelCompletedEventHandler h0 = this.FCSMsalaryformuladelCompletedEvent;
                 FCSMsalaryformuladelCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMsalaryformuladelCompletedEventHandler h4 = ((FCSMsalaryformuladelCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.sh, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMsalaryformuladelCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }
@@ -628,21 +628,21 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         public event FCSMformulaModelDelCompletedEventHandler FCSMformulaModelDelCompleted {
             add {
-                FCSMformulaModelDelCompletedEventHandler h0 = this.si;
+                FCSMformulaModelDelCompletedEventHandler h0 = this.FCSMformulaModelDelCompletedEvent;
                 FCSMformulaModelDelCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMformulaModelDelCompletedEventHandler h4 = ((FCSMformulaModelDelCompletedEventHandler)(System.Delegate.Combine(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.si, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMformulaModelDelCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
             remove {
-                FCSMformulaModelDelCompletedEventHandler h0 = this.si;
+                FCSMformulaModelDelCompletedEventHandler h0 = this.FCSMformulaModelDelCompletedEvent;
                 FCSMformulaModelDelCompletedEventHandler h2;
                 do {
                     h2 = h0;
                     FCSMformulaModelDelCompletedEventHandler h4 = ((FCSMformulaModelDelCompletedEventHandler)(System.Delegate.Remove(h2, value)));
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.si, h4, h2);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.FCSMformulaModelDelCompletedEvent, h4, h2);
                 } while ((h0 != h2));
             }
         }

@@ -3,123 +3,123 @@ namespace Fenbevel.Services.Eldafen {
 public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
     public event FCSMgetElementFormulaByIDCompletedEventHandler FCSMgetElementFormulaByIDCompleted {
-        add { sj += value; }
-        remove { sj -= value; }
+        add { FCSMgetElementFormulaByIDCompletedEvent += value; }
+        remove { FCSMgetElementFormulaByIDCompletedEvent -= value; }
     }
     
     public event FCSMgetElementFormulaByID_newCompletedEventHandler FCSMgetElementFormulaByID_newCompleted {
-        add { sk += value; }
-        remove { sk -= value; }
+        add { FCSMgetElementFormulaByID_newCompletedEvent += value; }
+        remove { FCSMgetElementFormulaByID_newCompletedEvent -= value; }
     }
     
     public event FCSMgetMOdelFormulaByIDCompletedEventHandler FCSMgetMOdelFormulaByIDCompleted {
-        add { sl += value; }
-        remove { sl -= value; }
+        add { FCSMgetMOdelFormulaByIDCompletedEvent += value; }
+        remove { FCSMgetMOdelFormulaByIDCompletedEvent -= value; }
     }
     
     public event FCSMgetMOdelFormulaByID_newCompletedEventHandler FCSMgetMOdelFormulaByID_newCompleted {
-        add { sm += value; }
-        remove { sm -= value; }
+        add { FCSMgetMOdelFormulaByID_newCompletedEvent += value; }
+        remove { FCSMgetMOdelFormulaByID_newCompletedEvent -= value; }
     }
     
     public event FCSMCustRelExamCompletedEventHandler FCSMCustRelExamCompleted {
-        add { sn += value; }
-        remove { sn -= value; }
+        add { FCSMCustRelExamCompletedEvent += value; }
+        remove { FCSMCustRelExamCompletedEvent -= value; }
     }
     
     public event FCSMSalaryCarryCompletedEventHandler FCSMSalaryCarryCompleted {
-        add { so += value; }
-        remove { so -= value; }
+        add { FCSMSalaryCarryCompletedEvent += value; }
+        remove { FCSMSalaryCarryCompletedEvent -= value; }
     }
     
     public event FCSMgetSalaryTastInfoCompletedEventHandler FCSMgetSalaryTastInfoCompleted {
-        add { sp += value; }
-        remove { sp -= value; }
+        add { FCSMgetSalaryTastInfoCompletedEvent += value; }
+        remove { FCSMgetSalaryTastInfoCompletedEvent -= value; }
     }
     
     public event FCSMSalaryTastCarryCompletedEventHandler FCSMSalaryTastCarryCompleted {
-        add { sq += value; }
-        remove { sq -= value; }
+        add { FCSMSalaryTastCarryCompletedEvent += value; }
+        remove { FCSMSalaryTastCarryCompletedEvent -= value; }
     }
     
     public event FCSMSalaryTastCheckCompletedEventHandler FCSMSalaryTastCheckCompleted {
-        add { sr += value; }
-        remove { sr -= value; }
+        add { FCSMSalaryTastCheckCompletedEvent += value; }
+        remove { FCSMSalaryTastCheckCompletedEvent -= value; }
     }
     
     public event FCSMgetSalaryCheckInfoCompletedEventHandler FCSMgetSalaryCheckInfoCompleted {
-        add { ss += value; }
-        remove { ss -= value; }
+        add { FCSMgetSalaryCheckInfoCompletedEvent += value; }
+        remove { FCSMgetSalaryCheckInfoCompletedEvent -= value; }
     }
     
     public event FCSMSalaryAccountCompletedEventHandler FCSMSalaryAccountCompleted {
-        add { st += value; }
-        remove { st -= value; }
+        add { FCSMSalaryAccountCompletedEvent += value; }
+        remove { FCSMSalaryAccountCompletedEvent -= value; }
     }
     
     public event FCSMSalaryModelSetCheckCompletedEventHandler FCSMSalaryModelSetCheckCompleted {
-        add { su += value; }
-        remove { su -= value; }
+        add { FCSMSalaryModelSetCheckCompletedEvent += value; }
+        remove { FCSMSalaryModelSetCheckCompletedEvent -= value; }
     }
     
     public event FCSMgetModelCompletedEventHandler FCSMgetModelCompleted {
-        add { sv += value; }
-        remove { sv -= value; }
+        add { FCSMgetModelCompletedEvent += value; }
+        remove { FCSMgetModelCompletedEvent -= value; }
     }
 
     public event FCSMgetCustServiceParamsCompletedEventHandler FCSMgetCustServiceParamsCompleted {
-        add { sw += value; }
-        remove { sw -= value; }
+        add { FCSMgetCustServiceParamsCompletedEvent += value; }
+        remove { FCSMgetCustServiceParamsCompletedEvent -= value; }
     }
     
     public event FCSMcommcheckCompletedEventHandler FCSMcommcheckCompleted {
-        add { sx += value; }
-        remove { sx -= value; }
+        add { FCSMcommcheckCompletedEvent += value; }
+        remove { FCSMcommcheckCompletedEvent -= value; }
     }
     
     public event FCSMgetTeamInfoByTeamIDCompletedEventHandler FCSMgetTeamInfoByTeamIDCompleted {
-        add { sy += value; }
-        remove { sy -= value; }
+        add { FCSMgetTeamInfoByTeamIDCompletedEvent += value; }
+        remove { FCSMgetTeamInfoByTeamIDCompletedEvent -= value; }
     }
     
     public event FCSMSaveTeamCompletedEventHandler FCSMSaveTeamCompleted {
-        add { sz += value; }
-        remove { sz -= value; }
+        add { FCSMSaveTeamCompletedEvent += value; }
+        remove { FCSMSaveTeamCompletedEvent -= value; }
     }
     
     public event FCSMTeamDelCompletedEventHandler FCSMTeamDelCompleted {
-        add { ta += value; }
-        remove { ta -= value; }
+        add { FCSMTeamDelCompletedEvent += value; }
+        remove { FCSMTeamDelCompletedEvent -= value; }
     }
     
     public event FCSMaddteamuserCompletedEventHandler FCSMaddteamuserCompleted {
-        add { tb += value; }
-        remove { tb -= value; }
+        add { FCSMaddteamuserCompletedEvent += value; }
+        remove { FCSMaddteamuserCompletedEvent -= value; }
     }
     
     public event FCSMFrmEmployeeCostSaveCSCompletedEventHandler FCSMFrmEmployeeCostSaveCSCompleted {
-        add { tc += value; }
-        remove { tc -= value; }
+        add { FCSMFrmEmployeeCostSaveCSCompletedEvent += value; }
+        remove { FCSMFrmEmployeeCostSaveCSCompletedEvent -= value; }
     }
     
     public event FCSMFrmEmployeeCostSaveCompletedEventHandler FCSMFrmEmployeeCostSaveCompleted {
-        add { td += value; }
-        remove { td -= value; }
+        add { FCSMFrmEmployeeCostSaveCompletedEvent += value; }
+        remove { FCSMFrmEmployeeCostSaveCompletedEvent -= value; }
     }
     
     public event FCSMFrmEmployeeCostUpdateCompletedEventHandler FCSMFrmEmployeeCostUpdateCompleted {
-        add { te += value; }
-        remove { te -= value; }
+        add { FCSMFrmEmployeeCostUpdateCompletedEvent += value; }
+        remove { FCSMFrmEmployeeCostUpdateCompletedEvent -= value; }
     }
     
     public event FCSMFrmEmployeeCostDeleteCompletedEventHandler FCSMFrmEmployeeCostDeleteCompleted {
-        add { tf += value; }
-        remove { tf -= value; }
+        add { FCSMFrmEmployeeCostDeleteCompletedEvent += value; }
+        remove { FCSMFrmEmployeeCostDeleteCompletedEvent -= value; }
     }
     
     public event FCSMFrmCustServerInfoSaveCompletedEventHandler FCSMFrmCustServerInfoSaveCompleted {
-        add { tg += value; }
-        remove { tg -= value; }
+        add { FCSMFrmCustServerInfoSaveCompletedEvent += value; }
+        remove { FCSMFrmCustServerInfoSaveCompletedEvent -= value; }
     }
 }
 }

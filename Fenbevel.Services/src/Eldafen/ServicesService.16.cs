@@ -8,123 +8,123 @@ namespace Fenbevel.Services.Eldafen {
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event FCSMFrmCustServerInfoAddCompletedEventHandler FCSMFrmCustServerInfoAddCompleted {
-            add { th += value; }
-            remove { th -= value; }
+            add { FCSMFrmCustServerInfoAddCompletedEvent += value; }
+            remove { FCSMFrmCustServerInfoAddCompletedEvent -= value; }
         }
         
         public event FCSMgetPeriodListCompletedEventHandler FCSMgetPeriodListCompleted {
-            add { ti += value; }
-            remove { ti -= value; }
+            add { FCSMgetPeriodListCompletedEvent += value; }
+            remove { FCSMgetPeriodListCompletedEvent -= value; }
         }
         
         public event FCSMFrmEmployeeCostSaveCS1CompletedEventHandler FCSMFrmEmployeeCostSaveCS1Completed {
-            add { tj += value; }
-            remove { tj -= value; }
+            add { FCSMFrmEmployeeCostSaveCS1CompletedEvent += value; }
+            remove { FCSMFrmEmployeeCostSaveCS1CompletedEvent -= value; }
         }
         
         public event FCSMgetPeriodCompletedEventHandler FCSMgetPeriodCompleted {
-            add { tk += value; }
-            remove { tk -= value; }
+            add { FCSMgetPeriodCompletedEvent += value; }
+            remove { FCSMgetPeriodCompletedEvent -= value; }
         }
         
         public event addSqlCompletedEventHandler addSqlCompleted {
-            add { tl += value; }
-            remove { tl -= value; }
+            add { addSqlCompletedEvent += value; }
+            remove { addSqlCompletedEvent -= value; }
         }
         
         public event getMarketCodeExCompletedEventHandler getMarketCodeExCompleted {
-            add { tm += value; }
-            remove { tm -= value; }
+            add { getMarketCodeExCompletedEvent += value; }
+            remove { getMarketCodeExCompletedEvent -= value; }
         }
         
         public event FCSMFrmCustBatchExportCompletedEventHandler FCSMFrmCustBatchExportCompleted {
-            add { tn += value; }
-            remove { tn -= value; }
+            add { FCSMFrmCustBatchExportCompletedEvent += value; }
+            remove { FCSMFrmCustBatchExportCompletedEvent -= value; }
         }
         
         public event FCSMgetEvalateElementCompletedEventHandler FCSMgetEvalateElementCompleted {
-            add { to += value; }
-            remove { to -= value; }
+            add { FCSMgetEvalateElementCompletedEvent += value; }
+            remove { FCSMgetEvalateElementCompletedEvent -= value; }
         }
         
         public event FCSMEvaluateElementSaveCompletedEventHandler FCSMEvaluateElementSaveCompleted {
-            add { tp += value; }
-            remove { tp -= value; }
+            add { FCSMEvaluateElementSaveCompletedEvent += value; }
+            remove { FCSMEvaluateElementSaveCompletedEvent -= value; }
         }
         
         public event FCSMgetEvaluteElemtByIDCompletedEventHandler FCSMgetEvaluteElemtByIDCompleted {
-            add { tq += value; }
-            remove { tq -= value; }
+            add { FCSMgetEvaluteElemtByIDCompletedEvent += value; }
+            remove { FCSMgetEvaluteElemtByIDCompletedEvent -= value; }
         }
         
         public event FCSMgetBranchListCompletedEventHandler FCSMgetBranchListCompleted {
-            add { tr += value; }
-            remove { tr -= value; }
+            add { FCSMgetBranchListCompletedEvent += value; }
+            remove { FCSMgetBranchListCompletedEvent -= value; }
         }
         
         public event FCSMgetEvaluteSchemeByIDCompletedEventHandler FCSMgetEvaluteSchemeByIDCompleted {
-            add { ts += value; }
-            remove { ts -= value; }
+            add { FCSMgetEvaluteSchemeByIDCompletedEvent += value; }
+            remove { FCSMgetEvaluteSchemeByIDCompletedEvent -= value; }
         }
         
         public event FCSMEvaluateSchemeSaveCompletedEventHandler FCSMEvaluateSchemeSaveCompleted {
-            add { tt += value; }
-            remove { tt -= value; }
+            add { FCSMEvaluateSchemeSaveCompletedEvent += value; }
+            remove { FCSMEvaluateSchemeSaveCompletedEvent -= value; }
         }
         
         public event FCSMgetEvaluateSchemeListCompletedEventHandler FCSMgetEvaluateSchemeListCompleted {
-            add { tu += value; }
-            remove { tu -= value; }
+            add { FCSMgetEvaluateSchemeListCompletedEvent += value; }
+            remove { FCSMgetEvaluateSchemeListCompletedEvent -= value; }
         }
         
         public event FCSMgetEvaluateCustGroupListCompletedEventHandler FCSMgetEvaluateCustGroupListCompleted {
-            add { tv += value; }
-            remove { tv -= value; }
+            add { FCSMgetEvaluateCustGroupListCompletedEvent += value; }
+            remove { FCSMgetEvaluateCustGroupListCompletedEvent -= value; }
         }
         
         public event FCSMgetSchemeFormulaByIDCompletedEventHandler FCSMgetSchemeFormulaByIDCompleted {
-            add { tw += value; }
-            remove { tw -= value; }
+            add { FCSMgetSchemeFormulaByIDCompletedEvent += value; }
+            remove { FCSMgetSchemeFormulaByIDCompletedEvent -= value; }
         }
         
         public event FCSMgetSchemeModelCompletedEventHandler FCSMgetSchemeModelCompleted {
-            add { tx += value; }
-            remove { tx -= value; }
+            add { FCSMgetSchemeModelCompletedEvent += value; }
+            remove { FCSMgetSchemeModelCompletedEvent -= value; }
         }
         
         public event FCSMEvaluateSchemeDetailSaveCompletedEventHandler FCSMEvaluateSchemeDetailSaveCompleted {
-            add { ty += value; }
-            remove { ty -= value; }
+            add { FCSMEvaluateSchemeDetailSaveCompletedEvent += value; }
+            remove { FCSMEvaluateSchemeDetailSaveCompletedEvent -= value; }
         }
         
         public event FCSMgetEvalSchemeDetailSetByIDCompletedEventHandler FCSMgetEvalSchemeDetailSetByIDCompleted {
-            add { tz += value; }
-            remove { tz -= value; }
+            add { FCSMgetEvalSchemeDetailSetByIDCompletedEvent += value; }
+            remove { FCSMgetEvalSchemeDetailSetByIDCompletedEvent -= value; }
         }
         
         public event FCSMFrmHWElemtValueBatchExportCompletedEventHandler FCSMFrmHWElemtValueBatchExportCompleted {
-            add { ua += value; }
-            remove { ua -= value; }
+            add { FCSMFrmHWElemtValueBatchExportCompletedEvent += value; }
+            remove { FCSMFrmHWElemtValueBatchExportCompletedEvent -= value; }
         }
         
         public event FCSMFormulaCheckCompletedEventHandler FCSMFormulaCheckCompleted {
-            add { ub += value; }
-            remove { ub -= value; }
+            add { FCSMFormulaCheckCompletedEvent += value; }
+            remove { FCSMFormulaCheckCompletedEvent -= value; }
         }
         
         public event FCSMgetFormualParamsCompletedEventHandler FCSMgetFormualParamsCompleted {
-            add { uc += value; }
-            remove { uc -= value; }
+            add { FCSMgetFormualParamsCompletedEvent += value; }
+            remove { FCSMgetFormualParamsCompletedEvent -= value; }
         }
         
         public event FCSMEvaluateTaskStartCompletedEventHandler FCSMEvaluateTaskStartCompleted {
-            add { ud += value; }
-            remove { ud -= value; }
+            add { FCSMEvaluateTaskStartCompletedEvent += value; }
+            remove { FCSMEvaluateTaskStartCompletedEvent -= value; }
         }
         
         public event FCSMSystemOperLogQueryCompletedEventHandler FCSMSystemOperLogQueryCompleted {
-            add { ue += value; }
-            remove { ue -= value; }
+            add { FCSMSystemOperLogQueryCompletedEvent += value; }
+            remove { FCSMSystemOperLogQueryCompletedEvent -= value; }
         }
     }
 }

@@ -9,23 +9,23 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // Adding the same handler twice puts it in the list twice, so it runs twice for
                 // one completion. A null value leaves the list unchanged.
-                this.uf += value;
+                this.FCSMFrmCustGroupCustAddCompletedEvent += value;
             }
             remove {
                 // Removes only the last matching occurrence of the handler. Removing a handler
                 // that was never added does nothing and throws nothing.
-                this.uf -= value;
+                this.FCSMFrmCustGroupCustAddCompletedEvent -= value;
             }
         }
         /// <remarks/>
         public event FCSMFrmGetCustGroupCustInfoCompletedEventHandler FCSMFrmGetCustGroupCustInfoCompleted {
             add {
-                this.ug += value;
+                this.FCSMFrmGetCustGroupCustInfoCompletedEvent += value;
             }
             remove {
                 // Once the last handler is removed, the backing delegate becomes null. Any code
                 // that raises this event has to allow for a null delegate.
-                this.ug -= value;
+                this.FCSMFrmGetCustGroupCustInfoCompletedEvent -= value;
             }
         }
         /// <remarks/>
@@ -33,10 +33,10 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // Handlers run in the order they were added, because += appends to the end of the
                 // invocation list.
-                this.uh += value;
+                this.FCSMgetCustInfoCompletedEvent += value;
             }
             remove {
-                this.uh -= value;
+                this.FCSMgetCustInfoCompletedEvent -= value;
             }
         }
         /// <remarks/>
@@ -44,19 +44,19 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // Delegates are immutable, so += builds a new combined delegate and stores it back
                 // in the field. A copy taken earlier keeps its old set of handlers.
-                this.ui += value;
+                this.FCSMSaveCustInfoCompletedEvent += value;
             }
             remove {
-                this.ui -= value;
+                this.FCSMSaveCustInfoCompletedEvent -= value;
             }
         }
         /// <remarks/>
         public event FCSMgetLatencyCustNoCompletedEventHandler FCSMgetLatencyCustNoCompleted {
             add {
-                this.uj += value;
+                this.FCSMgetLatencyCustNoCompletedEvent += value;
             }
             remove {
-                this.uj -= value;
+                this.FCSMgetLatencyCustNoCompletedEvent -= value;
             }
         }
         /// <remarks/>
@@ -64,10 +64,10 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // Each completion event has its own backing field. Subscribing here has no effect
                 // on the other events, even ones with similar names.
-                this.uk += value;
+                this.FCSMgetTableCountCompletedEvent += value;
             }
             remove {
-                this.uk -= value;
+                this.FCSMgetTableCountCompletedEvent -= value;
             }
         }
         /// <remarks/>
@@ -75,37 +75,37 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // Handlers on this event and on FCSMcommupdateCompleted are kept in separate
                 // lists. Subscribers to one are never called for the other.
-                this.ul += value;
+                this.FCSMCommProcedureUpdateCompletedEvent += value;
             }
             remove {
-                this.ul -= value;
+                this.FCSMCommProcedureUpdateCompletedEvent -= value;
             }
         }
         /// <remarks/>
         public event FCSMGetDataSetbyCommatextCompletedEventHandler FCSMGetDataSetbyCommatextCompleted {
             add {
-                this.um += value;
+                this.FCSMGetDataSetbyCommatextCompletedEvent += value;
             }
             remove {
-                this.um -= value;
+                this.FCSMGetDataSetbyCommatextCompletedEvent -= value;
             }
         }
         /// <remarks/>
         public event FCSMcommupdateCompletedEventHandler FCSMcommupdateCompleted {
             add {
-                this.un += value;
+                this.FCSMcommupdateCompletedEvent += value;
             }
             remove {
-                this.un -= value;
+                this.FCSMcommupdateCompletedEvent -= value;
             }
         }
         /// <remarks/>
         public event FCSMFutureCommExecCompletedEventHandler FCSMFutureCommExecCompleted {
             add {
-                this.uo += value;
+                this.FCSMFutureCommExecCompletedEvent += value;
             }
             remove {
-                this.uo -= value;
+                this.FCSMFutureCommExecCompletedEvent -= value;
             }
         }
         /// <remarks/>
@@ -113,28 +113,28 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // The delegate type must match the event exactly. A handler for a different
                 // completion type will not compile against this accessor.
-                this.up += value;
+                this.FCSMCustGroupUpdateCompletedEvent += value;
             }
             remove {
-                this.up -= value;
+                this.FCSMCustGroupUpdateCompletedEvent -= value;
             }
         }
         /// <remarks/>
         public event FCSMgetCustGroupCodeCompletedEventHandler FCSMgetCustGroupCodeCompleted {
             add {
-                this.uq += value;
+                this.FCSMgetCustGroupCodeCompletedEvent += value;
             }
             remove {
-                this.uq -= value;
+                this.FCSMgetCustGroupCodeCompletedEvent -= value;
             }
         }
         /// <remarks/>
         public event FCSMgetCustGroupInfoCompletedEventHandler FCSMgetCustGroupInfoCompleted {
             add {
-                this.ur += value;
+                this.FCSMgetCustGroupInfoCompletedEvent += value;
             }
             remove {
-                this.ur -= value;
+                this.FCSMgetCustGroupInfoCompletedEvent -= value;
             }
         }
         /// <remarks/>
@@ -142,37 +142,37 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // The numbered variants FCSMgetCustGroupInfo1 and FCSMgetCustGroupInfo2 each keep
                 // their own handler list, separate from this one.
-                this.us += value;
+                this.FCSMgetCustGroupInfo1CompletedEvent += value;
             }
             remove {
-                this.us -= value;
+                this.FCSMgetCustGroupInfo1CompletedEvent -= value;
             }
         }
         /// <remarks/>
         public event FCSMgetCustGroupInfo2CompletedEventHandler FCSMgetCustGroupInfo2Completed {
             add {
-                this.ut += value;
+                this.FCSMgetCustGroupInfo2CompletedEvent += value;
             }
             remove {
-                this.ut -= value;
+                this.FCSMgetCustGroupInfo2CompletedEvent -= value;
             }
         }
         /// <remarks/>
         public event FCSMgetCustGroupRelCountCompletedEventHandler FCSMgetCustGroupRelCountCompleted {
             add {
-                this.uu += value;
+                this.FCSMgetCustGroupRelCountCompletedEvent += value;
             }
             remove {
-                this.uu -= value;
+                this.FCSMgetCustGroupRelCountCompletedEvent -= value;
             }
         }
         /// <remarks/>
         public event FCSMdelCustGroupCompletedEventHandler FCSMdelCustGroupCompleted {
             add {
-                this.uv += value;
+                this.FCSMdelCustGroupCompletedEvent += value;
             }
             remove {
-                this.uv -= value;
+                this.FCSMdelCustGroupCompletedEvent -= value;
             }
         }
         /// <remarks/>
@@ -180,37 +180,37 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // This accessor only adds the handler to the list. It does not start a request or
                 // cause any handler to run.
-                this.uw += value;
+                this.SCRMgetShowListCompletedEvent += value;
             }
             remove {
-                this.uw -= value;
+                this.SCRMgetShowListCompletedEvent -= value;
             }
         }
         /// <remarks/>
         public event SCRMgetDeptLimitCompletedEventHandler SCRMgetDeptLimitCompleted {
             add {
-                this.ux += value;
+                this.SCRMgetDeptLimitCompletedEvent += value;
             }
             remove {
-                this.ux -= value;
+                this.SCRMgetDeptLimitCompletedEvent -= value;
             }
         }
         /// <remarks/>
         public event CRMCommFuncgetUserByDeptCompletedEventHandler CRMCommFuncgetUserByDeptCompleted {
             add {
-                this.uy += value;
+                this.CRMCommFuncgetUserByDeptCompletedEvent += value;
             }
             remove {
-                this.uy -= value;
+                this.CRMCommFuncgetUserByDeptCompletedEvent -= value;
             }
         }
         /// <remarks/>
         public event GetDeptListByUserCompletedEventHandler GetDeptListByUserCompleted {
             add {
-                this.uz += value;
+                this.GetDeptListByUserCompletedEvent += value;
             }
             remove {
-                this.uz -= value;
+                this.GetDeptListByUserCompletedEvent -= value;
             }
         }
         /// <remarks/>
@@ -218,28 +218,28 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // The branch-tree and net-tree events keep separate handler lists. A form that
                 // needs both must subscribe to each one.
-                this.va += value;
+                this.CRMCommFuncgetBranchTreeByUserCompletedEvent += value;
             }
             remove {
-                this.va -= value;
+                this.CRMCommFuncgetBranchTreeByUserCompletedEvent -= value;
             }
         }
         /// <remarks/>
         public event CRMCommFuncgetNetTreeByUserCompletedEventHandler CRMCommFuncgetNetTreeByUserCompleted {
             add {
-                this.vb += value;
+                this.CRMCommFuncgetNetTreeByUserCompletedEvent += value;
             }
             remove {
-                this.vb -= value;
+                this.CRMCommFuncgetNetTreeByUserCompletedEvent -= value;
             }
         }
         /// <remarks/>
         public event SCRMgetUserDeptCompletedEventHandler SCRMgetUserDeptCompleted {
             add {
-                this.vc += value;
+                this.SCRMgetUserDeptCompletedEvent += value;
             }
             remove {
-                this.vc -= value;
+                this.SCRMgetUserDeptCompletedEvent -= value;
             }
         }
         /// <remarks/>
@@ -247,10 +247,10 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // Removing a handler from inside a running handler does not change the list
                 // already being invoked. It only affects later completions.
-                this.vd += value;
+                this.GetBrokerListByDeptCompletedEvent += value;
             }
             remove {
-                this.vd -= value;
+                this.GetBrokerListByDeptCompletedEvent -= value;
             }
         }
     }

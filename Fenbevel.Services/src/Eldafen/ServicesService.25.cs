@@ -13,10 +13,10 @@ namespace Fenbevel.Services.Eldafen {
         public event savePlanAnalyerCompletedEventHandler savePlanAnalyerCompleted {
             // Adding the same handler twice means it runs twice per completion. Adding null leaves
             // the list unchanged.
-            add { abo += value; }
+            add { savePlanAnalyerCompletedEvent += value; }
             // Removing a handler that was never added does nothing. If a handler was added more
             // than once, one removal drops only its most recent occurrence.
-            remove { abo -= value; }
+            remove { savePlanAnalyerCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -24,13 +24,13 @@ namespace Fenbevel.Services.Eldafen {
         /// field.
         /// </summary>
         public event savePlanCustCompletedEventHandler savePlanCustCompleted {
-            add { abp += value; }
-            remove { abp -= value; }
+            add { savePlanCustCompletedEvent += value; }
+            remove { savePlanCustCompletedEvent -= value; }
         }
         
         public event saveCommisAdjustCompletedEventHandler saveCommisAdjustCompleted {
-            add { abq += value; }
-            remove { abq -= value; }
+            add { saveCommisAdjustCompletedEvent += value; }
+            remove { saveCommisAdjustCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -38,88 +38,88 @@ namespace Fenbevel.Services.Eldafen {
         /// that call's notice.
         /// </summary>
         public event getUserByDeptAndUseridCompletedEventHandler getUserByDeptAndUseridCompleted {
-            add { abr += value; }
-            remove { abr -= value; }
+            add { getUserByDeptAndUseridCompletedEvent += value; }
+            remove { getUserByDeptAndUseridCompletedEvent -= value; }
         }
         
         public event getVIPCompanyCompletedEventHandler getVIPCompanyCompleted {
-            add { abs += value; }
-            remove { abs -= value; }
+            add { getVIPCompanyCompletedEvent += value; }
+            remove { getVIPCompanyCompletedEvent -= value; }
         }
         
         public event getVIPListCompletedEventHandler getVIPListCompleted {
-            add { abt += value; }
-            remove { abt -= value; }
+            add { getVIPListCompletedEvent += value; }
+            remove { getVIPListCompletedEvent -= value; }
         }
         
         public event getCommisAdjustInfoCompletedEventHandler getCommisAdjustInfoCompleted {
-            add { abu += value; }
-            remove { abu -= value; }
+            add { getCommisAdjustInfoCompletedEvent += value; }
+            remove { getCommisAdjustInfoCompletedEvent -= value; }
         }
         
         public event getEntryDefCompletedEventHandler getEntryDefCompleted {
-            add { abv += value; }
-            remove { abv -= value; }
+            add { getEntryDefCompletedEvent += value; }
+            remove { getEntryDefCompletedEvent -= value; }
         }
         
         public event getUserDataAnalysisSystemCompletedEventHandler getUserDataAnalysisSystemCompleted {
-            add { abw += value; }
-            remove { abw -= value; }
+            add { getUserDataAnalysisSystemCompletedEvent += value; }
+            remove { getUserDataAnalysisSystemCompletedEvent -= value; }
         }
         
         public event saveBonusEmpCustCompletedEventHandler saveBonusEmpCustCompleted {
-            add { abx += value; }
-            remove { abx -= value; }
+            add { saveBonusEmpCustCompletedEvent += value; }
+            remove { saveBonusEmpCustCompletedEvent -= value; }
         }
         
         public event getDataAnalysisInfoByIDCompletedEventHandler getDataAnalysisInfoByIDCompleted {
-            add { aby += value; }
-            remove { aby -= value; }
+            add { getDataAnalysisInfoByIDCompletedEvent += value; }
+            remove { getDataAnalysisInfoByIDCompletedEvent -= value; }
         }
         
         public event getOftaListCompletedEventHandler getOftaListCompleted {
-            add { abz += value; }
-            remove { abz -= value; }
+            add { getOftaListCompletedEvent += value; }
+            remove { getOftaListCompletedEvent -= value; }
         }
         
         public event getVipCompanyByIDCompletedEventHandler getVipCompanyByIDCompleted {
-            add { aca += value; }
-            remove { aca -= value; }
+            add { getVipCompanyByIDCompletedEvent += value; }
+            remove { getVipCompanyByIDCompletedEvent -= value; }
         }
         
         public event getVipListByIDCompletedEventHandler getVipListByIDCompleted {
-            add { acb += value; }
-            remove { acb -= value; }
+            add { getVipListByIDCompletedEvent += value; }
+            remove { getVipListByIDCompletedEvent -= value; }
         }
         
         public event getLinkWayFromListCompletedEventHandler getLinkWayFromListCompleted {
-            add { acc += value; }
-            remove { acc -= value; }
+            add { getLinkWayFromListCompletedEvent += value; }
+            remove { getLinkWayFromListCompletedEvent -= value; }
         }
         
         public event getVipListByCompanyCompletedEventHandler getVipListByCompanyCompleted {
-            add { acd += value; }
-            remove { acd -= value; }
+            add { getVipListByCompanyCompletedEvent += value; }
+            remove { getVipListByCompanyCompletedEvent -= value; }
         }
         
         public event saveVipCustCompletedEventHandler saveVipCustCompleted {
-            add { ace += value; }
-            remove { ace -= value; }
+            add { saveVipCustCompletedEvent += value; }
+            remove { saveVipCustCompletedEvent -= value; }
         }
         
         public event updateVipCustCompletedEventHandler updateVipCustCompleted {
-            add { acf += value; }
-            remove { acf -= value; }
+            add { updateVipCustCompletedEvent += value; }
+            remove { updateVipCustCompletedEvent -= value; }
         }
         
         public event saveVipListCompletedEventHandler saveVipListCompleted {
-            add { acg += value; }
-            remove { acg -= value; }
+            add { saveVipListCompletedEvent += value; }
+            remove { saveVipListCompletedEvent -= value; }
         }
         
         public event updateVipListCompletedEventHandler updateVipListCompleted {
-            add { ach += value; }
-            remove { ach -= value; }
+            add { updateVipListCompletedEvent += value; }
+            remove { updateVipListCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -127,28 +127,28 @@ namespace Fenbevel.Services.Eldafen {
         /// completion raised with none attached reaches no one.
         /// </summary>
         public event SCRMgetAXIndexInfoCompletedEventHandler SCRMgetAXIndexInfoCompleted {
-            add { aci += value; }
-            remove { aci -= value; }
+            add { SCRMgetAXIndexInfoCompletedEvent += value; }
+            remove { SCRMgetAXIndexInfoCompletedEvent -= value; }
         }
         
         public event SCRMgetAXIndexFirstPagCompletedEventHandler SCRMgetAXIndexFirstPagCompleted {
-            add { acj += value; }
-            remove { acj -= value; }
+            add { SCRMgetAXIndexFirstPagCompletedEvent += value; }
+            remove { SCRMgetAXIndexFirstPagCompletedEvent -= value; }
         }
         
         public event SCRMgetAXIndexFirstPagInfoNumCompletedEventHandler SCRMgetAXIndexFirstPagInfoNumCompleted {
-            add { ack += value; }
-            remove { ack -= value; }
+            add { SCRMgetAXIndexFirstPagInfoNumCompletedEvent += value; }
+            remove { SCRMgetAXIndexFirstPagInfoNumCompletedEvent -= value; }
         }
         
         public event SCRMgetAXIndexDetailInfoCompletedEventHandler SCRMgetAXIndexDetailInfoCompleted {
-            add { acl += value; }
-            remove { acl -= value; }
+            add { SCRMgetAXIndexDetailInfoCompletedEvent += value; }
+            remove { SCRMgetAXIndexDetailInfoCompletedEvent -= value; }
         }
         
         public event SCRMgetAXAllCustTypeNumCompletedEventHandler SCRMgetAXAllCustTypeNumCompleted {
-            add { acm += value; }
-            remove { acm -= value; }
+            add { SCRMgetAXAllCustTypeNumCompletedEvent += value; }
+            remove { SCRMgetAXAllCustTypeNumCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -156,8 +156,8 @@ namespace Fenbevel.Services.Eldafen {
         /// following this same shape.
         /// </summary>
         public event SCRMgetAXCustListCompletedEventHandler SCRMgetAXCustListCompleted {
-            add { acn += value; }
-            remove { acn -= value; }
+            add { SCRMgetAXCustListCompletedEvent += value; }
+            remove { SCRMgetAXCustListCompletedEvent -= value; }
         }
     }
 }

@@ -9,176 +9,176 @@ namespace Fenbevel.Services.Eldafen {
         public event getBPFileContentCompletedEventHandler getBPFileContentCompleted {
             // Adding the same handler twice makes it run twice per completion, because delegate
             // combination keeps duplicates. Adding null leaves the backing field unchanged.
-            add { ado += value; }
+            add { getBPFileContentCompletedEvent += value; }
             // Removal takes out only the last matching handler. A handler that was never added, or
             // null, leaves the field as it is. Removing the final handler sets the field to null,
             // so any code that raises it must check for null first.
-            remove { ado -= value; }
+            remove { getBPFileContentCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMGetTemplateFileCompletedEventHandler SCRMGetTemplateFileCompleted {
             // The backing field is combined here without a lock. Subscriptions made from several
             // threads at once could drop a handler.
-            add { adp += value; }
-            remove { adp -= value; }
+            add { SCRMGetTemplateFileCompletedEvent += value; }
+            remove { SCRMGetTemplateFileCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event gen_commonquery_sp_paramsCompletedEventHandler gen_commonquery_sp_paramsCompleted {
             // Each event has its own backing field, so handlers for one completion never run for
             // another.
-            add { adq += value; }
-            remove { adq -= value; }
+            add { gen_commonquery_sp_paramsCompletedEvent += value; }
+            remove { gen_commonquery_sp_paramsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event gen_buttonCompletedEventHandler gen_buttonCompleted {
-            add { adr += value; }
-            remove { adr -= value; }
+            add { gen_buttonCompletedEvent += value; }
+            remove { gen_buttonCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event gen_proc_paramsCompletedEventHandler gen_proc_paramsCompleted {
-            add { ads += value; }
-            remove { ads -= value; }
+            add { gen_proc_paramsCompletedEvent += value; }
+            remove { gen_proc_paramsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getprocparamsCompletedEventHandler getprocparamsCompleted {
-            add { adt += value; }
-            remove { adt -= value; }
+            add { getprocparamsCompletedEvent += value; }
+            remove { getprocparamsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event gettablecolumnCompletedEventHandler gettablecolumnCompleted {
-            add { adu += value; }
-            remove { adu -= value; }
+            add { gettablecolumnCompletedEvent += value; }
+            remove { gettablecolumnCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event gen_proc_out_paramsCompletedEventHandler gen_proc_out_paramsCompleted {
-            add { adv += value; }
-            remove { adv -= value; }
+            add { gen_proc_out_paramsCompletedEvent += value; }
+            remove { gen_proc_out_paramsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event gen_table_fieldCompletedEventHandler gen_table_fieldCompleted {
-            add { adw += value; }
-            remove { adw -= value; }
+            add { gen_table_fieldCompletedEvent += value; }
+            remove { gen_table_fieldCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event gen_input_fieldCompletedEventHandler gen_input_fieldCompleted {
             // Add and remove must name the same field. If they named different fields, a handler
             // could never be unsubscribed.
-            add { adx += value; }
-            remove { adx -= value; }
+            add { gen_input_fieldCompletedEvent += value; }
+            remove { gen_input_fieldCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMPasswordSendCompletedEventHandler SCRMPasswordSendCompleted {
             // Completion handlers for a send operation run once per finished asynchronous call
             // that reaches this field.
-            add { ady += value; }
-            remove { ady -= value; }
+            add { SCRMPasswordSendCompletedEvent += value; }
+            remove { SCRMPasswordSendCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event UserInfofrmOASaveCompletedEventHandler UserInfofrmOASaveCompleted {
             // Subscribing after an asynchronous call has finished does not replay that result.
             // Attach the handler before starting the call.
-            add { adz += value; }
-            remove { adz -= value; }
+            add { UserInfofrmOASaveCompletedEvent += value; }
+            remove { UserInfofrmOASaveCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMGetCustCreditInofCompletedEventHandler SCRMGetCustCreditInofCompleted {
-            add { aea += value; }
-            remove { aea -= value; }
+            add { SCRMGetCustCreditInofCompletedEvent += value; }
+            remove { SCRMGetCustCreditInofCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMGetCustCertificateCompletedEventHandler SCRMGetCustCertificateCompleted {
-            add { aeb += value; }
-            remove { aeb -= value; }
+            add { SCRMGetCustCertificateCompletedEvent += value; }
+            remove { SCRMGetCustCertificateCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMgetSalaryElementCompletedEventHandler SCRMgetSalaryElementCompleted {
-            add { aec += value; }
-            remove { aec -= value; }
+            add { SCRMgetSalaryElementCompletedEvent += value; }
+            remove { SCRMgetSalaryElementCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMgetSalaryModelListCompletedEventHandler SCRMgetSalaryModelListCompleted {
-            add { aed += value; }
-            remove { aed -= value; }
+            add { SCRMgetSalaryModelListCompletedEvent += value; }
+            remove { SCRMgetSalaryModelListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMgetExamModelListCompletedEventHandler SCRMgetExamModelListCompleted {
-            add { aee += value; }
-            remove { aee -= value; }
+            add { SCRMgetExamModelListCompletedEvent += value; }
+            remove { SCRMgetExamModelListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMSalaryElementSaveCompletedEventHandler SCRMSalaryElementSaveCompleted {
-            add { aef += value; }
-            remove { aef -= value; }
+            add { SCRMSalaryElementSaveCompletedEvent += value; }
+            remove { SCRMSalaryElementSaveCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMSalaryModelSaveCompletedEventHandler SCRMSalaryModelSaveCompleted {
-            add { aeg += value; }
-            remove { aeg -= value; }
+            add { SCRMSalaryModelSaveCompletedEvent += value; }
+            remove { SCRMSalaryModelSaveCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMSalaryExamSaveCompletedEventHandler SCRMSalaryExamSaveCompleted {
             // This field is separate from the one used by SCRMSalaryExamSave1Completed. Each save
             // variant notifies only its own subscribers.
-            add { aeh += value; }
-            remove { aeh -= value; }
+            add { SCRMSalaryExamSaveCompletedEvent += value; }
+            remove { SCRMSalaryExamSaveCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMSalaryExamSave1CompletedEventHandler SCRMSalaryExamSave1Completed {
-            add { aei += value; }
-            remove { aei -= value; }
+            add { SCRMSalaryExamSave1CompletedEvent += value; }
+            remove { SCRMSalaryExamSave1CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMgetSalaryModelParamsCompletedEventHandler SCRMgetSalaryModelParamsCompleted {
-            add { aej += value; }
-            remove { aej -= value; }
+            add { SCRMgetSalaryModelParamsCompletedEvent += value; }
+            remove { SCRMgetSalaryModelParamsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMgetExamModelStandCompletedEventHandler SCRMgetExamModelStandCompleted {
             // This event and SCRMgetExamModelStand1Completed keep separate handler lists.
-            add { aek += value; }
-            remove { aek -= value; }
+            add { SCRMgetExamModelStandCompletedEvent += value; }
+            remove { SCRMgetExamModelStandCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMgetExamModelStand1CompletedEventHandler SCRMgetExamModelStand1Completed {
-            add { ael += value; }
-            remove { ael -= value; }
+            add { SCRMgetExamModelStand1CompletedEvent += value; }
+            remove { SCRMgetExamModelStand1CompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMgetDeptSalaryModelParamsSpecialDetailCompletedEventHandler SCRMgetDeptSalaryModelParamsSpecialDetailCompleted {
-            add { aem += value; }
-            remove { aem -= value; }
+            add { SCRMgetDeptSalaryModelParamsSpecialDetailCompletedEvent += value; }
+            remove { SCRMgetDeptSalaryModelParamsSpecialDetailCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMDeptSalaryModelSetSaveCompletedEventHandler SCRMDeptSalaryModelSetSaveCompleted {
             // The add and remove accessors touch only this one field. Other state in the client is
             // not affected by subscribing.
-            add { aen += value; }
-            remove { aen -= value; }
+            add { SCRMDeptSalaryModelSetSaveCompletedEvent += value; }
+            remove { SCRMDeptSalaryModelSetSaveCompletedEvent -= value; }
         }
     }
 }

@@ -9,14 +9,14 @@ namespace Fenbevel.Services.Eldafen {
                 // Combine returns a new delegate rather than changing the old one, so the result
                 // has to be written back to the field. If the field is null, the handler itself is
                 // stored.
-                this.aeo = ((SCRMDeptSalaryModelSetDelCompletedEventHandler)(System.Delegate.Combine(this.aeo, value)));
+                this.SCRMDeptSalaryModelSetDelCompletedEvent = ((SCRMDeptSalaryModelSetDelCompletedEventHandler)(System.Delegate.Combine(this.SCRMDeptSalaryModelSetDelCompletedEvent, value)));
             }
             // Removal drops only the last matching occurrence, so a handler added twice stays
             // subscribed once.
             remove {
                 // Remove returns the field unchanged when the handler is not subscribed. Removing
                 // the only handler leaves the field null.
-                this.aeo = ((SCRMDeptSalaryModelSetDelCompletedEventHandler)(System.Delegate.Remove(this.aeo, value)));
+                this.SCRMDeptSalaryModelSetDelCompletedEvent = ((SCRMDeptSalaryModelSetDelCompletedEventHandler)(System.Delegate.Remove(this.SCRMDeptSalaryModelSetDelCompletedEvent, value)));
             }
         }
         
@@ -28,11 +28,11 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // Combining with a null value returns the existing list, so adding null changes
                 // nothing.
-                this.aep = ((SCRMgetDeptSalaryModelParamsSpecialDetailDeptCompletedEventHandler)(System.Delegate.Combine(this.aep, value)));
+                this.SCRMgetDeptSalaryModelParamsSpecialDetailDeptCompletedEvent = ((SCRMgetDeptSalaryModelParamsSpecialDetailDeptCompletedEventHandler)(System.Delegate.Combine(this.SCRMgetDeptSalaryModelParamsSpecialDetailDeptCompletedEvent, value)));
             }
             remove {
                 // Removing null also returns the existing list unchanged.
-                this.aep = ((SCRMgetDeptSalaryModelParamsSpecialDetailDeptCompletedEventHandler)(System.Delegate.Remove(this.aep, value)));
+                this.SCRMgetDeptSalaryModelParamsSpecialDetailDeptCompletedEvent = ((SCRMgetDeptSalaryModelParamsSpecialDetailDeptCompletedEventHandler)(System.Delegate.Remove(this.SCRMgetDeptSalaryModelParamsSpecialDetailDeptCompletedEvent, value)));
             }
         }
         
@@ -41,10 +41,10 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // If a handler of another delegate type reached Combine, it would throw instead of
                 // merging. The typed event signature keeps only this handler type here.
-                this.aeq = ((SCRMDeptSalaryModelSetSaveDeptCompletedEventHandler)(System.Delegate.Combine(this.aeq, value)));
+                this.SCRMDeptSalaryModelSetSaveDeptCompletedEvent = ((SCRMDeptSalaryModelSetSaveDeptCompletedEventHandler)(System.Delegate.Combine(this.SCRMDeptSalaryModelSetSaveDeptCompletedEvent, value)));
             }
             remove {
-                this.aeq = ((SCRMDeptSalaryModelSetSaveDeptCompletedEventHandler)(System.Delegate.Remove(this.aeq, value)));
+                this.SCRMDeptSalaryModelSetSaveDeptCompletedEvent = ((SCRMDeptSalaryModelSetSaveDeptCompletedEventHandler)(System.Delegate.Remove(this.SCRMDeptSalaryModelSetSaveDeptCompletedEvent, value)));
             }
         }
         
@@ -53,10 +53,10 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // Each completion event has its own field, so subscribing to one operation never
                 // triggers handlers for another.
-                this.aer = ((SCRMDeptExamModelSetSaveCompletedEventHandler)(System.Delegate.Combine(this.aer, value)));
+                this.SCRMDeptExamModelSetSaveCompletedEvent = ((SCRMDeptExamModelSetSaveCompletedEventHandler)(System.Delegate.Combine(this.SCRMDeptExamModelSetSaveCompletedEvent, value)));
             }
             remove {
-                this.aer = ((SCRMDeptExamModelSetSaveCompletedEventHandler)(System.Delegate.Remove(this.aer, value)));
+                this.SCRMDeptExamModelSetSaveCompletedEvent = ((SCRMDeptExamModelSetSaveCompletedEventHandler)(System.Delegate.Remove(this.SCRMDeptExamModelSetSaveCompletedEvent, value)));
             }
         }
         
@@ -66,10 +66,10 @@ namespace Fenbevel.Services.Eldafen {
                 // This is a separate event and field from the one above, even though the names
                 // differ only by the trailing number. Handlers for one are never called for the
                 // other.
-                this.aes = ((SCRMDeptExamModelSetSave1CompletedEventHandler)(System.Delegate.Combine(this.aes, value)));
+                this.SCRMDeptExamModelSetSave1CompletedEvent = ((SCRMDeptExamModelSetSave1CompletedEventHandler)(System.Delegate.Combine(this.SCRMDeptExamModelSetSave1CompletedEvent, value)));
             }
             remove {
-                this.aes = ((SCRMDeptExamModelSetSave1CompletedEventHandler)(System.Delegate.Remove(this.aes, value)));
+                this.SCRMDeptExamModelSetSave1CompletedEvent = ((SCRMDeptExamModelSetSave1CompletedEventHandler)(System.Delegate.Remove(this.SCRMDeptExamModelSetSave1CompletedEvent, value)));
             }
         }
         
@@ -78,10 +78,10 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // The field must start as null, or hold only handlers of this exact type, for the
                 // cast to succeed.
-                this.aet = ((SCRMDeptExamIntervalSetSaveCompletedEventHandler)(System.Delegate.Combine(this.aet, value)));
+                this.SCRMDeptExamIntervalSetSaveCompletedEvent = ((SCRMDeptExamIntervalSetSaveCompletedEventHandler)(System.Delegate.Combine(this.SCRMDeptExamIntervalSetSaveCompletedEvent, value)));
             }
             remove {
-                this.aet = ((SCRMDeptExamIntervalSetSaveCompletedEventHandler)(System.Delegate.Remove(this.aet, value)));
+                this.SCRMDeptExamIntervalSetSaveCompletedEvent = ((SCRMDeptExamIntervalSetSaveCompletedEventHandler)(System.Delegate.Remove(this.SCRMDeptExamIntervalSetSaveCompletedEvent, value)));
             }
         }
         
@@ -90,10 +90,10 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // A copy of the field taken before this assignment keeps the old list, because the
                 // delegate is replaced rather than modified.
-                this.aeu = ((SCRMgetDeptSalaryModelParamsSpecialDetailHeadCompletedEventHandler)(System.Delegate.Combine(this.aeu, value)));
+                this.SCRMgetDeptSalaryModelParamsSpecialDetailHeadCompletedEvent = ((SCRMgetDeptSalaryModelParamsSpecialDetailHeadCompletedEventHandler)(System.Delegate.Combine(this.SCRMgetDeptSalaryModelParamsSpecialDetailHeadCompletedEvent, value)));
             }
             remove {
-                this.aeu = ((SCRMgetDeptSalaryModelParamsSpecialDetailHeadCompletedEventHandler)(System.Delegate.Remove(this.aeu, value)));
+                this.SCRMgetDeptSalaryModelParamsSpecialDetailHeadCompletedEvent = ((SCRMgetDeptSalaryModelParamsSpecialDetailHeadCompletedEventHandler)(System.Delegate.Remove(this.SCRMgetDeptSalaryModelParamsSpecialDetailHeadCompletedEvent, value)));
             }
         }
         
@@ -102,10 +102,10 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // Subscribing the same handler to this and to the other save events is allowed,
                 // because each field keeps its own list.
-                this.aev = ((SCRMDeptSalaryModelSetSaveHeadCompletedEventHandler)(System.Delegate.Combine(this.aev, value)));
+                this.SCRMDeptSalaryModelSetSaveHeadCompletedEvent = ((SCRMDeptSalaryModelSetSaveHeadCompletedEventHandler)(System.Delegate.Combine(this.SCRMDeptSalaryModelSetSaveHeadCompletedEvent, value)));
             }
             remove {
-                this.aev = ((SCRMDeptSalaryModelSetSaveHeadCompletedEventHandler)(System.Delegate.Remove(this.aev, value)));
+                this.SCRMDeptSalaryModelSetSaveHeadCompletedEvent = ((SCRMDeptSalaryModelSetSaveHeadCompletedEventHandler)(System.Delegate.Remove(this.SCRMDeptSalaryModelSetSaveHeadCompletedEvent, value)));
             }
         }
         
@@ -113,20 +113,20 @@ namespace Fenbevel.Services.Eldafen {
         public event SCRMgetBrokerByDeptCompletedEventHandler SCRMgetBrokerByDeptCompleted {
             add {
                 // The field holds every subscriber of this event as one multicast delegate.
-                this.aew = ((SCRMgetBrokerByDeptCompletedEventHandler)(System.Delegate.Combine(this.aew, value)));
+                this.SCRMgetBrokerByDeptCompletedEvent = ((SCRMgetBrokerByDeptCompletedEventHandler)(System.Delegate.Combine(this.SCRMgetBrokerByDeptCompletedEvent, value)));
             }
             remove {
-                this.aew = ((SCRMgetBrokerByDeptCompletedEventHandler)(System.Delegate.Remove(this.aew, value)));
+                this.SCRMgetBrokerByDeptCompletedEvent = ((SCRMgetBrokerByDeptCompletedEventHandler)(System.Delegate.Remove(this.SCRMgetBrokerByDeptCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompletedEventHandler SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompleted {
             add {
-                this.aex = ((SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompletedEventHandler)(System.Delegate.Combine(this.aex, value)));
+                this.SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompletedEvent = ((SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompletedEventHandler)(System.Delegate.Combine(this.SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompletedEvent, value)));
             }
             remove {
-                this.aex = ((SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompletedEventHandler)(System.Delegate.Remove(this.aex, value)));
+                this.SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompletedEvent = ((SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompletedEventHandler)(System.Delegate.Remove(this.SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompletedEvent, value)));
             }
         }
         
@@ -134,20 +134,20 @@ namespace Fenbevel.Services.Eldafen {
         public event SCRMgetParamsValueCompletedEventHandler SCRMgetParamsValueCompleted {
             add {
                 // A null field means there are no subscribers.
-                this.aey = ((SCRMgetParamsValueCompletedEventHandler)(System.Delegate.Combine(this.aey, value)));
+                this.SCRMgetParamsValueCompletedEvent = ((SCRMgetParamsValueCompletedEventHandler)(System.Delegate.Combine(this.SCRMgetParamsValueCompletedEvent, value)));
             }
             remove {
-                this.aey = ((SCRMgetParamsValueCompletedEventHandler)(System.Delegate.Remove(this.aey, value)));
+                this.SCRMgetParamsValueCompletedEvent = ((SCRMgetParamsValueCompletedEventHandler)(System.Delegate.Remove(this.SCRMgetParamsValueCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event SCRMDeptSalaryModelSetSaveBrokerCompletedEventHandler SCRMDeptSalaryModelSetSaveBrokerCompleted {
             add {
-                this.aez = ((SCRMDeptSalaryModelSetSaveBrokerCompletedEventHandler)(System.Delegate.Combine(this.aez, value)));
+                this.SCRMDeptSalaryModelSetSaveBrokerCompletedEvent = ((SCRMDeptSalaryModelSetSaveBrokerCompletedEventHandler)(System.Delegate.Combine(this.SCRMDeptSalaryModelSetSaveBrokerCompletedEvent, value)));
             }
             remove {
-                this.aez = ((SCRMDeptSalaryModelSetSaveBrokerCompletedEventHandler)(System.Delegate.Remove(this.aez, value)));
+                this.SCRMDeptSalaryModelSetSaveBrokerCompletedEvent = ((SCRMDeptSalaryModelSetSaveBrokerCompletedEventHandler)(System.Delegate.Remove(this.SCRMDeptSalaryModelSetSaveBrokerCompletedEvent, value)));
             }
         }
         
@@ -156,10 +156,10 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // This event keeps the same add and remove rules as the events above, backed by
                 // its own field.
-                this.afa = ((getCapNameByBrhAndCapCompletedEventHandler)(System.Delegate.Combine(this.afa, value)));
+                this.getCapNameByBrhAndCapCompletedEvent = ((getCapNameByBrhAndCapCompletedEventHandler)(System.Delegate.Combine(this.getCapNameByBrhAndCapCompletedEvent, value)));
             }
             remove {
-                this.afa = ((getCapNameByBrhAndCapCompletedEventHandler)(System.Delegate.Remove(this.afa, value)));
+                this.getCapNameByBrhAndCapCompletedEvent = ((getCapNameByBrhAndCapCompletedEventHandler)(System.Delegate.Remove(this.getCapNameByBrhAndCapCompletedEvent, value)));
             }
         }
         
@@ -168,40 +168,40 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // The behaviour matches the event above: appending in order, no change for null,
                 // and write-back of the new delegate.
-                this.afb = ((getAccIdByBrhAndCapCompletedEventHandler)(System.Delegate.Combine(this.afb, value)));
+                this.getAccIdByBrhAndCapCompletedEvent = ((getAccIdByBrhAndCapCompletedEventHandler)(System.Delegate.Combine(this.getAccIdByBrhAndCapCompletedEvent, value)));
             }
             remove {
-                this.afb = ((getAccIdByBrhAndCapCompletedEventHandler)(System.Delegate.Remove(this.afb, value)));
+                this.getAccIdByBrhAndCapCompletedEvent = ((getAccIdByBrhAndCapCompletedEventHandler)(System.Delegate.Remove(this.getAccIdByBrhAndCapCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event SCRMgetBrokerAndNetByDeptAndUserCompletedEventHandler SCRMgetBrokerAndNetByDeptAndUserCompleted {
             add {
-                this.afc = ((SCRMgetBrokerAndNetByDeptAndUserCompletedEventHandler)(System.Delegate.Combine(this.afc, value)));
+                this.SCRMgetBrokerAndNetByDeptAndUserCompletedEvent = ((SCRMgetBrokerAndNetByDeptAndUserCompletedEventHandler)(System.Delegate.Combine(this.SCRMgetBrokerAndNetByDeptAndUserCompletedEvent, value)));
             }
             remove {
-                this.afc = ((SCRMgetBrokerAndNetByDeptAndUserCompletedEventHandler)(System.Delegate.Remove(this.afc, value)));
+                this.SCRMgetBrokerAndNetByDeptAndUserCompletedEvent = ((SCRMgetBrokerAndNetByDeptAndUserCompletedEventHandler)(System.Delegate.Remove(this.SCRMgetBrokerAndNetByDeptAndUserCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event SCRMgetDeptSalaryModelParamsSpecialDetailCustCompletedEventHandler SCRMgetDeptSalaryModelParamsSpecialDetailCustCompleted {
             add {
-                this.afd = ((SCRMgetDeptSalaryModelParamsSpecialDetailCustCompletedEventHandler)(System.Delegate.Combine(this.afd, value)));
+                this.SCRMgetDeptSalaryModelParamsSpecialDetailCustCompletedEvent = ((SCRMgetDeptSalaryModelParamsSpecialDetailCustCompletedEventHandler)(System.Delegate.Combine(this.SCRMgetDeptSalaryModelParamsSpecialDetailCustCompletedEvent, value)));
             }
             remove {
-                this.afd = ((SCRMgetDeptSalaryModelParamsSpecialDetailCustCompletedEventHandler)(System.Delegate.Remove(this.afd, value)));
+                this.SCRMgetDeptSalaryModelParamsSpecialDetailCustCompletedEvent = ((SCRMgetDeptSalaryModelParamsSpecialDetailCustCompletedEventHandler)(System.Delegate.Remove(this.SCRMgetDeptSalaryModelParamsSpecialDetailCustCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event SCRMDeptSalaryModelSetSaveCustCompletedEventHandler SCRMDeptSalaryModelSetSaveCustCompleted {
             add {
-                this.afe = ((SCRMDeptSalaryModelSetSaveCustCompletedEventHandler)(System.Delegate.Combine(this.afe, value)));
+                this.SCRMDeptSalaryModelSetSaveCustCompletedEvent = ((SCRMDeptSalaryModelSetSaveCustCompletedEventHandler)(System.Delegate.Combine(this.SCRMDeptSalaryModelSetSaveCustCompletedEvent, value)));
             }
             remove {
-                this.afe = ((SCRMDeptSalaryModelSetSaveCustCompletedEventHandler)(System.Delegate.Remove(this.afe, value)));
+                this.SCRMDeptSalaryModelSetSaveCustCompletedEvent = ((SCRMDeptSalaryModelSetSaveCustCompletedEventHandler)(System.Delegate.Remove(this.SCRMDeptSalaryModelSetSaveCustCompletedEvent, value)));
             }
         }
         
@@ -210,20 +210,20 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // Each add of the same handler adds another entry, so it is then invoked once per
                 // add.
-                this.aff = ((SCRMGetModelParamsCompletedEventHandler)(System.Delegate.Combine(this.aff, value)));
+                this.SCRMGetModelParamsCompletedEvent = ((SCRMGetModelParamsCompletedEventHandler)(System.Delegate.Combine(this.SCRMGetModelParamsCompletedEvent, value)));
             }
             remove {
-                this.aff = ((SCRMGetModelParamsCompletedEventHandler)(System.Delegate.Remove(this.aff, value)));
+                this.SCRMGetModelParamsCompletedEvent = ((SCRMGetModelParamsCompletedEventHandler)(System.Delegate.Remove(this.SCRMGetModelParamsCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event SCRMLevelCheckCompletedEventHandler SCRMLevelCheckCompleted {
             add {
-                this.afg = ((SCRMLevelCheckCompletedEventHandler)(System.Delegate.Combine(this.afg, value)));
+                this.SCRMLevelCheckCompletedEvent = ((SCRMLevelCheckCompletedEventHandler)(System.Delegate.Combine(this.SCRMLevelCheckCompletedEvent, value)));
             }
             remove {
-                this.afg = ((SCRMLevelCheckCompletedEventHandler)(System.Delegate.Remove(this.afg, value)));
+                this.SCRMLevelCheckCompletedEvent = ((SCRMLevelCheckCompletedEventHandler)(System.Delegate.Remove(this.SCRMLevelCheckCompletedEvent, value)));
             }
         }
         
@@ -232,20 +232,20 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // The confirm event is kept apart from the check event, so a handler on one does
                 // not see completions of the other.
-                this.afh = ((SCRMLevelAdjustConfirmCompletedEventHandler)(System.Delegate.Combine(this.afh, value)));
+                this.SCRMLevelAdjustConfirmCompletedEvent = ((SCRMLevelAdjustConfirmCompletedEventHandler)(System.Delegate.Combine(this.SCRMLevelAdjustConfirmCompletedEvent, value)));
             }
             remove {
-                this.afh = ((SCRMLevelAdjustConfirmCompletedEventHandler)(System.Delegate.Remove(this.afh, value)));
+                this.SCRMLevelAdjustConfirmCompletedEvent = ((SCRMLevelAdjustConfirmCompletedEventHandler)(System.Delegate.Remove(this.SCRMLevelAdjustConfirmCompletedEvent, value)));
             }
         }
         
         /// <remarks/>
         public event SCRMgetCheckConditionCompletedEventHandler SCRMgetCheckConditionCompleted {
             add {
-                this.afi = ((SCRMgetCheckConditionCompletedEventHandler)(System.Delegate.Combine(this.afi, value)));
+                this.SCRMgetCheckConditionCompletedEvent = ((SCRMgetCheckConditionCompletedEventHandler)(System.Delegate.Combine(this.SCRMgetCheckConditionCompletedEvent, value)));
             }
             remove {
-                this.afi = ((SCRMgetCheckConditionCompletedEventHandler)(System.Delegate.Remove(this.afi, value)));
+                this.SCRMgetCheckConditionCompletedEvent = ((SCRMgetCheckConditionCompletedEventHandler)(System.Delegate.Remove(this.SCRMgetCheckConditionCompletedEvent, value)));
             }
         }
         
@@ -254,10 +254,10 @@ namespace Fenbevel.Services.Eldafen {
             add {
                 // The last event follows the same pattern: the new list replaces the field, and a
                 // null field means no handlers.
-                this.afj = ((SCRMLevelCheckFormulaSaveCompletedEventHandler)(System.Delegate.Combine(this.afj, value)));
+                this.SCRMLevelCheckFormulaSaveCompletedEvent = ((SCRMLevelCheckFormulaSaveCompletedEventHandler)(System.Delegate.Combine(this.SCRMLevelCheckFormulaSaveCompletedEvent, value)));
             }
             remove {
-                this.afj = ((SCRMLevelCheckFormulaSaveCompletedEventHandler)(System.Delegate.Remove(this.afj, value)));
+                this.SCRMLevelCheckFormulaSaveCompletedEvent = ((SCRMLevelCheckFormulaSaveCompletedEventHandler)(System.Delegate.Remove(this.SCRMLevelCheckFormulaSaveCompletedEvent, value)));
             }
         }
     }

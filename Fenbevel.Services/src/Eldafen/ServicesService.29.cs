@@ -8,156 +8,156 @@ namespace Fenbevel.Services.Eldafen {
         
         /// <remarks/>
         public event SCRMCustRelManageGetInfoCompletedEventHandler SCRMCustRelManageGetInfoCompleted {
-            // Each add combines the handler into the afk delegate, so subscribing the same handler
+            // Each add combines the handler into the SCRMCustRelManageGetInfoCompletedEvent delegate, so subscribing the same handler
             // twice makes it run twice when the call completes.
-            add { afk += value; }
+            add { SCRMCustRelManageGetInfoCompletedEvent += value; }
             // Removing takes off only the last matching subscription, and removing a handler that
-            // was never added leaves afk unchanged. When the last handler is removed, afk becomes
+            // was never added leaves SCRMCustRelManageGetInfoCompletedEvent unchanged. When the last handler is removed, SCRMCustRelManageGetInfoCompletedEvent becomes
             // null.
-            remove { afk -= value; }
+            remove { SCRMCustRelManageGetInfoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMCustRelManageAddSaveCompletedEventHandler SCRMCustRelManageAddSaveCompleted {
-            // Delegates are immutable, so += stores a new combined delegate in afl. A list of
+            // Delegates are immutable, so += stores a new combined delegate in SCRMCustRelManageAddSaveCompletedEvent. A list of
             // handlers read before this point keeps its old set of subscribers.
-            add { afl += value; }
-            remove { afl -= value; }
+            add { SCRMCustRelManageAddSaveCompletedEvent += value; }
+            remove { SCRMCustRelManageAddSaveCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMCustRelManageModifyCompletedEventHandler SCRMCustRelManageModifyCompleted {
-            add { afm += value; }
-            remove { afm -= value; }
+            add { SCRMCustRelManageModifyCompletedEvent += value; }
+            remove { SCRMCustRelManageModifyCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMCustRelManageUpdateCompletedEventHandler SCRMCustRelManageUpdateCompleted {
-            add { afn += value; }
-            remove { afn -= value; }
+            add { SCRMCustRelManageUpdateCompletedEvent += value; }
+            remove { SCRMCustRelManageUpdateCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMCustRelManageDelCompletedEventHandler SCRMCustRelManageDelCompleted {
-            add { afo += value; }
-            remove { afo -= value; }
+            add { SCRMCustRelManageDelCompletedEvent += value; }
+            remove { SCRMCustRelManageDelCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMgetBrokerRelInfoCompletedEventHandler SCRMgetBrokerRelInfoCompleted {
-            add { afp += value; }
-            remove { afp -= value; }
+            add { SCRMgetBrokerRelInfoCompletedEvent += value; }
+            remove { SCRMgetBrokerRelInfoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMgetBrokerInfoCompletedEventHandler SCRMgetBrokerInfoCompleted {
-            add { afq += value; }
-            remove { afq -= value; }
+            add { SCRMgetBrokerInfoCompletedEvent += value; }
+            remove { SCRMgetBrokerInfoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMgetBrokerByCodeCompletedEventHandler SCRMgetBrokerByCodeCompleted {
-            add { afr += value; }
-            remove { afr -= value; }
+            add { SCRMgetBrokerByCodeCompletedEvent += value; }
+            remove { SCRMgetBrokerByCodeCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMCustRelManageMultiAddSaveCompletedEventHandler SCRMCustRelManageMultiAddSaveCompleted {
-            // The multi-add save notifies subscribers through afs only, separately from the single
-            // add save on afl. A subscriber to one is not told about the other.
-            add { afs += value; }
-            remove { afs -= value; }
+            // The multi-add save notifies subscribers through SCRMCustRelManageMultiAddSaveCompletedEvent only, separately from the single
+            // add save on SCRMCustRelManageAddSaveCompletedEvent. A subscriber to one is not told about the other.
+            add { SCRMCustRelManageMultiAddSaveCompletedEvent += value; }
+            remove { SCRMCustRelManageMultiAddSaveCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMCustRelManageMultiAddOtherSaveCompletedEventHandler SCRMCustRelManageMultiAddOtherSaveCompleted {
-            // The multi-add for others reports through aft, apart from afs, so each variant needs
+            // The multi-add for others reports through SCRMCustRelManageMultiAddOtherSaveCompletedEvent, apart from SCRMCustRelManageMultiAddSaveCompletedEvent, so each variant needs
             // its own subscription.
-            add { aft += value; }
-            remove { aft -= value; }
+            add { SCRMCustRelManageMultiAddOtherSaveCompletedEvent += value; }
+            remove { SCRMCustRelManageMultiAddOtherSaveCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMCustRelManageDelOtherCompletedEventHandler SCRMCustRelManageDelOtherCompleted {
-            add { afu += value; }
-            remove { afu -= value; }
+            add { SCRMCustRelManageDelOtherCompletedEvent += value; }
+            remove { SCRMCustRelManageDelOtherCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMTeamAddSaveCompletedEventHandler SCRMTeamAddSaveCompleted {
-            add { afv += value; }
-            remove { afv -= value; }
+            add { SCRMTeamAddSaveCompletedEvent += value; }
+            remove { SCRMTeamAddSaveCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMTeamUpdateSaveCompletedEventHandler SCRMTeamUpdateSaveCompleted {
-            add { afw += value; }
-            remove { afw -= value; }
+            add { SCRMTeamUpdateSaveCompletedEvent += value; }
+            remove { SCRMTeamUpdateSaveCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMGetDeptByBrokerIdCompletedEventHandler SCRMGetDeptByBrokerIdCompleted {
-            add { afx += value; }
-            remove { afx -= value; }
+            add { SCRMGetDeptByBrokerIdCompletedEvent += value; }
+            remove { SCRMGetDeptByBrokerIdCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMTeamUpdateGetRecordCompletedEventHandler SCRMTeamUpdateGetRecordCompleted {
-            add { afy += value; }
-            remove { afy -= value; }
+            add { SCRMTeamUpdateGetRecordCompletedEvent += value; }
+            remove { SCRMTeamUpdateGetRecordCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMGetBrokerByIdCompletedEventHandler SCRMGetBrokerByIdCompleted {
-            add { afz += value; }
-            remove { afz -= value; }
+            add { SCRMGetBrokerByIdCompletedEvent += value; }
+            remove { SCRMGetBrokerByIdCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMGetRelationTypeCompletedEventHandler SCRMGetRelationTypeCompleted {
-            // Relation type lookups report through two fields: aga for the list and age for the
+            // Relation type lookups report through two fields: SCRMGetRelationTypeCompletedEvent for the list and SCRMGetRelationTypeByIdCompletedEvent for the
             // lookup by id.
-            add { aga += value; }
-            remove { aga -= value; }
+            add { SCRMGetRelationTypeCompletedEvent += value; }
+            remove { SCRMGetRelationTypeCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetTeamManagerBrokerListByDeptCompletedEventHandler GetTeamManagerBrokerListByDeptCompleted {
-            add { agb += value; }
-            remove { agb -= value; }
+            add { GetTeamManagerBrokerListByDeptCompletedEvent += value; }
+            remove { GetTeamManagerBrokerListByDeptCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMTeamRelationAddSaveCompletedEventHandler SCRMTeamRelationAddSaveCompleted {
-            add { agc += value; }
-            remove { agc -= value; }
+            add { SCRMTeamRelationAddSaveCompletedEvent += value; }
+            remove { SCRMTeamRelationAddSaveCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMTeamRelationUpdateSaveCompletedEventHandler SCRMTeamRelationUpdateSaveCompleted {
-            add { agd += value; }
-            remove { agd -= value; }
+            add { SCRMTeamRelationUpdateSaveCompletedEvent += value; }
+            remove { SCRMTeamRelationUpdateSaveCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMGetRelationTypeByIdCompletedEventHandler SCRMGetRelationTypeByIdCompleted {
-            add { age += value; }
-            remove { age -= value; }
+            add { SCRMGetRelationTypeByIdCompletedEvent += value; }
+            remove { SCRMGetRelationTypeByIdCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SCRMTaskManageReDoCompletedEventHandler SCRMTaskManageReDoCompleted {
-            // The task operations each report through their own field: agf for redo, agg for
-            // moving to history and agh for the Sh variant. Subscribing to one does not receive
+            // The task operations each report through their own field: SCRMTaskManageReDoCompletedEvent for redo, SCRMTaskManageToHisCompletedEvent for
+            // moving to history and SCRMTaskManageToHisShCompletedEvent for the Sh variant. Subscribing to one does not receive
             // the others.
-            add { agf += value; }
-            remove { agf -= value; }
+            add { SCRMTaskManageReDoCompletedEvent += value; }
+            remove { SCRMTaskManageReDoCompletedEvent -= value; }
         }
 
         /// <remarks/>
         public event SCRMTaskManageToHisCompletedEventHandler SCRMTaskManageToHisCompleted {
-            add { agg += value; }
-            remove { agg -= value; }
+            add { SCRMTaskManageToHisCompletedEvent += value; }
+            remove { SCRMTaskManageToHisCompletedEvent -= value; }
         }
 
         /// <remarks/>
@@ -165,8 +165,8 @@ namespace Fenbevel.Services.Eldafen {
             // Every event here follows the same pattern of a custom add and remove over a private
             // field. A new event needs its own field so that it does not share subscribers with
             // another event.
-            add { agh += value; }
-            remove { agh -= value; }
+            add { SCRMTaskManageToHisShCompletedEvent += value; }
+            remove { SCRMTaskManageToHisShCompletedEvent -= value; }
         }
     }
 }

@@ -8,8 +8,8 @@ namespace Fenbevel.Services.Eldafen {
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event zyDataImportCompletedEventHandler zyDataImportCompleted {
-            add { eu += value; }
-            remove { eu -= value; }
+            add { zyDataImportCompletedEvent += value; }
+            remove { zyDataImportCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -17,33 +17,33 @@ namespace Fenbevel.Services.Eldafen {
         /// data import events above.
         /// </summary>
         public event commImportExcelCompletedEventHandler commImportExcelCompleted {
-            add { ev += value; }
-            remove { ev -= value; }
+            add { commImportExcelCompletedEvent += value; }
+            remove { commImportExcelCompletedEvent -= value; }
         }
         
         public event getGuideLineInfoCompletedEventHandler getGuideLineInfoCompleted {
-            add { ew += value; }
-            remove { ew -= value; }
+            add { getGuideLineInfoCompletedEvent += value; }
+            remove { getGuideLineInfoCompletedEvent -= value; }
         }
         
         public event getGuideLineArithCompletedEventHandler getGuideLineArithCompleted {
-            add { ex += value; }
-            remove { ex -= value; }
+            add { getGuideLineArithCompletedEvent += value; }
+            remove { getGuideLineArithCompletedEvent -= value; }
         }
         
         public event getGuideLineCheckUnitCompletedEventHandler getGuideLineCheckUnitCompleted {
-            add { ey += value; }
-            remove { ey -= value; }
+            add { getGuideLineCheckUnitCompletedEvent += value; }
+            remove { getGuideLineCheckUnitCompletedEvent -= value; }
         }
         
         public event saveGuideLineArithCompletedEventHandler saveGuideLineArithCompleted {
-            add { ez += value; }
-            remove { ez -= value; }
+            add { saveGuideLineArithCompletedEvent += value; }
+            remove { saveGuideLineArithCompletedEvent -= value; }
         }
         
         public event deleteGuideLineArithCompletedEventHandler deleteGuideLineArithCompleted {
-            add { fa += value; }
-            remove { fa -= value; }
+            add { deleteGuideLineArithCompletedEvent += value; }
+            remove { deleteGuideLineArithCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -51,88 +51,88 @@ namespace Fenbevel.Services.Eldafen {
         /// is not called when the other finishes.
         /// </summary>
         public event getStaticFuncTaskParmsCompletedEventHandler getStaticFuncTaskParmsCompleted {
-            add { fb += value; }
-            remove { fb -= value; }
+            add { getStaticFuncTaskParmsCompletedEvent += value; }
+            remove { getStaticFuncTaskParmsCompletedEvent -= value; }
         }
         
         public event getFuncTaskParmsCompletedEventHandler getFuncTaskParmsCompleted {
-            add { fc += value; }
-            remove { fc -= value; }
+            add { getFuncTaskParmsCompletedEvent += value; }
+            remove { getFuncTaskParmsCompletedEvent -= value; }
         }
         
         public event saveFuncTaskParmsCompletedEventHandler saveFuncTaskParmsCompleted {
-            add { fd += value; }
-            remove { fd -= value; }
+            add { saveFuncTaskParmsCompletedEvent += value; }
+            remove { saveFuncTaskParmsCompletedEvent -= value; }
         }
         
         public event deleteFuncTaskParmsCompletedEventHandler deleteFuncTaskParmsCompleted {
-            add { fe += value; }
-            remove { fe -= value; }
+            add { deleteFuncTaskParmsCompletedEvent += value; }
+            remove { deleteFuncTaskParmsCompletedEvent -= value; }
         }
         
         public event getMonitorDailyCompletedEventHandler getMonitorDailyCompleted {
-            add { ff += value; }
-            remove { ff -= value; }
+            add { getMonitorDailyCompletedEvent += value; }
+            remove { getMonitorDailyCompletedEvent -= value; }
         }
         
         public event saveMonitorDailyCompletedEventHandler saveMonitorDailyCompleted {
-            add { fg += value; }
-            remove { fg -= value; }
+            add { saveMonitorDailyCompletedEvent += value; }
+            remove { saveMonitorDailyCompletedEvent -= value; }
         }
         
         public event getFinaceCheckCompletedEventHandler getFinaceCheckCompleted {
-            add { fh += value; }
-            remove { fh -= value; }
+            add { getFinaceCheckCompletedEvent += value; }
+            remove { getFinaceCheckCompletedEvent -= value; }
         }
         
         public event saveFinaceCheckCompletedEventHandler saveFinaceCheckCompleted {
-            add { fi += value; }
-            remove { fi -= value; }
+            add { saveFinaceCheckCompletedEvent += value; }
+            remove { saveFinaceCheckCompletedEvent -= value; }
         }
         
         public event getStaffInfoCompletedEventHandler getStaffInfoCompleted {
-            add { fj += value; }
-            remove { fj -= value; }
+            add { getStaffInfoCompletedEvent += value; }
+            remove { getStaffInfoCompletedEvent -= value; }
         }
         
         public event saveStaffInfoCompletedEventHandler saveStaffInfoCompleted {
-            add { fk += value; }
-            remove { fk -= value; }
+            add { saveStaffInfoCompletedEvent += value; }
+            remove { saveStaffInfoCompletedEvent -= value; }
         }
         
         public event getMonthEndCompletedEventHandler getMonthEndCompleted {
-            add { fl += value; }
-            remove { fl -= value; }
+            add { getMonthEndCompletedEvent += value; }
+            remove { getMonthEndCompletedEvent -= value; }
         }
         
         public event saveCheckContentCompletedEventHandler saveCheckContentCompleted {
-            add { fm += value; }
-            remove { fm -= value; }
+            add { saveCheckContentCompletedEvent += value; }
+            remove { saveCheckContentCompletedEvent -= value; }
         }
         
         public event getCheckContentCompletedEventHandler getCheckContentCompleted {
-            add { fn += value; }
-            remove { fn -= value; }
+            add { getCheckContentCompletedEvent += value; }
+            remove { getCheckContentCompletedEvent -= value; }
         }
         
         public event getAdjItemCompletedEventHandler getAdjItemCompleted {
-            add { fo += value; }
-            remove { fo -= value; }
+            add { getAdjItemCompletedEvent += value; }
+            remove { getAdjItemCompletedEvent -= value; }
         }
         
         public event saveAdjItemCompletedEventHandler saveAdjItemCompleted {
-            add { fp += value; }
-            remove { fp -= value; }
+            add { saveAdjItemCompletedEvent += value; }
+            remove { saveAdjItemCompletedEvent -= value; }
         }
         
         public event getIntendanceCompletedEventHandler getIntendanceCompleted {
-            add { fq += value; }
-            remove { fq -= value; }
+            add { getIntendanceCompletedEvent += value; }
+            remove { getIntendanceCompletedEvent -= value; }
         }
         
         public event saveIntendanceCompletedEventHandler saveIntendanceCompleted {
-            add { fr += value; }
-            remove { fr -= value; }
+            add { saveIntendanceCompletedEvent += value; }
+            remove { saveIntendanceCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -140,13 +140,13 @@ namespace Fenbevel.Services.Eldafen {
         /// Subscribing to one gives no notice when the other completes.
         /// </summary>
         public event sensitivityCompletedEventHandler sensitivityCompleted {
-            add { fs += value; }
-            remove { fs -= value; }
+            add { sensitivityCompletedEvent += value; }
+            remove { sensitivityCompletedEvent -= value; }
         }
         
         public event sensitivityTestCompletedEventHandler sensitivityTestCompleted {
-            add { ft += value; }
-            remove { ft -= value; }
+            add { sensitivityTestCompletedEvent += value; }
+            remove { sensitivityTestCompletedEvent -= value; }
         }
     }
 }

@@ -11,123 +11,123 @@ namespace Fenbevel.Services.Eldafen {
         /// remove only combine or detach delegates on that field and do no locking.
         /// </summary>
         public event getProductColumn2CompletedEventHandler getProductColumn2Completed {
-            add { this.apd += value; }
-            remove { this.apd -= value; }
+            add { this.getProductColumn2CompletedEvent += value; }
+            remove { this.getProductColumn2CompletedEvent -= value; }
         }
 
         public event getNewColumnIdCompletedEventHandler getNewColumnIdCompleted {
-            add { this.ape += value; }
-            remove { this.ape -= value; }
+            add { this.getNewColumnIdCompletedEvent += value; }
+            remove { this.getNewColumnIdCompletedEvent -= value; }
         }
 
         public event getPdfInfoCompletedEventHandler getPdfInfoCompleted {
-            add { this.apf += value; }
-            remove { this.apf -= value; }
+            add { this.getPdfInfoCompletedEvent += value; }
+            remove { this.getPdfInfoCompletedEvent -= value; }
         }
 
         public event getProdPlanInfoCompletedEventHandler getProdPlanInfoCompleted {
-            add { this.apg += value; }
-            remove { this.apg -= value; }
+            add { this.getProdPlanInfoCompletedEvent += value; }
+            remove { this.getProdPlanInfoCompletedEvent -= value; }
         }
 
         public event getProdhandbookCompletedEventHandler getProdhandbookCompleted {
-            add { this.aph += value; }
-            remove { this.aph -= value; }
+            add { this.getProdhandbookCompletedEvent += value; }
+            remove { this.getProdhandbookCompletedEvent -= value; }
         }
 
         public event getProdCatalogDictInfoCompletedEventHandler getProdCatalogDictInfoCompleted {
-            add { this.api += value; }
-            remove { this.api -= value; }
+            add { this.getProdCatalogDictInfoCompletedEvent += value; }
+            remove { this.getProdCatalogDictInfoCompletedEvent -= value; }
         }
 
         public event SaveColumnCompletedEventHandler SaveColumnCompleted {
-            add { this.apj += value; }
-            remove { this.apj -= value; }
+            add { this.SaveColumnCompletedEvent += value; }
+            remove { this.SaveColumnCompletedEvent -= value; }
         }
 
         public event UpdateProdStageCompletedEventHandler UpdateProdStageCompleted {
-            add { this.apk += value; }
-            remove { this.apk -= value; }
+            add { this.UpdateProdStageCompletedEvent += value; }
+            remove { this.UpdateProdStageCompletedEvent -= value; }
         }
 
         public event getMakeProdInfoCompletedEventHandler getMakeProdInfoCompleted {
-            add { this.apl += value; }
-            remove { this.apl -= value; }
+            add { this.getMakeProdInfoCompletedEvent += value; }
+            remove { this.getMakeProdInfoCompletedEvent -= value; }
         }
 
         public event infoRevertGFCompletedEventHandler infoRevertGFCompleted {
-            add { this.apm += value; }
-            remove { this.apm -= value; }
+            add { this.infoRevertGFCompletedEvent += value; }
+            remove { this.infoRevertGFCompletedEvent -= value; }
         }
 
         public event GroupinfoRevertGFCompletedEventHandler GroupinfoRevertGFCompleted {
-            add { this.apn += value; }
-            remove { this.apn -= value; }
+            add { this.GroupinfoRevertGFCompletedEvent += value; }
+            remove { this.GroupinfoRevertGFCompletedEvent -= value; }
         }
 
         public event GFsaveAnswerQuestionCompletedEventHandler GFsaveAnswerQuestionCompleted {
-            add { this.apo += value; }
-            remove { this.apo -= value; }
+            add { this.GFsaveAnswerQuestionCompletedEvent += value; }
+            remove { this.GFsaveAnswerQuestionCompletedEvent -= value; }
         }
 
         public event getVipCustAnswerCompletedEventHandler getVipCustAnswerCompleted {
-            add { this.app += value; }
-            remove { this.app -= value; }
+            add { this.getVipCustAnswerCompletedEvent += value; }
+            remove { this.getVipCustAnswerCompletedEvent -= value; }
         }
 
         public event GFgetDocTypeCompletedEventHandler GFgetDocTypeCompleted {
-            add { this.apq += value; }
-            remove { this.apq -= value; }
+            add { this.GFgetDocTypeCompletedEvent += value; }
+            remove { this.GFgetDocTypeCompletedEvent -= value; }
         }
 
         public event GFgetCustDocCompletedEventHandler GFgetCustDocCompleted {
-            add { this.apr += value; }
-            remove { this.apr -= value; }
+            add { this.GFgetCustDocCompletedEvent += value; }
+            remove { this.GFgetCustDocCompletedEvent -= value; }
         }
 
         public event GFsavecustdocCompletedEventHandler GFsavecustdocCompleted {
-            add { this.aps += value; }
-            remove { this.aps -= value; }
+            add { this.GFsavecustdocCompletedEvent += value; }
+            remove { this.GFsavecustdocCompletedEvent -= value; }
         }
 
         public event GFdelcustdocCompletedEventHandler GFdelcustdocCompleted {
-            add { this.apt += value; }
-            remove { this.apt -= value; }
+            add { this.GFdelcustdocCompletedEvent += value; }
+            remove { this.GFdelcustdocCompletedEvent -= value; }
         }
 
         public event GFgetCustDocContentCompletedEventHandler GFgetCustDocContentCompleted {
-            add { this.apu += value; }
-            remove { this.apu -= value; }
+            add { this.GFgetCustDocContentCompletedEvent += value; }
+            remove { this.GFgetCustDocContentCompletedEvent -= value; }
         }
 
         public event getkaituobrokerinfoCompletedEventHandler getkaituobrokerinfoCompleted {
-            add { this.apv += value; }
-            remove { this.apv -= value; }
+            add { this.getkaituobrokerinfoCompletedEvent += value; }
+            remove { this.getkaituobrokerinfoCompletedEvent -= value; }
         }
 
         public event getBondInfoCompletedEventHandler getBondInfoCompleted {
-            add { this.apw += value; }
-            remove { this.apw -= value; }
+            add { this.getBondInfoCompletedEvent += value; }
+            remove { this.getBondInfoCompletedEvent -= value; }
         }
 
         public event getFundInAndOutCompletedEventHandler getFundInAndOutCompleted {
-            add { this.apx += value; }
-            remove { this.apx -= value; }
+            add { this.getFundInAndOutCompletedEvent += value; }
+            remove { this.getFundInAndOutCompletedEvent -= value; }
         }
 
         public event SCRMFortuneGetParmsCompletedEventHandler SCRMFortuneGetParmsCompleted {
-            add { this.apy += value; }
-            remove { this.apy -= value; }
+            add { this.SCRMFortuneGetParmsCompletedEvent += value; }
+            remove { this.SCRMFortuneGetParmsCompletedEvent -= value; }
         }
 
         public event InsertSubjectDetailInfoCompletedEventHandler InsertSubjectDetailInfoCompleted {
-            add { this.apz += value; }
-            remove { this.apz -= value; }
+            add { this.InsertSubjectDetailInfoCompletedEvent += value; }
+            remove { this.InsertSubjectDetailInfoCompletedEvent -= value; }
         }
 
         public event getSubjectAccessoryContentCompletedEventHandler getSubjectAccessoryContentCompleted {
-            add { this.aqa += value; }
-            remove { this.aqa -= value; }
+            add { this.getSubjectAccessoryContentCompletedEvent += value; }
+            remove { this.getSubjectAccessoryContentCompletedEvent -= value; }
         }
 
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="http://service.fenbevel.com", ResponseNamespace="http://127.0.0.1:8099/eldafen/services/Services")]
@@ -159,13 +159,13 @@ namespace Fenbevel.Services.Eldafen {
         private void OngetGroupOperationCompleted(object arg) {
             // When no handler is subscribed, the result, including any error, is dropped without
             // notice.
-            if ((this.a != null)) {
+            if ((this.getGroupCompletedEvent != null)) {
                 // The base class passes InvokeCompletedEventArgs to this callback; the cast relies
                 // on that.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are forwarded unchanged, so a subscriber
                 // must check Error and Cancelled before reading the result.
-                this.a(this, new getGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGroupCompletedEvent(this, new getGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,11 +196,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnaddFilterOperationCompleted(object arg) {
-            if ((this.b != null)) {
+            if ((this.addFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // addFilter returns nothing, so plain AsyncCompletedEventArgs carries only the
                 // error, cancellation flag and user state.
-                this.b(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addFilterCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -237,9 +237,9 @@ namespace Fenbevel.Services.Eldafen {
         private void OnloginOperationCompleted(object arg) {
             // With no subscriber, the login outcome of an asynchronous call is lost, and so is any
             // error it raised.
-            if ((this.c != null)) {
+            if ((this.loginCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c(this, new loginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loginCompletedEvent(this, new loginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

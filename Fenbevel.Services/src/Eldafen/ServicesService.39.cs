@@ -44,11 +44,11 @@ namespace Fenbevel.Services.Eldafen {
         private void Onlogin1OperationCompleted(object arg) {
             // If no handler is attached to login1Completed when the call finishes, the result and
             // any error are dropped silently.
-            if ((this.d != null)) {
+            if ((this.login1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This runs through the SendOrPostCallback given to InvokeAsync, so the event is
                 // raised on the caller's synchronization context when one was captured.
-                this.d(this, new login1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.login1CompletedEvent(this, new login1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -71,11 +71,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnlogoutOperationCompleted(object arg) {
-            if ((this.f != null)) {
+            if ((this.logoutCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // void operations carry no Results, so a plain AsyncCompletedEventArgs is enough;
                 // only Error, Cancelled and UserState reach the handler.
-                this.f(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.logoutCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,11 +100,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnlockUserOperationCompleted(object arg) {
-            if ((this.g != null)) {
+            if ((this.lockUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // lockUser returns nothing, so only Error tells the handler whether the call
                 // failed.
-                this.g(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.lockUserCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -129,10 +129,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetLoginUserIDOperationCompleted(object arg) {
-            if ((this.h != null)) {
+            if ((this.getLoginUserIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the returned ID is discarded.
-                this.h(this, new getLoginUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getLoginUserIDCompletedEvent(this, new getLoginUserIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,10 +160,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnIsUserPasswordExpiredOperationCompleted(object arg) {
-            if ((this.i != null)) {
+            if ((this.IsUserPasswordExpiredCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the expiry result is discarded.
-                this.i(this, new IsUserPasswordExpiredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.IsUserPasswordExpiredCompletedEvent(this, new IsUserPasswordExpiredCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -190,10 +190,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetDictionaryOperationCompleted(object arg) {
-            if ((this.j != null)) {
+            if ((this.getDictionaryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the dictionary bytes are discarded.
-                this.j(this, new getDictionaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDictionaryCompletedEvent(this, new getDictionaryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,9 +216,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetSysParamsDictOperationCompleted(object arg) {
-            if ((this.k != null)) {
+            if ((this.getSysParamsDictCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.k(this, new getSysParamsDictCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSysParamsDictCompletedEvent(this, new getSysParamsDictCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -246,10 +246,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetInterFaceOperationCompleted(object arg) {
-            if ((this.l != null)) {
+            if ((this.getInterFaceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the returned bytes are discarded.
-                this.l(this, new getInterFaceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInterFaceCompletedEvent(this, new getInterFaceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -272,9 +272,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetMenuOperationCompleted(object arg) {
-            if ((this.m != null)) {
+            if ((this.getMenuCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.m(this, new getMenuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMenuCompletedEvent(this, new getMenuCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -297,9 +297,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetPlugInOperationCompleted(object arg) {
-            if ((this.n != null)) {
+            if ((this.getPlugInCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.n(this, new getPlugInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPlugInCompletedEvent(this, new getPlugInCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -333,10 +333,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetSearchResultOperationCompleted(object arg) {
-            if ((this.o != null)) {
+            if ((this.getSearchResultCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the search bytes are discarded.
-                this.o(this, new getSearchResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSearchResultCompletedEvent(this, new getSearchResultCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,10 +378,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnmodifyResultFieldDataOperationCompleted(object arg) {
-            if ((this.p != null)) {
+            if ((this.modifyResultFieldDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the bool result is discarded.
-                this.p(this, new modifyResultFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.modifyResultFieldDataCompletedEvent(this, new modifyResultFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -414,10 +414,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnauditResultFieldDataOperationCompleted(object arg) {
-            if ((this.q != null)) {
+            if ((this.auditResultFieldDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the audit reply is discarded.
-                this.q(this, new auditResultFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.auditResultFieldDataCompletedEvent(this, new auditResultFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -441,9 +441,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetAllUserAndRiskNameOperationCompleted(object arg) {
-            if ((this.r != null)) {
+            if ((this.getAllUserAndRiskNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new getAllUserAndRiskNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllUserAndRiskNameCompletedEvent(this, new getAllUserAndRiskNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -470,10 +470,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetAllexplainUserOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.getAllexplainUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the returned bytes are discarded.
-                this.s(this, new getAllexplainUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllexplainUserCompletedEvent(this, new getAllexplainUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -520,10 +520,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsetPostilStatusOperationCompleted(object arg) {
-            if ((this.t != null)) {
+            if ((this.setPostilStatusCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // setPostilStatus returns nothing, so only Error shows success or failure.
-                this.t(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setPostilStatusCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -572,9 +572,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsetPostilManualOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.setPostilManualCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setPostilManualCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -602,10 +602,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetNewRiskNameOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.getNewRiskNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the returned bytes are discarded.
-                this.v(this, new getNewRiskNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNewRiskNameCompletedEvent(this, new getNewRiskNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -647,10 +647,10 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnmodifyPostilOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.modifyPostilCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Without a subscriber, the reply string is discarded.
-                this.w(this, new modifyPostilCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.modifyPostilCompletedEvent(this, new modifyPostilCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -696,11 +696,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnmodifyPostil1OperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.modifyPostil1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The modifyPostil1 operation returns nothing, so this handler gets only error,
                 // cancellation and userState.
-                this.x(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.modifyPostil1CompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -36,9 +36,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetRowIdPostilOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.getRowIdPostilCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new getRowIdPostilCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRowIdPostilCompletedEvent(this, new getRowIdPostilCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -68,9 +68,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetPostilByPostIDOperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.getPostilByPostIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new getPostilByPostIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPostilByPostIDCompletedEvent(this, new getPostilByPostIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -98,9 +98,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetFiledataOperationCompleted(object arg) {
-            if ((this.aa != null)) {
+            if ((this.getFiledataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new getFiledataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFiledataCompletedEvent(this, new getFiledataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -126,9 +126,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetGroupAndMemberTypeOperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.getGroupAndMemberTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new getGroupAndMemberTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGroupAndMemberTypeCompletedEvent(this, new getGroupAndMemberTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -162,9 +162,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OntempGroupUpdateOperationCompleted(object arg) {
-            if ((this.ac != null)) {
+            if ((this.tempGroupUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.tempGroupUpdateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,9 +192,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetNewGroupOperationCompleted(object arg) {
-            if ((this.ad != null)) {
+            if ((this.getNewGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new getNewGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNewGroupCompletedEvent(this, new getNewGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -220,9 +220,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetNewMessageOperationCompleted(object arg) {
-            if ((this.ae != null)) {
+            if ((this.getNewMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new getNewMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNewMessageCompletedEvent(this, new getNewMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -252,9 +252,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsendMessageOperationCompleted(object arg) {
-            if ((this.af != null)) {
+            if ((this.sendMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMessageCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -282,9 +282,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsendAfficheOperationCompleted(object arg) {
-            if ((this.ag != null)) {
+            if ((this.sendAfficheCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendAfficheCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -316,9 +316,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsendMailOperationCompleted(object arg) {
-            if ((this.ah != null)) {
+            if ((this.sendMailCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendMailCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -344,9 +344,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetClientMainPageOperationCompleted(object arg) {
-            if ((this.ai != null)) {
+            if ((this.getClientMainPageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ai(this, new getClientMainPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getClientMainPageCompletedEvent(this, new getClientMainPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,9 +372,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetObjectFunctionOperationCompleted(object arg) {
-            if ((this.aj != null)) {
+            if ((this.getObjectFunctionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aj(this, new getObjectFunctionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getObjectFunctionCompletedEvent(this, new getObjectFunctionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -400,9 +400,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OndelFilterOperationCompleted(object arg) {
-            if ((this.ak != null)) {
+            if ((this.delFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.delFilterCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -430,9 +430,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnmodifyFilterOperationCompleted(object arg) {
-            if ((this.al != null)) {
+            if ((this.modifyFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.modifyFilterCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -458,9 +458,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetDeptListOperationCompleted(object arg) {
-            if ((this.am != null)) {
+            if ((this.getDeptListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new getDeptListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDeptListCompletedEvent(this, new getDeptListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -486,9 +486,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetAllDeptAndUserOperationCompleted(object arg) {
-            if ((this.an != null)) {
+            if ((this.getAllDeptAndUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new getAllDeptAndUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllDeptAndUserCompletedEvent(this, new getAllDeptAndUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -516,9 +516,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCommTableInfoOperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.getCommTableInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new getCommTableInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCommTableInfoCompletedEvent(this, new getCommTableInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -550,9 +550,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsearchCommTableDataOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.searchCommTableDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new searchCommTableDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchCommTableDataCompletedEvent(this, new searchCommTableDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -584,9 +584,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCommTableDataByKeyOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.getCommTableDataByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new getCommTableDataByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCommTableDataByKeyCompletedEvent(this, new getCommTableDataByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -618,9 +618,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OncommAddTableDataOperationCompleted(object arg) {
-            if ((this.ar != null)) {
+            if ((this.commAddTableDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new commAddTableDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.commAddTableDataCompletedEvent(this, new commAddTableDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

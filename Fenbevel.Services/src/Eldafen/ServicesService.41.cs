@@ -9,9 +9,9 @@ namespace Fenbevel.Services.Eldafen {
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OncommModifyTableDataOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.commModifyTableDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new commModifyTableDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.commModifyTableDataCompletedEvent(this, new commModifyTableDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -43,9 +43,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OncommDeleteTableDataOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.commDeleteTableDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new commDeleteTableDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.commDeleteTableDataCompletedEvent(this, new commDeleteTableDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -77,9 +77,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OncommAuditTableDataOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.commAuditTableDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new commAuditTableDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.commAuditTableDataCompletedEvent(this, new commAuditTableDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,9 +107,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OncommGetOldTableDataOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.commGetOldTableDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new commGetOldTableDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.commGetOldTableDataCompletedEvent(this, new commGetOldTableDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -137,9 +137,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnexecSqlQueryOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.execSqlQueryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new execSqlQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.execSqlQueryCompletedEvent(this, new execSqlQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,9 +165,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnexecSqlUpdateOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.execSqlUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.execSqlUpdateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -201,9 +201,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnexecSqlProcQueryOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.execSqlProcQueryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new execSqlProcQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.execSqlProcQueryCompletedEvent(this, new execSqlProcQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -237,9 +237,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnexecSqlProcUpdateOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.execSqlProcUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new execSqlProcUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.execSqlProcUpdateCompletedEvent(this, new execSqlProcUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -267,9 +267,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnreportInfoAddOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.reportInfoAddCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportInfoAddCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +295,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnreportInfoDelOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.reportInfoDelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.reportInfoDelCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -323,9 +323,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetAlarmFunctionOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.getAlarmFunctionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new getAlarmFunctionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAlarmFunctionCompletedEvent(this, new getAlarmFunctionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetAlarmFuncListOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.getAlarmFuncListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new getAlarmFuncListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAlarmFuncListCompletedEvent(this, new getAlarmFuncListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,9 +379,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveAlarmColumOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.saveAlarmColumCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveAlarmColumCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -409,9 +409,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsetSelectCheckOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.setSelectCheckCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setSelectCheckCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

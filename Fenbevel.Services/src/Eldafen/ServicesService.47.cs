@@ -416,9 +416,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnopReportImportOperationCompleted(object arg) {
-            if ((this.gx != null)) {
+            if ((this.opReportImportCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.opReportImportCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -445,9 +445,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnopGetNewGroupIDOperationCompleted(object arg) {
-            if ((this.gy != null)) {
+            if ((this.opGetNewGroupIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gy(this, new opGetNewGroupIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.opGetNewGroupIDCompletedEvent(this, new opGetNewGroupIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -470,9 +470,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnopGetCheckUserOperationCompleted(object arg) {
-            if ((this.gz != null)) {
+            if ((this.opGetCheckUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gz(this, new opGetCheckUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.opGetCheckUserCompletedEvent(this, new opGetCheckUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -497,9 +497,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnopGetCheckStatusOperationCompleted(object arg) {
-            if ((this.ha != null)) {
+            if ((this.opGetCheckStatusCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ha(this, new opGetCheckStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.opGetCheckStatusCompletedEvent(this, new opGetCheckStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -524,9 +524,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnopCheckOperationCompleted(object arg) {
-            if ((this.hb != null)) {
+            if ((this.opCheckCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.opCheckCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -559,9 +559,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnopGetCheckMemoListOperationCompleted(object arg) {
-            if ((this.hc != null)) {
+            if ((this.opGetCheckMemoListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hc(this, new opGetCheckMemoListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.opGetCheckMemoListCompletedEvent(this, new opGetCheckMemoListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

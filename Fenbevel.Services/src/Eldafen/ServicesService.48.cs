@@ -34,12 +34,12 @@ namespace Fenbevel.Services.Eldafen {
         /// any error.
         /// </summary>
         private void OnbuildSHOperationCompleted(object arg) {
-            if ((this.hd != null)) {
+            if ((this.buildSHCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // buildSH returns nothing, so only the error, the cancel flag and the caller's
                 // userState are passed on. Callers must check Error before treating the build as
                 // done.
-                this.hd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.buildSHCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -75,9 +75,9 @@ namespace Fenbevel.Services.Eldafen {
         /// unnoticed in asynchronous use.
         /// </summary>
         private void OndeleteAmlFilesOperationCompleted(object arg) {
-            if ((this.he != null)) {
+            if ((this.deleteAmlFilesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.he(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteAmlFilesCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,9 +122,9 @@ namespace Fenbevel.Services.Eldafen {
         /// handler is attached.
         /// </summary>
         private void OnbuildSSOperationCompleted(object arg) {
-            if ((this.hf != null)) {
+            if ((this.buildSSCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.buildSSCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,9 +173,9 @@ namespace Fenbevel.Services.Eldafen {
         /// only when one is subscribed.
         /// </summary>
         private void OnsetAmlPostilStatusOperationCompleted(object arg) {
-            if ((this.hg != null)) {
+            if ((this.setAmlPostilStatusCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setAmlPostilStatusCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -212,9 +212,9 @@ namespace Fenbevel.Services.Eldafen {
         /// This runs on the captured context. Without a handler, the confirmation outcome is lost.
         /// </summary>
         private void OnamlDepAffirmOperationCompleted(object arg) {
-            if ((this.hh != null)) {
+            if ((this.amlDepAffirmCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.amlDepAffirmCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -250,11 +250,11 @@ namespace Fenbevel.Services.Eldafen {
         /// used here because this call returns data.
         /// </summary>
         private void OngetAmlGroupOperationCompleted(object arg) {
-            if ((this.hi != null)) {
+            if ((this.getAmlGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // invokeArgs.Results is handed over as is. Reading the result from it while Error
                 // is set is not meaningful.
-                this.hi(this, new getAmlGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAmlGroupCompletedEvent(this, new getAmlGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -290,10 +290,10 @@ namespace Fenbevel.Services.Eldafen {
         /// Results are passed through in the typed args so the handler can read the returned bytes.
         /// </summary>
         private void OngetDeliveranceListOperationCompleted(object arg) {
-            if ((this.hj != null)) {
+            if ((this.getDeliveranceListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event fires only when a handler is attached.
-                this.hj(this, new getDeliveranceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDeliveranceListCompletedEvent(this, new getDeliveranceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -345,9 +345,9 @@ namespace Fenbevel.Services.Eldafen {
         /// handler.
         /// </summary>
         private void OnaddDeliveranceOperationCompleted(object arg) {
-            if ((this.hk != null)) {
+            if ((this.addDeliveranceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addDeliveranceCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -391,9 +391,9 @@ namespace Fenbevel.Services.Eldafen {
         /// The outcome is dropped when no handler is attached.
         /// </summary>
         private void OnaddReportOperationCompleted(object arg) {
-            if ((this.hl != null)) {
+            if ((this.addReportCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addReportCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -427,10 +427,10 @@ namespace Fenbevel.Services.Eldafen {
         /// This wraps Results so the handler can read the returned bytes.
         /// </summary>
         private void OngetAmlFunctionOperationCompleted(object arg) {
-            if ((this.hm != null)) {
+            if ((this.getAmlFunctionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event fires only when a handler is subscribed.
-                this.hm(this, new getAmlFunctionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAmlFunctionCompletedEvent(this, new getAmlFunctionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -472,9 +472,9 @@ namespace Fenbevel.Services.Eldafen {
         /// There is no return value. Errors reach the caller only through a subscribed handler.
         /// </summary>
         private void OnBuildDSHOperationCompleted(object arg) {
-            if ((this.hn != null)) {
+            if ((this.BuildDSHCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BuildDSHCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -582,9 +582,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Only the error and cancel state are reported, and only to a subscribed handler.
         /// </summary>
         private void OnBuildICSHOperationCompleted(object arg) {
-            if ((this.ho != null)) {
+            if ((this.BuildICSHCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ho(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BuildICSHCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -621,9 +621,9 @@ namespace Fenbevel.Services.Eldafen {
         /// handler.
         /// </summary>
         private void OngetDeletePackDataOperationCompleted(object arg) {
-            if ((this.hp != null)) {
+            if ((this.getDeletePackDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hp(this, new getDeletePackDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDeletePackDataCompletedEvent(this, new getDeletePackDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -659,9 +659,9 @@ namespace Fenbevel.Services.Eldafen {
         /// This passes Results through for the handler, and fires only when one is subscribed.
         /// </summary>
         private void OngetCIPackDataOperationCompleted(object arg) {
-            if ((this.hq != null)) {
+            if ((this.getCIPackDataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hq(this, new getCIPackDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCIPackDataCompletedEvent(this, new getCIPackDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -700,9 +700,9 @@ namespace Fenbevel.Services.Eldafen {
         /// This wraps Results in the typed args. It is dropped when no handler is attached.
         /// </summary>
         private void OngetAmlFilesListOperationCompleted(object arg) {
-            if ((this.hr != null)) {
+            if ((this.getAmlFilesListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hr(this, new getAmlFilesListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAmlFilesListCompletedEvent(this, new getAmlFilesListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -741,9 +741,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Results are passed on for the handler to read, and only if one is subscribed.
         /// </summary>
         private void OngetAmlFiledataOperationCompleted(object arg) {
-            if ((this.hs != null)) {
+            if ((this.getAmlFiledataCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hs(this, new getAmlFiledataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAmlFiledataCompletedEvent(this, new getAmlFiledataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -777,9 +777,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Without a subscribed handler, an error from setting the flag is not reported anywhere.
         /// </summary>
         private void OnsetAmlAuditFlagOperationCompleted(object arg) {
-            if ((this.ht != null)) {
+            if ((this.setAmlAuditFlagCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ht(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setAmlAuditFlagCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -53,12 +53,12 @@ namespace Fenbevel.Services.Eldafen
         private void OngetAmlDictEntryOperationCompleted(object arg) {
             // If nobody subscribed to the completed event, the result, including any error, is
             // silently dropped. Subscribe before starting the call.
-            if ((this.hu != null)) {
+            if ((this.getAmlDictEntryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The Results array is handed to the typed event args unchanged. Reading the
                 // result from those args when Error is set or Cancelled is true throws, so
                 // handlers must check those first.
-                this.hu(this, new getAmlDictEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAmlDictEntryCompletedEvent(this, new getAmlDictEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -89,9 +89,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OngetClientCorpOperationCompleted(object arg) {
-            if ((this.hv != null)) {
+            if ((this.getClientCorpCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hv(this, new getClientCorpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getClientCorpCompletedEvent(this, new getClientCorpCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -118,9 +118,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OngetClientStockerholderOperationCompleted(object arg) {
-            if ((this.hw != null)) {
+            if ((this.getClientStockerholderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hw(this, new getClientStockerholderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getClientStockerholderCompletedEvent(this, new getClientStockerholderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -158,9 +158,9 @@ namespace Fenbevel.Services.Eldafen
         /// UserState.
         /// </summary>
         private void OndeleteClientSTKOperationCompleted(object arg) {
-            if ((this.hx != null)) {
+            if ((this.deleteClientSTKCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteClientSTKCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -203,9 +203,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OnsaveClientSTKOperationCompleted(object arg) {
-            if ((this.hy != null)) {
+            if ((this.saveClientSTKCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveClientSTKCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -234,9 +234,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OndeleteClientCorpOperationCompleted(object arg) {
-            if ((this.hz != null)) {
+            if ((this.deleteClientCorpCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteClientCorpCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -277,9 +277,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OnsaveClientCorpOperationCompleted(object arg) {
-            if ((this.ia != null)) {
+            if ((this.saveClientCorpCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ia(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveClientCorpCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -306,9 +306,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OngetAmlPostilMemoInfoOperationCompleted(object arg) {
-            if ((this.ib != null)) {
+            if ((this.getAmlPostilMemoInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ib(this, new getAmlPostilMemoInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAmlPostilMemoInfoCompletedEvent(this, new getAmlPostilMemoInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -337,9 +337,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OnisAddDeliveranceOperationCompleted(object arg) {
-            if ((this.ic != null)) {
+            if ((this.isAddDeliveranceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ic(this, new isAddDeliveranceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isAddDeliveranceCompletedEvent(this, new isAddDeliveranceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -362,9 +362,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OnisAddClientInfoOperationCompleted(object arg) {
-            if ((this.ie != null)) {
+            if ((this.isAddClientInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ie(this, new isAddClientInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isAddClientInfoCompletedEvent(this, new isAddClientInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -403,11 +403,11 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OnsaveAmlReportJourOperationCompleted(object arg) {
-            if ((this.ig != null)) {
+            if ((this.saveAmlReportJourCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args wrap the raw Results, so the string array is available only
                 // through the generated Result property after the error and cancel checks.
-                this.ig(this, new saveAmlReportJourCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveAmlReportJourCompletedEvent(this, new saveAmlReportJourCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -432,9 +432,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OngetAmlReportJourFilesOperationCompleted(object arg) {
-            if ((this.ih != null)) {
+            if ((this.getAmlReportJourFilesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ih(this, new getAmlReportJourFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAmlReportJourFilesCompletedEvent(this, new getAmlReportJourFilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -459,9 +459,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OngetAmlReportJourFileOperationCompleted(object arg) {
-            if ((this.ii != null)) {
+            if ((this.getAmlReportJourFileCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ii(this, new getAmlReportJourFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAmlReportJourFileCompletedEvent(this, new getAmlReportJourFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -486,9 +486,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OnsaveAmlReportTableOperationCompleted(object arg) {
-            if ((this.ij != null)) {
+            if ((this.saveAmlReportTableCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ij(this, new saveAmlReportTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveAmlReportTableCompletedEvent(this, new saveAmlReportTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -513,9 +513,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OngetAmlReportTableUnitCodeOperationCompleted(object arg) {
-            if ((this.ik != null)) {
+            if ((this.getAmlReportTableUnitCodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ik(this, new getAmlReportTableUnitCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAmlReportTableUnitCodeCompletedEvent(this, new getAmlReportTableUnitCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -542,9 +542,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OngetReportTableExcelOperationCompleted(object arg) {
-            if ((this.il != null)) {
+            if ((this.getReportTableExcelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.il(this, new getReportTableExcelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getReportTableExcelCompletedEvent(this, new getReportTableExcelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -569,9 +569,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OndelReprtTableExcelOperationCompleted(object arg) {
-            if ((this.im != null)) {
+            if ((this.delReprtTableExcelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.im(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.delReprtTableExcelCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -598,9 +598,9 @@ namespace Fenbevel.Services.Eldafen
         }
 
         private void OngetAmlReportTableOperationCompleted(object arg) {
-            if ((this.io != null)) {
+            if ((this.getAmlReportTableCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.io(this, new getAmlReportTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAmlReportTableCompletedEvent(this, new getAmlReportTableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

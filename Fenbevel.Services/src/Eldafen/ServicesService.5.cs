@@ -9,10 +9,10 @@ namespace Fenbevel.Services.Eldafen {
         public event opReportImportCompletedEventHandler opReportImportCompleted {
             // Adding the same handler twice stores it twice, so it runs twice per notice.
             // Subscribing a null handler leaves the field unchanged.
-            add { gx += value; }
+            add { opReportImportCompletedEvent += value; }
             // Removing a handler that was never added changes nothing and does not throw. If a
             // handler was added twice, one removal takes out only its last occurrence.
-            remove { gx -= value; }
+            remove { opReportImportCompletedEvent -= value; }
         }
 
         /// <summary>
@@ -20,18 +20,18 @@ namespace Fenbevel.Services.Eldafen {
         /// into the field, and removing takes it out with the same delegate rules.
         /// </summary>
         public event opGetNewGroupIDCompletedEventHandler opGetNewGroupIDCompleted {
-            add { gy += value; }
-            remove { gy -= value; }
+            add { opGetNewGroupIDCompletedEvent += value; }
+            remove { opGetNewGroupIDCompletedEvent -= value; }
         }
 
         public event opGetCheckUserCompletedEventHandler opGetCheckUserCompleted {
-            add { gz += value; }
-            remove { gz -= value; }
+            add { opGetCheckUserCompletedEvent += value; }
+            remove { opGetCheckUserCompletedEvent -= value; }
         }
 
         public event opGetCheckStatusCompletedEventHandler opGetCheckStatusCompleted {
-            add { ha += value; }
-            remove { ha -= value; }
+            add { opGetCheckStatusCompletedEvent += value; }
+            remove { opGetCheckStatusCompletedEvent -= value; }
         }
 
         /// <summary>
@@ -40,132 +40,132 @@ namespace Fenbevel.Services.Eldafen {
         /// when their owner is disposed.
         /// </summary>
         public event opCheckCompletedEventHandler opCheckCompleted {
-            add { hb += value; }
-            remove { hb -= value; }
+            add { opCheckCompletedEvent += value; }
+            remove { opCheckCompletedEvent -= value; }
         }
 
         public event opGetCheckMemoListCompletedEventHandler opGetCheckMemoListCompleted {
-            add { hc += value; }
-            remove { hc -= value; }
+            add { opGetCheckMemoListCompletedEvent += value; }
+            remove { opGetCheckMemoListCompletedEvent -= value; }
         }
 
         public event buildSHCompletedEventHandler buildSHCompleted {
-            add { hd += value; }
-            remove { hd -= value; }
+            add { buildSHCompletedEvent += value; }
+            remove { buildSHCompletedEvent -= value; }
         }
 
         public event deleteAmlFilesCompletedEventHandler deleteAmlFilesCompleted {
-            add { he += value; }
-            remove { he -= value; }
+            add { deleteAmlFilesCompletedEvent += value; }
+            remove { deleteAmlFilesCompletedEvent -= value; }
         }
 
         public event buildSSCompletedEventHandler buildSSCompleted {
-            add { hf += value; }
-            remove { hf -= value; }
+            add { buildSSCompletedEvent += value; }
+            remove { buildSSCompletedEvent -= value; }
         }
 
         public event setAmlPostilStatusCompletedEventHandler setAmlPostilStatusCompleted {
-            add { hg += value; }
-            remove { hg -= value; }
+            add { setAmlPostilStatusCompletedEvent += value; }
+            remove { setAmlPostilStatusCompletedEvent -= value; }
         }
 
         public event amlDepAffirmCompletedEventHandler amlDepAffirmCompleted {
-            add { hh += value; }
-            remove { hh -= value; }
+            add { amlDepAffirmCompletedEvent += value; }
+            remove { amlDepAffirmCompletedEvent -= value; }
         }
 
         public event getAmlGroupCompletedEventHandler getAmlGroupCompleted {
-            add { hi += value; }
-            remove { hi -= value; }
+            add { getAmlGroupCompletedEvent += value; }
+            remove { getAmlGroupCompletedEvent -= value; }
         }
 
         public event getDeliveranceListCompletedEventHandler getDeliveranceListCompleted {
-            add { hj += value; }
-            remove { hj -= value; }
+            add { getDeliveranceListCompletedEvent += value; }
+            remove { getDeliveranceListCompletedEvent -= value; }
         }
 
         public event addDeliveranceCompletedEventHandler addDeliveranceCompleted {
-            add { hk += value; }
-            remove { hk -= value; }
+            add { addDeliveranceCompletedEvent += value; }
+            remove { addDeliveranceCompletedEvent -= value; }
         }
 
         public event addReportCompletedEventHandler addReportCompleted {
-            add { hl += value; }
-            remove { hl -= value; }
+            add { addReportCompletedEvent += value; }
+            remove { addReportCompletedEvent -= value; }
         }
 
         public event getAmlFunctionCompletedEventHandler getAmlFunctionCompleted {
-            add { hm += value; }
-            remove { hm -= value; }
+            add { getAmlFunctionCompletedEvent += value; }
+            remove { getAmlFunctionCompletedEvent -= value; }
         }
 
         public event BuildDSHCompletedEventHandler BuildDSHCompleted {
-            add { hn += value; }
-            remove { hn -= value; }
+            add { BuildDSHCompletedEvent += value; }
+            remove { BuildDSHCompletedEvent -= value; }
         }
 
         public event BuildICSHCompletedEventHandler BuildICSHCompleted {
-            add { ho += value; }
-            remove { ho -= value; }
+            add { BuildICSHCompletedEvent += value; }
+            remove { BuildICSHCompletedEvent -= value; }
         }
 
         public event getDeletePackDataCompletedEventHandler getDeletePackDataCompleted {
-            add { hp += value; }
-            remove { hp -= value; }
+            add { getDeletePackDataCompletedEvent += value; }
+            remove { getDeletePackDataCompletedEvent -= value; }
         }
 
         public event getCIPackDataCompletedEventHandler getCIPackDataCompleted {
-            add { hq += value; }
-            remove { hq -= value; }
+            add { getCIPackDataCompletedEvent += value; }
+            remove { getCIPackDataCompletedEvent -= value; }
         }
 
         public event getAmlFilesListCompletedEventHandler getAmlFilesListCompleted {
-            add { hr += value; }
-            remove { hr -= value; }
+            add { getAmlFilesListCompletedEvent += value; }
+            remove { getAmlFilesListCompletedEvent -= value; }
         }
 
         public event getAmlFiledataCompletedEventHandler getAmlFiledataCompleted {
-            add { hs += value; }
-            remove { hs -= value; }
+            add { getAmlFiledataCompletedEvent += value; }
+            remove { getAmlFiledataCompletedEvent -= value; }
         }
 
         public event setAmlAuditFlagCompletedEventHandler setAmlAuditFlagCompleted {
-            add { ht += value; }
-            remove { ht -= value; }
+            add { setAmlAuditFlagCompletedEvent += value; }
+            remove { setAmlAuditFlagCompletedEvent -= value; }
         }
 
         public event getAmlDictEntryCompletedEventHandler getAmlDictEntryCompleted {
-            add { hu += value; }
-            remove { hu -= value; }
+            add { getAmlDictEntryCompletedEvent += value; }
+            remove { getAmlDictEntryCompletedEvent -= value; }
         }
 
         public event getClientCorpCompletedEventHandler getClientCorpCompleted {
-            add { hv += value; }
-            remove { hv -= value; }
+            add { getClientCorpCompletedEvent += value; }
+            remove { getClientCorpCompletedEvent -= value; }
         }
 
         public event getClientStockerholderCompletedEventHandler getClientStockerholderCompleted {
-            add { hw += value; }
-            remove { hw -= value; }
+            add { getClientStockerholderCompletedEvent += value; }
+            remove { getClientStockerholderCompletedEvent -= value; }
         }
 
         public event deleteClientSTKCompletedEventHandler deleteClientSTKCompleted {
-            add { hx += value; }
-            remove { hx -= value; }
+            add { deleteClientSTKCompletedEvent += value; }
+            remove { deleteClientSTKCompletedEvent -= value; }
         }
 
         public event saveClientSTKCompletedEventHandler saveClientSTKCompleted {
-            add { hy += value; }
-            remove { hy -= value; }
+            add { saveClientSTKCompletedEvent += value; }
+            remove { saveClientSTKCompletedEvent -= value; }
         }
 
         /// <summary>
-        /// This is the last event accessor, backed by hz. Further fields continue the same
+        /// This is the last event accessor, backed by deleteClientCorpCompletedEvent. Further fields continue the same
         /// two-letter sequence.
         /// </summary>
         public event deleteClientCorpCompletedEventHandler deleteClientCorpCompleted {
-            add { hz += value; }
-            remove { hz -= value; }
+            add { deleteClientCorpCompletedEvent += value; }
+            remove { deleteClientCorpCompletedEvent -= value; }
         }
     }
 }

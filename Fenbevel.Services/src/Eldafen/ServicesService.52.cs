@@ -41,11 +41,11 @@ namespace Fenbevel.Services.Eldafen {
             // If nothing is subscribed, the outcome is dropped, including any fault in
             // invokeArgs.Error. A caller that needs to see failures must subscribe before starting
             // the call.
-            if ((this.ke != null)) {
+            if ((this.saveLReportPlateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation has no result, so plain AsyncCompletedEventArgs carries only
                 // the error, the cancel flag and the caller's state.
-                this.ke(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveLReportPlateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -93,9 +93,9 @@ namespace Fenbevel.Services.Eldafen {
         /// the call failed, Error is set and reading the result from those args is not meaningful.
         /// </summary>
         private void OngetLReportPlateDoneOperationCompleted(object arg) {
-            if ((this.kf != null)) {
+            if ((this.getLReportPlateDoneCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kf(this, new getLReportPlateDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getLReportPlateDoneCompletedEvent(this, new getLReportPlateDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,9 +134,9 @@ namespace Fenbevel.Services.Eldafen {
         /// subscriber means the result and any error are discarded.
         /// </summary>
         private void OngetLReportPlateContentNewOperationCompleted(object arg) {
-            if ((this.kg != null)) {
+            if ((this.getLReportPlateContentNewCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kg(this, new getLReportPlateContentNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getLReportPlateContentNewCompletedEvent(this, new getLReportPlateContentNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -174,9 +174,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Wraps Results so the typed event args can expose the returned bytes.
         /// </summary>
         private void OngetLReportPlateProblemDetailOperationCompleted(object arg) {
-            if ((this.kh != null)) {
+            if ((this.getLReportPlateProblemDetailCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kh(this, new getLReportPlateProblemDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getLReportPlateProblemDetailCompletedEvent(this, new getLReportPlateProblemDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,9 +216,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Completion for getLReportPlateContentDone. It is dropped when no handler is attached.
         /// </summary>
         private void OngetLReportPlateContentDoneOperationCompleted(object arg) {
-            if ((this.ki != null)) {
+            if ((this.getLReportPlateContentDoneCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ki(this, new getLReportPlateContentDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getLReportPlateContentDoneCompletedEvent(this, new getLReportPlateContentDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -270,9 +270,9 @@ namespace Fenbevel.Services.Eldafen {
         /// The typed args carry the server's returned string alongside the error and cancel flag.
         /// </summary>
         private void OnsaveLReportPlateContentDoneOperationCompleted(object arg) {
-            if ((this.kj != null)) {
+            if ((this.saveLReportPlateContentDoneCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kj(this, new saveLReportPlateContentDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveLReportPlateContentDoneCompletedEvent(this, new saveLReportPlateContentDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -313,9 +313,9 @@ namespace Fenbevel.Services.Eldafen {
         /// hides a failed delete.
         /// </summary>
         private void OndelLReportPlateDetailFileOperationCompleted(object arg) {
-            if ((this.kk != null)) {
+            if ((this.delLReportPlateDetailFileCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.delLReportPlateDetailFileCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +349,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Reports through plain AsyncCompletedEventArgs because there is no result.
         /// </summary>
         private void OndelLReportPlateContentDoneOperationCompleted(object arg) {
-            if ((this.kl != null)) {
+            if ((this.delLReportPlateContentDoneCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.delLReportPlateContentDoneCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -389,9 +389,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Typed completion args expose the returned bytes from Results.
         /// </summary>
         private void OngetEvaluateTopTypeOperationCompleted(object arg) {
-            if ((this.km != null)) {
+            if ((this.getEvaluateTopTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.km(this, new getEvaluateTopTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEvaluateTopTypeCompletedEvent(this, new getEvaluateTopTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -430,9 +430,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Completion for getEvaluateSecType.
         /// </summary>
         private void OngetEvaluateSecTypeOperationCompleted(object arg) {
-            if ((this.kn != null)) {
+            if ((this.getEvaluateSecTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kn(this, new getEvaluateSecTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEvaluateSecTypeCompletedEvent(this, new getEvaluateSecTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -471,9 +471,9 @@ namespace Fenbevel.Services.Eldafen {
         /// A void operation, so there is no result to wrap.
         /// </summary>
         private void OnsaveEvaluateTypeOperationCompleted(object arg) {
-            if ((this.ko != null)) {
+            if ((this.saveEvaluateTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ko(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveEvaluateTypeCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -511,9 +511,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Completion for getEvaluateAllSecType.
         /// </summary>
         private void OngetEvaluateAllSecTypeOperationCompleted(object arg) {
-            if ((this.kp != null)) {
+            if ((this.getEvaluateAllSecTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kp(this, new getEvaluateAllSecTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEvaluateAllSecTypeCompletedEvent(this, new getEvaluateAllSecTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -550,9 +550,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Completion for getEvaluatePlate.
         /// </summary>
         private void OngetEvaluatePlateOperationCompleted(object arg) {
-            if ((this.kq != null)) {
+            if ((this.getEvaluatePlateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kq(this, new getEvaluatePlateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEvaluatePlateCompletedEvent(this, new getEvaluatePlateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -587,9 +587,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Completion for getEvaluatePlateContent.
         /// </summary>
         private void OngetEvaluatePlateContentOperationCompleted(object arg) {
-            if ((this.kr != null)) {
+            if ((this.getEvaluatePlateContentCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kr(this, new getEvaluatePlateContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEvaluatePlateContentCompletedEvent(this, new getEvaluatePlateContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -631,9 +631,9 @@ namespace Fenbevel.Services.Eldafen {
         /// A void save, so only error, cancel and state are delivered.
         /// </summary>
         private void OnsaveEvaluatePlateOperationCompleted(object arg) {
-            if ((this.ks != null)) {
+            if ((this.saveEvaluatePlateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ks(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveEvaluatePlateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -671,9 +671,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Completion for getEvaluatePlateDone.
         /// </summary>
         private void OngetEvaluatePlateDoneOperationCompleted(object arg) {
-            if ((this.kt != null)) {
+            if ((this.getEvaluatePlateDoneCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kt(this, new getEvaluatePlateDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEvaluatePlateDoneCompletedEvent(this, new getEvaluatePlateDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -708,9 +708,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Completion for getEvaluatePlateContentNew.
         /// </summary>
         private void OngetEvaluatePlateContentNewOperationCompleted(object arg) {
-            if ((this.ku != null)) {
+            if ((this.getEvaluatePlateContentNewCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ku(this, new getEvaluatePlateContentNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEvaluatePlateContentNewCompletedEvent(this, new getEvaluatePlateContentNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -745,9 +745,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Completion for getEvaluatePlateProblemDetail.
         /// </summary>
         private void OngetEvaluatePlateProblemDetailOperationCompleted(object arg) {
-            if ((this.kv != null)) {
+            if ((this.getEvaluatePlateProblemDetailCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kv(this, new getEvaluatePlateProblemDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEvaluatePlateProblemDetailCompletedEvent(this, new getEvaluatePlateProblemDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -27,13 +27,13 @@ namespace Fenbevel.Services.Eldafen {
         /// cancelled. It does nothing if no handler is attached, so any result or error is dropped.
         /// </summary>
         private void OngetEvaluatePlateContentDoneOperationCompleted(object arg) {
-            if ((this.kw != null)) {
+            if ((this.getEvaluatePlateContentDoneCompletedEvent != null)) {
                 // The base class always passes InvokeCompletedEventArgs here, so the direct cast
                 // holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed on without being read. If Error is set, the typed event args
                 // reject reads of the result, so handlers must check Error and Cancelled first.
-                this.kw(this, new getEvaluatePlateContentDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEvaluatePlateContentDoneCompletedEvent(this, new getEvaluatePlateContentDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -87,9 +87,9 @@ namespace Fenbevel.Services.Eldafen {
         /// through the typed event args.
         /// </summary>
         private void OnsaveEvaluatePlateContentDoneOperationCompleted(object arg) {
-            if ((this.kx != null)) {
+            if ((this.saveEvaluatePlateContentDoneCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kx(this, new saveEvaluatePlateContentDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveEvaluatePlateContentDoneCompletedEvent(this, new saveEvaluatePlateContentDoneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -121,11 +121,11 @@ namespace Fenbevel.Services.Eldafen {
         /// which holds only the error, the cancelled flag and the user state.
         /// </summary>
         private void OndelEvaluatePlateContentDoneOperationCompleted(object arg) {
-            if ((this.ky != null)) {
+            if ((this.delEvaluatePlateContentDoneCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error may be set even though there is no result to read. Handlers should check
                 // it before treating the delete as done.
-                this.ky(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.delEvaluatePlateContentDoneCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -164,9 +164,9 @@ namespace Fenbevel.Services.Eldafen {
         /// args.
         /// </summary>
         private void OnCheckPlateExistOperationCompleted(object arg) {
-            if ((this.kz != null)) {
+            if ((this.CheckPlateExistCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kz(this, new CheckPlateExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckPlateExistCompletedEvent(this, new CheckPlateExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,9 +196,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCheckTypeExistOperationCompleted(object arg) {
-            if ((this.la != null)) {
+            if ((this.CheckTypeExistCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.la(this, new CheckTypeExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckTypeExistCompletedEvent(this, new CheckTypeExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,9 +228,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCheckSecTypeExistOperationCompleted(object arg) {
-            if ((this.lb != null)) {
+            if ((this.CheckSecTypeExistCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lb(this, new CheckSecTypeExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckSecTypeExistCompletedEvent(this, new CheckSecTypeExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -261,9 +261,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetTemplateClassOperationCompleted(object arg) {
-            if ((this.lc != null)) {
+            if ((this.getTemplateClassCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lc(this, new getTemplateClassCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTemplateClassCompletedEvent(this, new getTemplateClassCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -290,9 +290,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngettkquestionTypeOperationCompleted(object arg) {
-            if ((this.ld != null)) {
+            if ((this.gettkquestionTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ld(this, new gettkquestionTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gettkquestionTypeCompletedEvent(this, new gettkquestionTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -322,9 +322,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetExamViewOperationCompleted(object arg) {
-            if ((this.le != null)) {
+            if ((this.getExamViewCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.le(this, new getExamViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getExamViewCompletedEvent(this, new getExamViewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -354,9 +354,9 @@ namespace Fenbevel.Services.Eldafen {
         /// state.
         /// </summary>
         private void OntestImportOperationCompleted(object arg) {
-            if ((this.lf != null)) {
+            if ((this.testImportCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.testImportCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -382,9 +382,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckPointPlateOperationCompleted(object arg) {
-            if ((this.lg != null)) {
+            if ((this.getCheckPointPlateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lg(this, new getCheckPointPlateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCheckPointPlateCompletedEvent(this, new getCheckPointPlateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -412,9 +412,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckPointNewOperationCompleted(object arg) {
-            if ((this.lh != null)) {
+            if ((this.getCheckPointNewCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lh(this, new getCheckPointNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCheckPointNewCompletedEvent(this, new getCheckPointNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -443,9 +443,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckPointOperationCompleted(object arg) {
-            if ((this.li != null)) {
+            if ((this.getCheckPointCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.li(this, new getCheckPointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCheckPointCompletedEvent(this, new getCheckPointCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -471,9 +471,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckPointTypeOperationCompleted(object arg) {
-            if ((this.lj != null)) {
+            if ((this.getCheckPointTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lj(this, new getCheckPointTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCheckPointTypeCompletedEvent(this, new getCheckPointTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -499,9 +499,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckBranchOperationCompleted(object arg) {
-            if ((this.lk != null)) {
+            if ((this.getCheckBranchCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lk(this, new getCheckBranchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCheckBranchCompletedEvent(this, new getCheckBranchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -548,9 +548,9 @@ namespace Fenbevel.Services.Eldafen {
         /// event args.
         /// </summary>
         private void OnsaveCheckPointTemplateOperationCompleted(object arg) {
-            if ((this.ll != null)) {
+            if ((this.saveCheckPointTemplateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ll(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveCheckPointTemplateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -576,9 +576,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OndelCheckPointTemplateOperationCompleted(object arg) {
-            if ((this.lm != null)) {
+            if ((this.delCheckPointTemplateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.delCheckPointTemplateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -610,9 +610,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckPointByDeptOperationCompleted(object arg) {
-            if ((this.ln != null)) {
+            if ((this.getCheckPointByDeptCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ln(this, new getCheckPointByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCheckPointByDeptCompletedEvent(this, new getCheckPointByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -649,9 +649,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Void completion; handlers must read Error to know whether the fill was stored.
         /// </summary>
         private void OnsaveCheckPointFillOperationCompleted(object arg) {
-            if ((this.lo != null)) {
+            if ((this.saveCheckPointFillCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveCheckPointFillCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -679,9 +679,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckPointTemplateOperationCompleted(object arg) {
-            if ((this.lp != null)) {
+            if ((this.getCheckPointTemplateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lp(this, new getCheckPointTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCheckPointTemplateCompletedEvent(this, new getCheckPointTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

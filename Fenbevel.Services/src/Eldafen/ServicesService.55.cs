@@ -10,9 +10,9 @@ namespace Fenbevel.Services.Eldafen {
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnibDeleteFiles1OperationCompleted(object arg) {
-            if ((this.mk != null)) {
+            if ((this.ibDeleteFiles1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ibDeleteFiles1CompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -38,9 +38,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetIBFileTypeOperationCompleted(object arg) {
-            if ((this.ml != null)) {
+            if ((this.getIBFileTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ml(this, new getIBFileTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIBFileTypeCompletedEvent(this, new getIBFileTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -68,9 +68,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetIBFileListOperationCompleted(object arg) {
-            if ((this.mm != null)) {
+            if ((this.getIBFileListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mm(this, new getIBFileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIBFileListCompletedEvent(this, new getIBFileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -98,9 +98,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnibGetFileList1OperationCompleted(object arg) {
-            if ((this.mn != null)) {
+            if ((this.ibGetFileList1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mn(this, new ibGetFileList1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ibGetFileList1CompletedEvent(this, new ibGetFileList1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,9 +136,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OncreateFileOnServerOperationCompleted(object arg) {
-            if ((this.mo != null)) {
+            if ((this.createFileOnServerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mo(this, new createFileOnServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createFileOnServerCompletedEvent(this, new createFileOnServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -174,9 +174,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnibCreateFileOnServer1OperationCompleted(object arg) {
-            if ((this.mp != null)) {
+            if ((this.ibCreateFileOnServer1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mp(this, new ibCreateFileOnServer1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ibCreateFileOnServer1CompletedEvent(this, new ibCreateFileOnServer1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,9 +206,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnuploadIBFileOperationCompleted(object arg) {
-            if ((this.mq != null)) {
+            if ((this.uploadIBFileCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uploadIBFileCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -236,9 +236,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetFileInfoOperationCompleted(object arg) {
-            if ((this.mr != null)) {
+            if ((this.getFileInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mr(this, new getFileInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileInfoCompletedEvent(this, new getFileInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -266,9 +266,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckModelOperationCompleted(object arg) {
-            if ((this.ms != null)) {
+            if ((this.getCheckModelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ms(this, new getCheckModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCheckModelCompletedEvent(this, new getCheckModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -294,9 +294,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnchangeFileOperationCompleted(object arg) {
-            if ((this.mt != null)) {
+            if ((this.changeFileCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.changeFileCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -322,9 +322,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetNewProjIDOperationCompleted(object arg) {
-            if ((this.mu != null)) {
+            if ((this.getNewProjIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mu(this, new getNewProjIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNewProjIDCompletedEvent(this, new getNewProjIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -354,9 +354,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnuploadTemplateFileOperationCompleted(object arg) {
-            if ((this.mv != null)) {
+            if ((this.uploadTemplateFileCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mv(this, new uploadTemplateFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uploadTemplateFileCompletedEvent(this, new uploadTemplateFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -384,9 +384,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetTemplateFileOperationCompleted(object arg) {
-            if ((this.mw != null)) {
+            if ((this.getTemplateFileCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mw(this, new getTemplateFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTemplateFileCompletedEvent(this, new getTemplateFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -414,9 +414,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetIBInfoAvisoOperationCompleted(object arg) {
-            if ((this.mx != null)) {
+            if ((this.getIBInfoAvisoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mx(this, new getIBInfoAvisoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIBInfoAvisoCompletedEvent(this, new getIBInfoAvisoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -446,9 +446,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetIBTradeSetOperationCompleted(object arg) {
-            if ((this.my != null)) {
+            if ((this.getIBTradeSetCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.my(this, new getIBTradeSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIBTradeSetCompletedEvent(this, new getIBTradeSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -486,9 +486,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveIBTradeSetOperationCompleted(object arg) {
-            if ((this.mz != null)) {
+            if ((this.saveIBTradeSetCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveIBTradeSetCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -518,9 +518,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnibExistProjectOldOperationCompleted(object arg) {
-            if ((this.na != null)) {
+            if ((this.ibExistProjectOldCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.na(this, new ibExistProjectOldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ibExistProjectOldCompletedEvent(this, new ibExistProjectOldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -548,9 +548,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnibSaveProjectOldOperationCompleted(object arg) {
-            if ((this.nb != null)) {
+            if ((this.ibSaveProjectOldCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ibSaveProjectOldCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -576,9 +576,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnibGetNewProjIDOldOperationCompleted(object arg) {
-            if ((this.nc != null)) {
+            if ((this.ibGetNewProjIDOldCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nc(this, new ibGetNewProjIDOldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ibGetNewProjIDOldCompletedEvent(this, new ibGetNewProjIDOldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -606,9 +606,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnibGetFileInfo1OperationCompleted(object arg) {
-            if ((this.nd != null)) {
+            if ((this.ibGetFileInfo1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nd(this, new ibGetFileInfo1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ibGetFileInfo1CompletedEvent(this, new ibGetFileInfo1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -634,9 +634,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetSeqOperationCompleted(object arg) {
-            if ((this.ne != null)) {
+            if ((this.getSeqCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ne(this, new getSeqCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSeqCompletedEvent(this, new getSeqCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

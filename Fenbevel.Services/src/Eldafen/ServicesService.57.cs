@@ -16,9 +16,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsearchFuncAlarmDefineOperationCompleted(object arg) {
-            if ((this.oa != null)) {
+            if ((this.searchFuncAlarmDefineCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oa(this, new searchFuncAlarmDefineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchFuncAlarmDefineCompletedEvent(this, new searchFuncAlarmDefineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -43,9 +43,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsetFuncAlarmEnableOperationCompleted(object arg) {
-            if ((this.ob != null)) {
+            if ((this.setFuncAlarmEnableCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ob(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setFuncAlarmEnableCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -70,9 +70,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsearchFuncAlarmSetOperationCompleted(object arg) {
-            if ((this.oc != null)) {
+            if ((this.searchFuncAlarmSetCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oc(this, new searchFuncAlarmSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchFuncAlarmSetCompletedEvent(this, new searchFuncAlarmSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -95,9 +95,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OndeleteFuncAlarmSetOperationCompleted(object arg) {
-            if ((this.od != null)) {
+            if ((this.deleteFuncAlarmSetCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.od(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteFuncAlarmSetCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -120,9 +120,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OninsertFuncAlarmSetOperationCompleted(object arg) {
-            if ((this.oe != null)) {
+            if ((this.insertFuncAlarmSetCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oe(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.insertFuncAlarmSetCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -147,9 +147,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsearchFuncAlarmScaleSetOperationCompleted(object arg) {
-            if ((this.of != null)) {
+            if ((this.searchFuncAlarmScaleSetCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.of(this, new searchFuncAlarmScaleSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchFuncAlarmScaleSetCompletedEvent(this, new searchFuncAlarmScaleSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -172,9 +172,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OndeleteFuncAlarmScaleSetOperationCompleted(object arg) {
-            if ((this.og != null)) {
+            if ((this.deleteFuncAlarmScaleSetCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.og(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteFuncAlarmScaleSetCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -197,9 +197,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OninsertFuncAlarmScaleSetOperationCompleted(object arg) {
-            if ((this.oh != null)) {
+            if ((this.insertFuncAlarmScaleSetCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.insertFuncAlarmScaleSetCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -222,9 +222,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnbusiTypeQueryOperationCompleted(object arg) {
-            if ((this.oi != null)) {
+            if ((this.busiTypeQueryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oi(this, new busiTypeQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.busiTypeQueryCompletedEvent(this, new busiTypeQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -249,9 +249,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnbusiViewQueryOperationCompleted(object arg) {
-            if ((this.oj != null)) {
+            if ((this.busiViewQueryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oj(this, new busiViewQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.busiViewQueryCompletedEvent(this, new busiViewQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -276,9 +276,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnbusiTypeSetOperationCompleted(object arg) {
-            if ((this.ok != null)) {
+            if ((this.busiTypeSetCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ok(this, new busiTypeSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.busiTypeSetCompletedEvent(this, new busiTypeSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -301,9 +301,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnbusiTypeDelOperationCompleted(object arg) {
-            if ((this.ol != null)) {
+            if ((this.busiTypeDelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ol(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.busiTypeDelCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -326,9 +326,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnbusiTypeInfoSaveOperationCompleted(object arg) {
-            if ((this.om != null)) {
+            if ((this.busiTypeInfoSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.om(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.busiTypeInfoSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnbusiTypeCancelOperationCompleted(object arg) {
-            if ((this.oo != null)) {
+            if ((this.busiTypeCancelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.busiTypeCancelCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,9 +378,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetReportTemplateOperationCompleted(object arg) {
-            if ((this.op != null)) {
+            if ((this.getReportTemplateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.op(this, new getReportTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getReportTemplateCompletedEvent(this, new getReportTemplateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,9 +403,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetReportsInfoOperationCompleted(object arg) {
-            if ((this.oq != null)) {
+            if ((this.getReportsInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oq(this, new getReportsInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getReportsInfoCompletedEvent(this, new getReportsInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -434,9 +434,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveCheckExpressionOperationCompleted(object arg) {
-            if ((this.os != null)) {
+            if ((this.saveCheckExpressionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.os(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveCheckExpressionCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -461,9 +461,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCheckExpressionOperationCompleted(object arg) {
-            if ((this.ot != null)) {
+            if ((this.getCheckExpressionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ot(this, new getCheckExpressionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCheckExpressionCompletedEvent(this, new getCheckExpressionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -486,9 +486,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMangetImageInfoTypeOperationCompleted(object arg) {
-            if ((this.ou != null)) {
+            if ((this.ImgMangetImageInfoTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ou(this, new ImgMangetImageInfoTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgMangetImageInfoTypeCompletedEvent(this, new ImgMangetImageInfoTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,9 +513,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManimageInfoTypeAddOperationCompleted(object arg) {
-            if ((this.ov != null)) {
+            if ((this.ImgManimageInfoTypeAddCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ov(this, new ImgManimageInfoTypeAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgManimageInfoTypeAddCompletedEvent(this, new ImgManimageInfoTypeAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -538,9 +538,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManimageInfoTypeUpdateOperationCompleted(object arg) {
-            if ((this.ow != null)) {
+            if ((this.ImgManimageInfoTypeUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ow(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgManimageInfoTypeUpdateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

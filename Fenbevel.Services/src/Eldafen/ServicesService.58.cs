@@ -53,11 +53,11 @@ namespace Fenbevel.Services.Eldafen {
         /// delete goes unnoticed.
         /// </summary>
         private void OnImgManimageInfoTypeDeleteOperationCompleted(object arg) {
-            if ((this.ox != null)) {
+            if ((this.ImgManimageInfoTypeDeleteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Operations without a return value report through plain AsyncCompletedEventArgs.
                 // Only Error and Cancelled show whether the call worked.
-                this.ox(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgManimageInfoTypeDeleteCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -88,9 +88,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMangetImageFindKeyInputConfigOperationCompleted(object arg) {
-            if ((this.oy != null)) {
+            if ((this.ImgMangetImageFindKeyInputConfigCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oy(this, new ImgMangetImageFindKeyInputConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgMangetImageFindKeyInputConfigCompletedEvent(this, new ImgMangetImageFindKeyInputConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -119,9 +119,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManimageBusinessKeySaveOperationCompleted(object arg) {
-            if ((this.oz != null)) {
+            if ((this.ImgManimageBusinessKeySaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgManimageBusinessKeySaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -161,9 +161,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMangetImageInfoByKeyOperationCompleted(object arg) {
-            if ((this.pa != null)) {
+            if ((this.ImgMangetImageInfoByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pa(this, new ImgMangetImageInfoByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgMangetImageInfoByKeyCompletedEvent(this, new ImgMangetImageInfoByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -198,9 +198,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancustBaseInfoSearchOperationCompleted(object arg) {
-            if ((this.pb != null)) {
+            if ((this.ImgMancustBaseInfoSearchCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pb(this, new ImgMancustBaseInfoSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgMancustBaseInfoSearchCompletedEvent(this, new ImgMancustBaseInfoSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -235,9 +235,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManAddCustBaseOperationCompleted(object arg) {
-            if ((this.pc != null)) {
+            if ((this.ImgManAddCustBaseCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pc(this, new ImgManAddCustBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgManAddCustBaseCompletedEvent(this, new ImgManAddCustBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,9 +268,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancustBaseInfoPicQueryFromImgNoOperationCompleted(object arg) {
-            if ((this.pd != null)) {
+            if ((this.ImgMancustBaseInfoPicQueryFromImgNoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pd(this, new ImgMancustBaseInfoPicQueryFromImgNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgMancustBaseInfoPicQueryFromImgNoCompletedEvent(this, new ImgMancustBaseInfoPicQueryFromImgNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -303,9 +303,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancustBaseInfoPicQueryOperationCompleted(object arg) {
-            if ((this.pe != null)) {
+            if ((this.ImgMancustBaseInfoPicQueryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pe(this, new ImgMancustBaseInfoPicQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgMancustBaseInfoPicQueryCompletedEvent(this, new ImgMancustBaseInfoPicQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -338,9 +338,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancustBaseInfoCertPicQueryOperationCompleted(object arg) {
-            if ((this.pf != null)) {
+            if ((this.ImgMancustBaseInfoCertPicQueryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pf(this, new ImgMancustBaseInfoCertPicQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgMancustBaseInfoCertPicQueryCompletedEvent(this, new ImgMancustBaseInfoCertPicQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -373,9 +373,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManmodifyFullInfoOperationCompleted(object arg) {
-            if ((this.pg != null)) {
+            if ((this.ImgManmodifyFullInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgManmodifyFullInfoCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -427,9 +427,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancustCertInfoAddOperationCompleted(object arg) {
-            if ((this.ph != null)) {
+            if ((this.ImgMancustCertInfoAddCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ph(this, new ImgMancustCertInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgMancustCertInfoAddCompletedEvent(this, new ImgMancustCertInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -472,9 +472,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancustPlusInfoAddOperationCompleted(object arg) {
-            if ((this.pi != null)) {
+            if ((this.ImgMancustPlusInfoAddCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pi(this, new ImgMancustPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgMancustPlusInfoAddCompletedEvent(this, new ImgMancustPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManBranchPlusInfoAddOperationCompleted(object arg) {
-            if ((this.pk != null)) {
+            if ((this.ImgManBranchPlusInfoAddCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pk(this, new ImgManBranchPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgManBranchPlusInfoAddCompletedEvent(this, new ImgManBranchPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -551,9 +551,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancustPlusInfoDelOperationCompleted(object arg) {
-            if ((this.pl != null)) {
+            if ((this.ImgMancustPlusInfoDelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgMancustPlusInfoDelCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -584,9 +584,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancustCertInfoDelOperationCompleted(object arg) {
-            if ((this.pm != null)) {
+            if ((this.ImgMancustCertInfoDelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgMancustCertInfoDelCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

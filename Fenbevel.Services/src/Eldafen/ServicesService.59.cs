@@ -24,14 +24,14 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMangetUploadImageAmountOperationCompleted(object arg) {
-            if ((this.pn != null)) {
+            if ((this.ImgMangetUploadImageAmountCompletedEvent != null)) {
                 // The base class always hands the callback an InvokeCompletedEventArgs, so this
                 // cast holds for every completion it raises.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // If no handler is attached when the reply arrives, the result is dropped,
                 // including any Error. Attach the handler before starting the call. Handlers
                 // should check Error and Cancelled before reading a result.
-                this.pn(this, new ImgMangetUploadImageAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgMangetUploadImageAmountCompletedEvent(this, new ImgMangetUploadImageAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -83,11 +83,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancheckUpdateOperationCompleted(object arg) {
-            if ((this.po != null)) {
+            if ((this.ImgMancheckUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This operation returns nothing, so the handler gets plain
                 // AsyncCompletedEventArgs that carry only Error, Cancelled and the state.
-                this.po(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgMancheckUpdateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -121,11 +121,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManbatCheckUpdateOperationCompleted(object arg) {
-            if ((this.pp != null)) {
+            if ((this.ImgManbatCheckUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Success here means only that the service accepted the batch. No per-item result
                 // comes back.
-                this.pp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgManbatCheckUpdateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -155,9 +155,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManremoveCustCheckStateOperationCompleted(object arg) {
-            if ((this.pq != null)) {
+            if ((this.ImgManremoveCustCheckStateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgManremoveCustCheckStateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,9 +196,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancapitalModifyOperationCompleted(object arg) {
-            if ((this.pr != null)) {
+            if ((this.ImgMancapitalModifyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pr(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgMancapitalModifyCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -230,9 +230,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgMancapitalDeleteOperationCompleted(object arg) {
-            if ((this.ps != null)) {
+            if ((this.ImgMancapitalDeleteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ps(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgMancapitalDeleteCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,11 +268,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManinfoQueryQueryCommOperationCompleted(object arg) {
-            if ((this.pt != null)) {
+            if ((this.ImgManinfoQueryQueryCommCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed through so the event args can expose the returned bytes. The
                 // void operations have no such value to pass.
-                this.pt(this, new ImgManinfoQueryQueryCommCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgManinfoQueryQueryCommCompletedEvent(this, new ImgManinfoQueryQueryCommCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManinfoBorrowQueryCommOperationCompleted(object arg) {
-            if ((this.pu != null)) {
+            if ((this.ImgManinfoBorrowQueryCommCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pu(this, new ImgManinfoBorrowQueryCommCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgManinfoBorrowQueryCommCompletedEvent(this, new ImgManinfoBorrowQueryCommCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManinfoAddOperationCompleted(object arg) {
-            if ((this.pv != null)) {
+            if ((this.ImgManinfoAddCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgManinfoAddCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,9 +367,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManinfoBorrowAddOperationCompleted(object arg) {
-            if ((this.pw != null)) {
+            if ((this.ImgManinfoBorrowAddCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgManinfoBorrowAddCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -398,9 +398,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManinfoUpdateOperationCompleted(object arg) {
-            if ((this.px != null)) {
+            if ((this.ImgManinfoUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.px(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgManinfoUpdateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -428,9 +428,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgManinfoBorrowUpdateOperationCompleted(object arg) {
-            if ((this.py != null)) {
+            if ((this.ImgManinfoBorrowUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.py(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgManinfoBorrowUpdateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -466,9 +466,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnimageAuditCheckOperationCompleted(object arg) {
-            if ((this.pz != null)) {
+            if ((this.imageAuditCheckCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.imageAuditCheckCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +500,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetimageAuditInfoOperationCompleted(object arg) {
-            if ((this.qa != null)) {
+            if ((this.getimageAuditInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qa(this, new getimageAuditInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getimageAuditInfoCompletedEvent(this, new getimageAuditInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -534,9 +534,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetImageListInfoHFOperationCompleted(object arg) {
-            if ((this.qb != null)) {
+            if ((this.getImageListInfoHFCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qb(this, new getImageListInfoHFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getImageListInfoHFCompletedEvent(this, new getImageListInfoHFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -568,9 +568,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetImageHFOperationCompleted(object arg) {
-            if ((this.qc != null)) {
+            if ((this.getImageHFCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qc(this, new getImageHFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getImageHFCompletedEvent(this, new getImageHFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -600,9 +600,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutgetImageInfoTypeOperationCompleted(object arg) {
-            if ((this.qd != null)) {
+            if ((this.ImgFutgetImageInfoTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qd(this, new ImgFutgetImageInfoTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutgetImageInfoTypeCompletedEvent(this, new ImgFutgetImageInfoTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -637,9 +637,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutimageInfoTypeAddOperationCompleted(object arg) {
-            if ((this.qe != null)) {
+            if ((this.ImgFutimageInfoTypeAddCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qe(this, new ImgFutimageInfoTypeAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutimageInfoTypeAddCompletedEvent(this, new ImgFutimageInfoTypeAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -669,9 +669,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutimageInfoTypeUpdateOperationCompleted(object arg) {
-            if ((this.qf != null)) {
+            if ((this.ImgFutimageInfoTypeUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutimageInfoTypeUpdateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -13,74 +13,74 @@ namespace Fenbevel.Services.Eldafen {
         
         /// <remarks/>
         public event saveClientCorpCompletedEventHandler saveClientCorpCompleted {
-            add { ia += value; }
-            remove { ia -= value; }
+            add { saveClientCorpCompletedEvent += value; }
+            remove { saveClientCorpCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getAmlPostilMemoInfoCompletedEventHandler getAmlPostilMemoInfoCompleted {
-            add { ib += value; }
-            remove { ib -= value; }
+            add { getAmlPostilMemoInfoCompletedEvent += value; }
+            remove { getAmlPostilMemoInfoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event isAddDeliveranceCompletedEventHandler isAddDeliveranceCompleted {
-            add { ic += value; }
-            remove { ic -= value; }
+            add { isAddDeliveranceCompletedEvent += value; }
+            remove { isAddDeliveranceCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event isAddClientInfoCompletedEventHandler isAddClientInfoCompleted {
-            add { ie += value; }
-            remove { ie -= value; }
+            add { isAddClientInfoCompletedEvent += value; }
+            remove { isAddClientInfoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event saveAmlReportJourCompletedEventHandler saveAmlReportJourCompleted {
-            add { ig += value; }
-            remove { ig -= value; }
+            add { saveAmlReportJourCompletedEvent += value; }
+            remove { saveAmlReportJourCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getAmlReportJourFilesCompletedEventHandler getAmlReportJourFilesCompleted {
-            add { ih += value; }
-            remove { ih -= value; }
+            add { getAmlReportJourFilesCompletedEvent += value; }
+            remove { getAmlReportJourFilesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getAmlReportJourFileCompletedEventHandler getAmlReportJourFileCompleted {
-            add { ii += value; }
-            remove { ii -= value; }
+            add { getAmlReportJourFileCompletedEvent += value; }
+            remove { getAmlReportJourFileCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event saveAmlReportTableCompletedEventHandler saveAmlReportTableCompleted {
-            add { ij += value; }
-            remove { ij -= value; }
+            add { saveAmlReportTableCompletedEvent += value; }
+            remove { saveAmlReportTableCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getAmlReportTableUnitCodeCompletedEventHandler getAmlReportTableUnitCodeCompleted {
-            add { ik += value; }
-            remove { ik -= value; }
+            add { getAmlReportTableUnitCodeCompletedEvent += value; }
+            remove { getAmlReportTableUnitCodeCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getReportTableExcelCompletedEventHandler getReportTableExcelCompleted {
-            add { il += value; }
-            remove { il -= value; }
+            add { getReportTableExcelCompletedEvent += value; }
+            remove { getReportTableExcelCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event delReprtTableExcelCompletedEventHandler delReprtTableExcelCompleted {
-            add { im += value; }
-            remove { im -= value; }
+            add { delReprtTableExcelCompletedEvent += value; }
+            remove { delReprtTableExcelCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getAmlReportTableCompletedEventHandler getAmlReportTableCompleted {
-            add { io += value; }
-            remove { io -= value; }
+            add { getAmlReportTableCompletedEvent += value; }
+            remove { getAmlReportTableCompletedEvent -= value; }
         }
         
     }

@@ -9,9 +9,9 @@ namespace Fenbevel.Services.Eldafen {
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnImgFutimageInfoTypeDeleteOperationCompleted(object arg) {
-            if ((this.qg != null)) {
+            if ((this.ImgFutimageInfoTypeDeleteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutimageInfoTypeDeleteCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -34,9 +34,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutgetImageFindKeyInputConfigOperationCompleted(object arg) {
-            if ((this.qh != null)) {
+            if ((this.ImgFutgetImageFindKeyInputConfigCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qh(this, new ImgFutgetImageFindKeyInputConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutgetImageFindKeyInputConfigCompletedEvent(this, new ImgFutgetImageFindKeyInputConfigCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -59,9 +59,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutimageBusinessKeySaveOperationCompleted(object arg) {
-            if ((this.qi != null)) {
+            if ((this.ImgFutimageBusinessKeySaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutimageBusinessKeySaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -92,9 +92,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutgetImageInfoByKeyOperationCompleted(object arg) {
-            if ((this.qj != null)) {
+            if ((this.ImgFutgetImageInfoByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qj(this, new ImgFutgetImageInfoByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutgetImageInfoByKeyCompletedEvent(this, new ImgFutgetImageInfoByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -121,9 +121,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutcustBaseInfoSearchOperationCompleted(object arg) {
-            if ((this.qk != null)) {
+            if ((this.ImgFutcustBaseInfoSearchCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qk(this, new ImgFutcustBaseInfoSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutcustBaseInfoSearchCompletedEvent(this, new ImgFutcustBaseInfoSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -154,9 +154,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutAddCustBaseOperationCompleted(object arg) {
-            if ((this.ql != null)) {
+            if ((this.ImgFutAddCustBaseCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ql(this, new ImgFutAddCustBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutAddCustBaseCompletedEvent(this, new ImgFutAddCustBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -181,9 +181,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutcustBaseInfoPicQueryFromImgNoOperationCompleted(object arg) {
-            if ((this.qm != null)) {
+            if ((this.ImgFutcustBaseInfoPicQueryFromImgNoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qm(this, new ImgFutcustBaseInfoPicQueryFromImgNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutcustBaseInfoPicQueryFromImgNoCompletedEvent(this, new ImgFutcustBaseInfoPicQueryFromImgNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -210,9 +210,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutcustBaseInfoPicQueryOperationCompleted(object arg) {
-            if ((this.qn != null)) {
+            if ((this.ImgFutcustBaseInfoPicQueryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qn(this, new ImgFutcustBaseInfoPicQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutcustBaseInfoPicQueryCompletedEvent(this, new ImgFutcustBaseInfoPicQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -239,9 +239,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutmodifyFullInfoOperationCompleted(object arg) {
-            if ((this.qo != null)) {
+            if ((this.ImgFutmodifyFullInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutmodifyFullInfoCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -278,9 +278,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutcustPlusInfoAddOperationCompleted(object arg) {
-            if ((this.qp != null)) {
+            if ((this.ImgFutcustPlusInfoAddCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qp(this, new ImgFutcustPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutcustPlusInfoAddCompletedEvent(this, new ImgFutcustPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -317,9 +317,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutBranchPlusInfoAddOperationCompleted(object arg) {
-            if ((this.qr != null)) {
+            if ((this.ImgFutBranchPlusInfoAddCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qr(this, new ImgFutBranchPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutBranchPlusInfoAddCompletedEvent(this, new ImgFutBranchPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -344,9 +344,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutcustPlusInfoDelOperationCompleted(object arg) {
-            if ((this.qs != null)) {
+            if ((this.ImgFutcustPlusInfoDelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qs(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutcustPlusInfoDelCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -371,9 +371,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutgetUploadImageAmountOperationCompleted(object arg) {
-            if ((this.qt != null)) {
+            if ((this.ImgFutgetUploadImageAmountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qt(this, new ImgFutgetUploadImageAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutgetUploadImageAmountCompletedEvent(this, new ImgFutgetUploadImageAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -402,9 +402,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutcheckUpdateOperationCompleted(object arg) {
-            if ((this.qu != null)) {
+            if ((this.ImgFutcheckUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutcheckUpdateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -429,9 +429,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutbatCheckUpdateOperationCompleted(object arg) {
-            if ((this.qv != null)) {
+            if ((this.ImgFutbatCheckUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutbatCheckUpdateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -454,9 +454,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutremoveCustCheckStateOperationCompleted(object arg) {
-            if ((this.qw != null)) {
+            if ((this.ImgFutremoveCustCheckStateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutremoveCustCheckStateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -479,9 +479,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutCustModifyOperationCompleted(object arg) {
-            if ((this.qx != null)) {
+            if ((this.ImgFutCustModifyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutCustModifyCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -18,9 +18,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutCustDeleteOperationCompleted(object arg) {
-            if ((this.qy != null)) {
+            if ((this.ImgFutCustDeleteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutCustDeleteCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -47,9 +47,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutBrokerBaseInfoSearchOperationCompleted(object arg) {
-            if ((this.qz != null)) {
+            if ((this.ImgFutBrokerBaseInfoSearchCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qz(this, new ImgFutBrokerBaseInfoSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutBrokerBaseInfoSearchCompletedEvent(this, new ImgFutBrokerBaseInfoSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -80,9 +80,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImFutAddBrokerBaseOperationCompleted(object arg) {
-            if ((this.ra != null)) {
+            if ((this.ImFutAddBrokerBaseCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ra(this, new ImFutAddBrokerBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImFutAddBrokerBaseCompletedEvent(this, new ImFutAddBrokerBaseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,9 +109,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutmodifyFullInfoBrokerOperationCompleted(object arg) {
-            if ((this.rb != null)) {
+            if ((this.ImgFutmodifyFullInfoBrokerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutmodifyFullInfoBrokerCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -148,9 +148,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutbrokerPlusInfoAddOperationCompleted(object arg) {
-            if ((this.rc != null)) {
+            if ((this.ImgFutbrokerPlusInfoAddCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rc(this, new ImgFutbrokerPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutbrokerPlusInfoAddCompletedEvent(this, new ImgFutbrokerPlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -187,9 +187,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutDeptCodePlusInfoAddOperationCompleted(object arg) {
-            if ((this.rd != null)) {
+            if ((this.ImgFutDeptCodePlusInfoAddCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rd(this, new ImgFutDeptCodePlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutDeptCodePlusInfoAddCompletedEvent(this, new ImgFutDeptCodePlusInfoAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -214,9 +214,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutGetUploadImageAmountBrokerOperationCompleted(object arg) {
-            if ((this.re != null)) {
+            if ((this.ImgFutGetUploadImageAmountBrokerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.re(this, new ImgFutGetUploadImageAmountBrokerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutGetUploadImageAmountBrokerCompletedEvent(this, new ImgFutGetUploadImageAmountBrokerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,9 +241,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutbrokerBaseInfoPicQueryFromImgNoOperationCompleted(object arg) {
-            if ((this.rf != null)) {
+            if ((this.ImgFutbrokerBaseInfoPicQueryFromImgNoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rf(this, new ImgFutbrokerBaseInfoPicQueryFromImgNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutbrokerBaseInfoPicQueryFromImgNoCompletedEvent(this, new ImgFutbrokerBaseInfoPicQueryFromImgNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -270,9 +270,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutbrokerBaseInfoPicQueryOperationCompleted(object arg) {
-            if ((this.rg != null)) {
+            if ((this.ImgFutbrokerBaseInfoPicQueryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rg(this, new ImgFutbrokerBaseInfoPicQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutbrokerBaseInfoPicQueryCompletedEvent(this, new ImgFutbrokerBaseInfoPicQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -301,9 +301,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutBrokercheckUpdateOperationCompleted(object arg) {
-            if ((this.rh != null)) {
+            if ((this.ImgFutBrokercheckUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutBrokercheckUpdateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -326,9 +326,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutremoveBrokerCheckStateOperationCompleted(object arg) {
-            if ((this.ri != null)) {
+            if ((this.ImgFutremoveBrokerCheckStateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ri(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutremoveBrokerCheckStateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -353,9 +353,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnImgFutbrokerPlusInfoDelOperationCompleted(object arg) {
-            if ((this.rj != null)) {
+            if ((this.ImgFutbrokerPlusInfoDelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ImgFutbrokerPlusInfoDelCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,9 +378,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetSalaryElementOperationCompleted(object arg) {
-            if ((this.rk != null)) {
+            if ((this.FCSMgetSalaryElementCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rk(this, new FCSMgetSalaryElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetSalaryElementCompletedEvent(this, new FCSMgetSalaryElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,9 +403,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetdefineFunctionOperationCompleted(object arg) {
-            if ((this.rl != null)) {
+            if ((this.FCSMgetdefineFunctionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rl(this, new FCSMgetdefineFunctionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetdefineFunctionCompletedEvent(this, new FCSMgetdefineFunctionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -428,9 +428,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetdefineFunctionparamOperationCompleted(object arg) {
-            if ((this.rm != null)) {
+            if ((this.FCSMgetdefineFunctionparamCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rm(this, new FCSMgetdefineFunctionparamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetdefineFunctionparamCompletedEvent(this, new FCSMgetdefineFunctionparamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -453,9 +453,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetDepartmentListOperationCompleted(object arg) {
-            if ((this.rn != null)) {
+            if ((this.FCSMgetDepartmentListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rn(this, new FCSMgetDepartmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetDepartmentListCompletedEvent(this, new FCSMgetDepartmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -478,9 +478,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetRelTypeOperationCompleted(object arg) {
-            if ((this.ro != null)) {
+            if ((this.FCSMgetRelTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ro(this, new FCSMgetRelTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetRelTypeCompletedEvent(this, new FCSMgetRelTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

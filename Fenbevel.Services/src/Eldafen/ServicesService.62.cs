@@ -43,11 +43,11 @@ namespace Fenbevel.Services.Eldafen {
     	private void OnFCSMformulaModelDelOperationCompleted(object arg) {
     		// With no subscriber the result is dropped silently. That includes a server fault
     		// carried in Error, so nothing surfaces unless a handler is attached before the call.
-    		if ((this.si != null)) {
+    		if ((this.FCSMformulaModelDelCompletedEvent != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
     			// A void operation returns nothing, so plain AsyncCompletedEventArgs is enough.
     			// Handlers should check Error and Cancelled before treating the delete as done.
-    			this.si(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.FCSMformulaModelDelCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
 
@@ -80,11 +80,11 @@ namespace Fenbevel.Services.Eldafen {
 		}
 		
 		private void OnFCSMgetElementFormulaByIDOperationCompleted(object arg) {
-			if ((this.sj != null)) {
+			if ((this.FCSMgetElementFormulaByIDCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
 				// The typed event args wrap invokeArgs.Results. Reading the result from them after
 				// an error rethrows that error, so check Error first.
-				this.sj(this, new FCSMgetElementFormulaByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.FCSMgetElementFormulaByIDCompletedEvent(this, new FCSMgetElementFormulaByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -113,9 +113,9 @@ namespace Fenbevel.Services.Eldafen {
 		}
 		
 		private void OnFCSMgetElementFormulaByID_newOperationCompleted(object arg) {
-			if ((this.sk != null)) {
+			if ((this.FCSMgetElementFormulaByID_newCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.sk(this, new FCSMgetElementFormulaByID_newCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.FCSMgetElementFormulaByID_newCompletedEvent(this, new FCSMgetElementFormulaByID_newCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -144,9 +144,9 @@ namespace Fenbevel.Services.Eldafen {
 		}
 		
 		private void OnFCSMgetMOdelFormulaByIDOperationCompleted(object arg) {
-			if ((this.sl != null)) {
+			if ((this.FCSMgetMOdelFormulaByIDCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.sl(this, new FCSMgetMOdelFormulaByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.FCSMgetMOdelFormulaByIDCompletedEvent(this, new FCSMgetMOdelFormulaByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -171,9 +171,9 @@ namespace Fenbevel.Services.Eldafen {
 		}
 		
 		private void OnFCSMgetMOdelFormulaByID_newOperationCompleted(object arg) {
-			if ((this.sm != null)) {
+			if ((this.FCSMgetMOdelFormulaByID_newCompletedEvent != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.sm(this, new FCSMgetMOdelFormulaByID_newCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.FCSMgetMOdelFormulaByID_newCompletedEvent(this, new FCSMgetMOdelFormulaByID_newCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -205,9 +205,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMCustRelExamOperationCompleted(object arg) {
-    		if ((this.sn != null)) {
+    		if ((this.FCSMCustRelExamCompletedEvent != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.sn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.FCSMCustRelExamCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -238,9 +238,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMSalaryCarryOperationCompleted(object arg) {
-    		if ((this.so != null)) {
+    		if ((this.FCSMSalaryCarryCompletedEvent != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.so(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.FCSMSalaryCarryCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -269,9 +269,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMgetSalaryTastInfoOperationCompleted(object arg) {
-    		if ((this.sp != null)) {
+    		if ((this.FCSMgetSalaryTastInfoCompletedEvent != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.sp(this, new FCSMgetSalaryTastInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.FCSMgetSalaryTastInfoCompletedEvent(this, new FCSMgetSalaryTastInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -304,9 +304,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMSalaryTastCarryOperationCompleted(object arg) {
-    		if ((this.sq != null)) {
+    		if ((this.FCSMSalaryTastCarryCompletedEvent != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.sq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.FCSMSalaryTastCarryCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -345,9 +345,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMSalaryTastCheckOperationCompleted(object arg) {
-    		if ((this.sr != null)) {
+    		if ((this.FCSMSalaryTastCheckCompletedEvent != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.sr(this, new FCSMSalaryTastCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.FCSMSalaryTastCheckCompletedEvent(this, new FCSMSalaryTastCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -372,9 +372,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMgetSalaryCheckInfoOperationCompleted(object arg) {
-    		if ((this.ss != null)) {
+    		if ((this.FCSMgetSalaryCheckInfoCompletedEvent != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.ss(this, new FCSMgetSalaryCheckInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.FCSMgetSalaryCheckInfoCompletedEvent(this, new FCSMgetSalaryCheckInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -403,9 +403,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMSalaryAccountOperationCompleted(object arg) {
-    		if ((this.st != null)) {
+    		if ((this.FCSMSalaryAccountCompletedEvent != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.st(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.FCSMSalaryAccountCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -434,9 +434,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMSalaryModelSetCheckOperationCompleted(object arg) {
-    		if ((this.su != null)) {
+    		if ((this.FCSMSalaryModelSetCheckCompletedEvent != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.su(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.FCSMSalaryModelSetCheckCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -465,9 +465,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMgetModelOperationCompleted(object arg) {
-    		if ((this.sv != null)) {
+    		if ((this.FCSMgetModelCompletedEvent != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.sv(this, new FCSMgetModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.FCSMgetModelCompletedEvent(this, new FCSMgetModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -494,9 +494,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMgetCustServiceParamsOperationCompleted(object arg) {
-    		if ((this.sw != null)) {
+    		if ((this.FCSMgetCustServiceParamsCompletedEvent != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.sw(this, new FCSMgetCustServiceParamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.FCSMgetCustServiceParamsCompletedEvent(this, new FCSMgetCustServiceParamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -535,9 +535,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMcommcheckOperationCompleted(object arg) {
-    		if ((this.sx != null)) {
+    		if ((this.FCSMcommcheckCompletedEvent != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.sx(this, new FCSMcommcheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.FCSMcommcheckCompletedEvent(this, new FCSMcommcheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -566,9 +566,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMgetTeamInfoByTeamIDOperationCompleted(object arg) {
-    		if ((this.sy != null)) {
+    		if ((this.FCSMgetTeamInfoByTeamIDCompletedEvent != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.sy(this, new FCSMgetTeamInfoByTeamIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.FCSMgetTeamInfoByTeamIDCompletedEvent(this, new FCSMgetTeamInfoByTeamIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	
@@ -603,9 +603,9 @@ namespace Fenbevel.Services.Eldafen {
     	}
     	
     	private void OnFCSMSaveTeamOperationCompleted(object arg) {
-    		if ((this.sz != null)) {
+    		if ((this.FCSMSaveTeamCompletedEvent != null)) {
     			System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-    			this.sz(this, new FCSMSaveTeamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+    			this.FCSMSaveTeamCompletedEvent(this, new FCSMSaveTeamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
     		}
     	}
     	

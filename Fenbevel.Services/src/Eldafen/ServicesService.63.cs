@@ -7,9 +7,9 @@ namespace Fenbevel.Services.Eldafen {
     
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnFCSMTeamDelOperationCompleted(object arg) {
-            if ((this.ta != null)) {
+            if ((this.FCSMTeamDelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ta(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMTeamDelCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -36,9 +36,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMaddteamuserOperationCompleted(object arg) {
-            if ((this.tb != null)) {
+            if ((this.FCSMaddteamuserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMaddteamuserCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -59,9 +59,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmEmployeeCostSaveCSOperationCompleted(object arg) {
-            if ((this.tc != null)) {
+            if ((this.FCSMFrmEmployeeCostSaveCSCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMFrmEmployeeCostSaveCSCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -86,9 +86,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmEmployeeCostSaveOperationCompleted(object arg) {
-            if ((this.td != null)) {
+            if ((this.FCSMFrmEmployeeCostSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.td(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMFrmEmployeeCostSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -113,9 +113,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmEmployeeCostUpdateOperationCompleted(object arg) {
-            if ((this.te != null)) {
+            if ((this.FCSMFrmEmployeeCostUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.te(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMFrmEmployeeCostUpdateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,9 +136,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmEmployeeCostDeleteOperationCompleted(object arg) {
-            if ((this.tf != null)) {
+            if ((this.FCSMFrmEmployeeCostDeleteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMFrmEmployeeCostDeleteCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -161,9 +161,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmCustServerInfoSaveOperationCompleted(object arg) {
-            if ((this.tg != null)) {
+            if ((this.FCSMFrmCustServerInfoSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMFrmCustServerInfoSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -186,9 +186,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmCustServerInfoAddOperationCompleted(object arg) {
-            if ((this.th != null)) {
+            if ((this.FCSMFrmCustServerInfoAddCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.th(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMFrmCustServerInfoAddCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -211,9 +211,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetPeriodListOperationCompleted(object arg) {
-            if ((this.ti != null)) {
+            if ((this.FCSMgetPeriodListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ti(this, new FCSMgetPeriodListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetPeriodListCompletedEvent(this, new FCSMgetPeriodListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -238,9 +238,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmEmployeeCostSaveCS1OperationCompleted(object arg) {
-            if ((this.tj != null)) {
+            if ((this.FCSMFrmEmployeeCostSaveCS1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMFrmEmployeeCostSaveCS1CompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetPeriodOperationCompleted(object arg) {
-            if ((this.tk != null)) {
+            if ((this.FCSMgetPeriodCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tk(this, new FCSMgetPeriodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetPeriodCompletedEvent(this, new FCSMgetPeriodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -290,9 +290,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnaddSqlOperationCompleted(object arg) {
-            if ((this.tl != null)) {
+            if ((this.addSqlCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tl(this, new addSqlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addSqlCompletedEvent(this, new addSqlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -315,9 +315,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetMarketCodeExOperationCompleted(object arg) {
-            if ((this.tm != null)) {
+            if ((this.getMarketCodeExCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tm(this, new getMarketCodeExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMarketCodeExCompletedEvent(this, new getMarketCodeExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -340,9 +340,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmCustBatchExportOperationCompleted(object arg) {
-            if ((this.tn != null)) {
+            if ((this.FCSMFrmCustBatchExportCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMFrmCustBatchExportCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -365,9 +365,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetEvalateElementOperationCompleted(object arg) {
-            if ((this.to != null)) {
+            if ((this.FCSMgetEvalateElementCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.to(this, new FCSMgetEvalateElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetEvalateElementCompletedEvent(this, new FCSMgetEvalateElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -406,9 +406,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMEvaluateElementSaveOperationCompleted(object arg) {
-            if ((this.tp != null)) {
+            if ((this.FCSMEvaluateElementSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMEvaluateElementSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -433,9 +433,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetEvaluteElemtByIDOperationCompleted(object arg) {
-            if ((this.tq != null)) {
+            if ((this.FCSMgetEvaluteElemtByIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tq(this, new FCSMgetEvaluteElemtByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetEvaluteElemtByIDCompletedEvent(this, new FCSMgetEvaluteElemtByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -458,9 +458,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetBranchListOperationCompleted(object arg) {
-            if ((this.tr != null)) {
+            if ((this.FCSMgetBranchListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tr(this, new FCSMgetBranchListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetBranchListCompletedEvent(this, new FCSMgetBranchListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -485,9 +485,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetEvaluteSchemeByIDOperationCompleted(object arg) {
-            if ((this.ts != null)) {
+            if ((this.FCSMgetEvaluteSchemeByIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ts(this, new FCSMgetEvaluteSchemeByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetEvaluteSchemeByIDCompletedEvent(this, new FCSMgetEvaluteSchemeByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -520,9 +520,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMEvaluateSchemeSaveOperationCompleted(object arg) {
-            if ((this.tt != null)) {
+            if ((this.FCSMEvaluateSchemeSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMEvaluateSchemeSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -20,9 +20,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetEvaluateSchemeListOperationCompleted(object arg) {
-            if ((this.tu != null)) {
+            if ((this.FCSMgetEvaluateSchemeListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tu(this, new FCSMgetEvaluateSchemeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetEvaluateSchemeListCompletedEvent(this, new FCSMgetEvaluateSchemeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -45,9 +45,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetEvaluateCustGroupListOperationCompleted(object arg) {
-            if ((this.tv != null)) {
+            if ((this.FCSMgetEvaluateCustGroupListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tv(this, new FCSMgetEvaluateCustGroupListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetEvaluateCustGroupListCompletedEvent(this, new FCSMgetEvaluateCustGroupListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -72,9 +72,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetSchemeFormulaByIDOperationCompleted(object arg) {
-            if ((this.tw != null)) {
+            if ((this.FCSMgetSchemeFormulaByIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tw(this, new FCSMgetSchemeFormulaByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetSchemeFormulaByIDCompletedEvent(this, new FCSMgetSchemeFormulaByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -99,9 +99,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetSchemeModelOperationCompleted(object arg) {
-            if ((this.tx != null)) {
+            if ((this.FCSMgetSchemeModelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tx(this, new FCSMgetSchemeModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetSchemeModelCompletedEvent(this, new FCSMgetSchemeModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,9 +136,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMEvaluateSchemeDetailSaveOperationCompleted(object arg) {
-            if ((this.ty != null)) {
+            if ((this.FCSMEvaluateSchemeDetailSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ty(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMEvaluateSchemeDetailSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -163,9 +163,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetEvalSchemeDetailSetByIDOperationCompleted(object arg) {
-            if ((this.tz != null)) {
+            if ((this.FCSMgetEvalSchemeDetailSetByIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tz(this, new FCSMgetEvalSchemeDetailSetByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetEvalSchemeDetailSetByIDCompletedEvent(this, new FCSMgetEvalSchemeDetailSetByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmHWElemtValueBatchExportOperationCompleted(object arg) {
-            if ((this.ua != null)) {
+            if ((this.FCSMFrmHWElemtValueBatchExportCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ua(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMFrmHWElemtValueBatchExportCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -215,9 +215,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFormulaCheckOperationCompleted(object arg) {
-            if ((this.ub != null)) {
+            if ((this.FCSMFormulaCheckCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ub(this, new FCSMFormulaCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMFormulaCheckCompletedEvent(this, new FCSMFormulaCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -242,9 +242,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetFormualParamsOperationCompleted(object arg) {
-            if ((this.uc != null)) {
+            if ((this.FCSMgetFormualParamsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uc(this, new FCSMgetFormualParamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetFormualParamsCompletedEvent(this, new FCSMgetFormualParamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMEvaluateTaskStartOperationCompleted(object arg) {
-            if ((this.ud != null)) {
+            if ((this.FCSMEvaluateTaskStartCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ud(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMEvaluateTaskStartCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSystemOperLogQueryOperationCompleted(object arg) {
-            if ((this.ue != null)) {
+            if ((this.FCSMSystemOperLogQueryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ue(this, new FCSMSystemOperLogQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMSystemOperLogQueryCompletedEvent(this, new FCSMSystemOperLogQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -325,9 +325,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmCustGroupCustAddOperationCompleted(object arg) {
-            if ((this.uf != null)) {
+            if ((this.FCSMFrmCustGroupCustAddCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMFrmCustGroupCustAddCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -352,9 +352,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFrmGetCustGroupCustInfoOperationCompleted(object arg) {
-            if ((this.ug != null)) {
+            if ((this.FCSMFrmGetCustGroupCustInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ug(this, new FCSMFrmGetCustGroupCustInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMFrmGetCustGroupCustInfoCompletedEvent(this, new FCSMFrmGetCustGroupCustInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,9 +379,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetCustInfoOperationCompleted(object arg) {
-            if ((this.uh != null)) {
+            if ((this.FCSMgetCustInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uh(this, new FCSMgetCustInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetCustInfoCompletedEvent(this, new FCSMgetCustInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -408,9 +408,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMSaveCustInfoOperationCompleted(object arg) {
-            if ((this.ui != null)) {
+            if ((this.FCSMSaveCustInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ui(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMSaveCustInfoCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -433,9 +433,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetLatencyCustNoOperationCompleted(object arg) {
-            if ((this.uj != null)) {
+            if ((this.FCSMgetLatencyCustNoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uj(this, new FCSMgetLatencyCustNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetLatencyCustNoCompletedEvent(this, new FCSMgetLatencyCustNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,9 +460,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetTableCountOperationCompleted(object arg) {
-            if ((this.uk != null)) {
+            if ((this.FCSMgetTableCountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uk(this, new FCSMgetTableCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetTableCountCompletedEvent(this, new FCSMgetTableCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -489,9 +489,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMCommProcedureUpdateOperationCompleted(object arg) {
-            if ((this.ul != null)) {
+            if ((this.FCSMCommProcedureUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ul(this, new FCSMCommProcedureUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMCommProcedureUpdateCompletedEvent(this, new FCSMCommProcedureUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

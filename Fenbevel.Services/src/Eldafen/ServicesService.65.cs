@@ -25,11 +25,11 @@ namespace Fenbevel.Services.Eldafen {
         private void OnFCSMGetDataSetbyCommatextOperationCompleted(object arg) {
             // With no subscriber, the result and any error of the finished call are dropped
             // without notice.
-            if ((this.um != null)) {
+            if ((this.FCSMGetDataSetbyCommatextCompletedEvent != null)) {
                 // The cast holds because this method is only ever handed to InvokeAsync as its
                 // completion callback.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.um(this, new FCSMGetDataSetbyCommatextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMGetDataSetbyCommatextCompletedEvent(this, new FCSMGetDataSetbyCommatextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -73,9 +73,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMcommupdateOperationCompleted(object arg) {
-            if ((this.un != null)) {
+            if ((this.FCSMcommupdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.un(this, new FCSMcommupdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMcommupdateCompletedEvent(this, new FCSMcommupdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -109,11 +109,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMFutureCommExecOperationCompleted(object arg) {
-            if ((this.uo != null)) {
+            if ((this.FCSMFutureCommExecCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation has no Results, so only Error, Cancelled and UserState are
                 // forwarded, using the plain AsyncCompletedEventArgs.
-                this.uo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMFutureCommExecCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMCustGroupUpdateOperationCompleted(object arg) {
-            if ((this.up != null)) {
+            if ((this.FCSMCustGroupUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.up(this, new FCSMCustGroupUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMCustGroupUpdateCompletedEvent(this, new FCSMCustGroupUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -190,9 +190,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetCustGroupCodeOperationCompleted(object arg) {
-            if ((this.uq != null)) {
+            if ((this.FCSMgetCustGroupCodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uq(this, new FCSMgetCustGroupCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetCustGroupCodeCompletedEvent(this, new FCSMgetCustGroupCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -224,9 +224,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetCustGroupInfoOperationCompleted(object arg) {
-            if ((this.ur != null)) {
+            if ((this.FCSMgetCustGroupInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ur(this, new FCSMgetCustGroupInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetCustGroupInfoCompletedEvent(this, new FCSMgetCustGroupInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -259,9 +259,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetCustGroupInfo1OperationCompleted(object arg) {
-            if ((this.us != null)) {
+            if ((this.FCSMgetCustGroupInfo1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.us(this, new FCSMgetCustGroupInfo1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetCustGroupInfo1CompletedEvent(this, new FCSMgetCustGroupInfo1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -296,9 +296,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetCustGroupInfo2OperationCompleted(object arg) {
-            if ((this.ut != null)) {
+            if ((this.FCSMgetCustGroupInfo2CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ut(this, new FCSMgetCustGroupInfo2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetCustGroupInfo2CompletedEvent(this, new FCSMgetCustGroupInfo2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +330,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMgetCustGroupRelCountOperationCompleted(object arg) {
-            if ((this.uu != null)) {
+            if ((this.FCSMgetCustGroupRelCountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uu(this, new FCSMgetCustGroupRelCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMgetCustGroupRelCountCompletedEvent(this, new FCSMgetCustGroupRelCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -360,11 +360,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnFCSMdelCustGroupOperationCompleted(object arg) {
-            if ((this.uv != null)) {
+            if ((this.FCSMdelCustGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Like the other void operation, only error and cancellation state reach the
                 // handler.
-                this.uv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.FCSMdelCustGroupCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -393,9 +393,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetShowListOperationCompleted(object arg) {
-            if ((this.uw != null)) {
+            if ((this.SCRMgetShowListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uw(this, new SCRMgetShowListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetShowListCompletedEvent(this, new SCRMgetShowListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -425,9 +425,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetDeptLimitOperationCompleted(object arg) {
-            if ((this.ux != null)) {
+            if ((this.SCRMgetDeptLimitCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ux(this, new SCRMgetDeptLimitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetDeptLimitCompletedEvent(this, new SCRMgetDeptLimitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -456,9 +456,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetUserByDeptOperationCompleted(object arg) {
-            if ((this.uy != null)) {
+            if ((this.CRMCommFuncgetUserByDeptCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uy(this, new CRMCommFuncgetUserByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CRMCommFuncgetUserByDeptCompletedEvent(this, new CRMCommFuncgetUserByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -488,9 +488,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnGetDeptListByUserOperationCompleted(object arg) {
-            if ((this.uz != null)) {
+            if ((this.GetDeptListByUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uz(this, new GetDeptListByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDeptListByUserCompletedEvent(this, new GetDeptListByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -520,9 +520,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetBranchTreeByUserOperationCompleted(object arg) {
-            if ((this.va != null)) {
+            if ((this.CRMCommFuncgetBranchTreeByUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.va(this, new CRMCommFuncgetBranchTreeByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CRMCommFuncgetBranchTreeByUserCompletedEvent(this, new CRMCommFuncgetBranchTreeByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -550,9 +550,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnCRMCommFuncgetNetTreeByUserOperationCompleted(object arg) {
-            if ((this.vb != null)) {
+            if ((this.CRMCommFuncgetNetTreeByUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vb(this, new CRMCommFuncgetNetTreeByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CRMCommFuncgetNetTreeByUserCompletedEvent(this, new CRMCommFuncgetNetTreeByUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -580,9 +580,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetUserDeptOperationCompleted(object arg) {
-            if ((this.vc != null)) {
+            if ((this.SCRMgetUserDeptCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vc(this, new SCRMgetUserDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetUserDeptCompletedEvent(this, new SCRMgetUserDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -612,9 +612,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnGetBrokerListByDeptOperationCompleted(object arg) {
-            if ((this.vd != null)) {
+            if ((this.GetBrokerListByDeptCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vd(this, new GetBrokerListByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetBrokerListByDeptCompletedEvent(this, new GetBrokerListByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -9,9 +9,9 @@ namespace Fenbevel.Services.Eldafen {
     /// <remarks/>
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnSCRMUserInfoManageAddGetDeptListOperationCompleted(object arg) {
-            if ((this.vw != null)) {
+            if ((this.SCRMUserInfoManageAddGetDeptListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vw(this, new SCRMUserInfoManageAddGetDeptListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMUserInfoManageAddGetDeptListCompletedEvent(this, new SCRMUserInfoManageAddGetDeptListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -41,9 +41,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMUserInfoManageAddGetRoleListOperationCompleted(object arg) {
-            if ((this.vx != null)) {
+            if ((this.SCRMUserInfoManageAddGetRoleListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vx(this, new SCRMUserInfoManageAddGetRoleListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMUserInfoManageAddGetRoleListCompletedEvent(this, new SCRMUserInfoManageAddGetRoleListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -94,9 +94,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMUserInfoManageAddSaveOperationCompleted(object arg) {
-            if ((this.vy != null)) {
+            if ((this.SCRMUserInfoManageAddSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMUserInfoManageAddSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -124,9 +124,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMUserInfoManageCustRangeSetGetRangeListOperationCompleted(object arg) {
-            if ((this.vz != null)) {
+            if ((this.SCRMUserInfoManageCustRangeSetGetRangeListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vz(this, new SCRMUserInfoManageCustRangeSetGetRangeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMUserInfoManageCustRangeSetGetRangeListCompletedEvent(this, new SCRMUserInfoManageCustRangeSetGetRangeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -156,9 +156,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMUserInfoManageCustRangeSetSaveOperationCompleted(object arg) {
-            if ((this.wa != null)) {
+            if ((this.SCRMUserInfoManageCustRangeSetSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wa(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMUserInfoManageCustRangeSetSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -32,128 +32,128 @@ namespace Fenbevel.Services.Eldafen {
         
         /// <remarks/>
         public event getCheckSecTypeCompletedEventHandler getCheckSecTypeCompleted {
-            add { SubscribeHandler(ref jl, value); }
-            remove { UnsubscribeHandler(ref jl, value); }
+            add { SubscribeHandler(ref getCheckSecTypeCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref getCheckSecTypeCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event saveCheckTypeCompletedEventHandler saveCheckTypeCompleted {
-            add { SubscribeHandler(ref jm, value); }
-            remove { UnsubscribeHandler(ref jm, value); }
+            add { SubscribeHandler(ref saveCheckTypeCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref saveCheckTypeCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event getCheckPlateCompletedEventHandler getCheckPlateCompleted {
-            add { SubscribeHandler(ref jn, value); }
-            remove { UnsubscribeHandler(ref jn, value); }
+            add { SubscribeHandler(ref getCheckPlateCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref getCheckPlateCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event getCheckPlateContentCompletedEventHandler getCheckPlateContentCompleted {
-            add { SubscribeHandler(ref jo, value); }
-            remove { UnsubscribeHandler(ref jo, value); }
+            add { SubscribeHandler(ref getCheckPlateContentCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref getCheckPlateContentCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event savePlateCompletedEventHandler savePlateCompleted {
-            add { SubscribeHandler(ref jp, value); }
-            remove { UnsubscribeHandler(ref jp, value); }
+            add { SubscribeHandler(ref savePlateCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref savePlateCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event getCheckPlateDoneCompletedEventHandler getCheckPlateDoneCompleted {
-            add { SubscribeHandler(ref jq, value); }
-            remove { UnsubscribeHandler(ref jq, value); }
+            add { SubscribeHandler(ref getCheckPlateDoneCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref getCheckPlateDoneCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event getCheckPlateContentDoneCompletedEventHandler getCheckPlateContentDoneCompleted {
-            add { SubscribeHandler(ref jr, value); }
-            remove { UnsubscribeHandler(ref jr, value); }
+            add { SubscribeHandler(ref getCheckPlateContentDoneCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref getCheckPlateContentDoneCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event addCheckPlateFileCompletedEventHandler addCheckPlateFileCompleted {
-            add { SubscribeHandler(ref js, value); }
-            remove { UnsubscribeHandler(ref js, value); }
+            add { SubscribeHandler(ref addCheckPlateFileCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref addCheckPlateFileCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event saveCheckPlateContentDoneCompletedEventHandler saveCheckPlateContentDoneCompleted {
-            add { SubscribeHandler(ref jt, value); }
-            remove { UnsubscribeHandler(ref jt, value); }
+            add { SubscribeHandler(ref saveCheckPlateContentDoneCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref saveCheckPlateContentDoneCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event DelCheckPlateDetailFileCompletedEventHandler DelCheckPlateDetailFileCompleted {
-            add { SubscribeHandler(ref ju, value); }
-            remove { UnsubscribeHandler(ref ju, value); }
+            add { SubscribeHandler(ref DelCheckPlateDetailFileCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref DelCheckPlateDetailFileCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event delCheckPlateContentDoneCompletedEventHandler delCheckPlateContentDoneCompleted {
-            add { SubscribeHandler(ref jv, value); }
-            remove { UnsubscribeHandler(ref jv, value); }
+            add { SubscribeHandler(ref delCheckPlateContentDoneCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref delCheckPlateContentDoneCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event saveCheckMemoDoneCompletedEventHandler saveCheckMemoDoneCompleted {
-            add { SubscribeHandler(ref jw, value); }
-            remove { UnsubscribeHandler(ref jw, value); }
+            add { SubscribeHandler(ref saveCheckMemoDoneCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref saveCheckMemoDoneCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event getLReportSecTypeCompletedEventHandler getLReportSecTypeCompleted {
-            add { SubscribeHandler(ref jx, value); }
-            remove { UnsubscribeHandler(ref jx, value); }
+            add { SubscribeHandler(ref getLReportSecTypeCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref getLReportSecTypeCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event getLReportTopTypeCompletedEventHandler getLReportTopTypeCompleted {
-            add { SubscribeHandler(ref jy, value); }
-            remove { UnsubscribeHandler(ref jy, value); }
+            add { SubscribeHandler(ref getLReportTopTypeCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref getLReportTopTypeCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event saveLReportTypeCompletedEventHandler saveLReportTypeCompleted {
-            add { SubscribeHandler(ref jz, value); }
-            remove { UnsubscribeHandler(ref jz, value); }
+            add { SubscribeHandler(ref saveLReportTypeCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref saveLReportTypeCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event getDeptinfoCompletedEventHandler getDeptinfoCompleted {
-            add { SubscribeHandler(ref ka, value); }
-            remove { UnsubscribeHandler(ref ka, value); }
+            add { SubscribeHandler(ref getDeptinfoCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref getDeptinfoCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event getLReportPlateCompletedEventHandler getLReportPlateCompleted {
-            add { SubscribeHandler(ref kb, value); }
-            remove { UnsubscribeHandler(ref kb, value); }
+            add { SubscribeHandler(ref getLReportPlateCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref getLReportPlateCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event getLReportAllSecTypeCompletedEventHandler getLReportAllSecTypeCompleted {
-            add { SubscribeHandler(ref kc, value); }
-            remove { UnsubscribeHandler(ref kc, value); }
+            add { SubscribeHandler(ref getLReportAllSecTypeCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref getLReportAllSecTypeCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event getLReportPlateContentCompletedEventHandler getLReportPlateContentCompleted {
-            add { SubscribeHandler(ref kd, value); }
-            remove { UnsubscribeHandler(ref kd, value); }
+            add { SubscribeHandler(ref getLReportPlateContentCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref getLReportPlateContentCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event saveLReportPlateCompletedEventHandler saveLReportPlateCompleted {
-            add { SubscribeHandler(ref ke, value); }
-            remove { UnsubscribeHandler(ref ke, value); }
+            add { SubscribeHandler(ref saveLReportPlateCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref saveLReportPlateCompletedEvent, value); }
         }
 
         /// <remarks/>
         public event getLReportPlateDoneCompletedEventHandler getLReportPlateDoneCompleted {
-            add { SubscribeHandler(ref kf, value); }
-            remove { UnsubscribeHandler(ref kf, value); }
+            add { SubscribeHandler(ref getLReportPlateDoneCompletedEvent, value); }
+            remove { UnsubscribeHandler(ref getLReportPlateDoneCompletedEvent, value); }
         }
     }
 }

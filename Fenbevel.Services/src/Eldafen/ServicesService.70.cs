@@ -35,16 +35,16 @@ namespace Fenbevel.Services.Eldafen {
         
         /// <summary>
         /// Runs once per asynchronous lookup call, on the context captured when that call began.
-        /// When yn is null the result is dropped, and so is any error.
+        /// When SCRMGetCustNameByBranchAndCustNoCompletedEvent is null the result is dropped, and so is any error.
         /// </summary>
         private void OnSCRMGetCustNameByBranchAndCustNoOperationCompleted(object arg) {
-            if ((this.yn != null)) {
+            if ((this.SCRMGetCustNameByBranchAndCustNoCompletedEvent != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // holds for every completion, including failed and cancelled ones.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed unread. If Error is set, reading the result from the wrapper
                 // throws rather than returning a partial value.
-                this.yn(this, new SCRMGetCustNameByBranchAndCustNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetCustNameByBranchAndCustNoCompletedEvent(this, new SCRMGetCustNameByBranchAndCustNoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -78,13 +78,13 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         /// <summary>
-        /// Follows the same pattern as the other completion callbacks. Nothing is raised when yo is
+        /// Follows the same pattern as the other completion callbacks. Nothing is raised when SCRMGetCustInfoByIdCompletedEvent is
         /// null.
         /// </summary>
         private void OnSCRMGetCustInfoByIdOperationCompleted(object arg) {
-            if ((this.yo != null)) {
+            if ((this.SCRMGetCustInfoByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.yo(this, new SCRMGetCustInfoByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetCustInfoByIdCompletedEvent(this, new SCRMGetCustInfoByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -145,9 +145,9 @@ namespace Fenbevel.Services.Eldafen {
         /// UserState reach the handler.
         /// </summary>
         private void OnSCRMCustVistAddSaveOperationCompleted(object arg) {
-            if ((this.yp != null)) {
+            if ((this.SCRMCustVistAddSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.yp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustVistAddSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -204,12 +204,12 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         /// <summary>
-        /// Nothing is raised when yq is null, so a failed update can go unnoticed.
+        /// Nothing is raised when SCRMCustVistUpdCompletedEvent is null, so a failed update can go unnoticed.
         /// </summary>
         private void OnSCRMCustVistUpdOperationCompleted(object arg) {
-            if ((this.yq != null)) {
+            if ((this.SCRMCustVistUpdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.yq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustVistUpdCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -239,9 +239,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetCustVisitByIdOperationCompleted(object arg) {
-            if ((this.yr != null)) {
+            if ((this.SCRMGetCustVisitByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.yr(this, new SCRMGetCustVisitByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetCustVisitByIdCompletedEvent(this, new SCRMGetCustVisitByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMCustBookAddOperationCompleted(object arg) {
-            if ((this.ys != null)) {
+            if ((this.SCRMCustBookAddCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ys(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustBookAddCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,9 +367,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMCustBookUpdOperationCompleted(object arg) {
-            if ((this.yt != null)) {
+            if ((this.SCRMCustBookUpdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.yt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustBookUpdCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -398,9 +398,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetCustBookByIdOperationCompleted(object arg) {
-            if ((this.yu != null)) {
+            if ((this.SCRMGetCustBookByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.yu(this, new SCRMGetCustBookByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetCustBookByIdCompletedEvent(this, new SCRMGetCustBookByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -458,9 +458,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMCustConsultAddSaveOperationCompleted(object arg) {
-            if ((this.yv != null)) {
+            if ((this.SCRMCustConsultAddSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.yv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustConsultAddSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -518,9 +518,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMCustConsultUpdateOperationCompleted(object arg) {
-            if ((this.yw != null)) {
+            if ((this.SCRMCustConsultUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.yw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustConsultUpdateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -549,9 +549,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetCustConsultByIdOperationCompleted(object arg) {
-            if ((this.yx != null)) {
+            if ((this.SCRMGetCustConsultByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.yx(this, new SCRMGetCustConsultByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetCustConsultByIdCompletedEvent(this, new SCRMGetCustConsultByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -616,9 +616,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMCustComplainAddSaveOperationCompleted(object arg) {
-            if ((this.yy != null)) {
+            if ((this.SCRMCustComplainAddSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.yy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustComplainAddSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -647,13 +647,13 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         /// <summary>
-        /// Nothing is raised when yz is null. Otherwise the wrapper carries Results, and reading
+        /// Nothing is raised when SCRMGetCustComplainByIdCompletedEvent is null. Otherwise the wrapper carries Results, and reading
         /// the result throws if Error is set.
         /// </summary>
         private void OnSCRMGetCustComplainByIdOperationCompleted(object arg) {
-            if ((this.yz != null)) {
+            if ((this.SCRMGetCustComplainByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.yz(this, new SCRMGetCustComplainByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetCustComplainByIdCompletedEvent(this, new SCRMGetCustComplainByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

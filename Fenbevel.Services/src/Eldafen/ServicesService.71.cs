@@ -93,11 +93,11 @@ namespace Fenbevel.Services.Eldafen {
         /// </summary>
         private void OnSCRMCustComplainUpdateOperationCompleted(object arg) {
             // If no handler is attached, the result is dropped, including any error.
-            if ((this.za != null)) {
+            if ((this.SCRMCustComplainUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Update returns void, so only the error, the cancelled flag and the user state
                 // are forwarded, with no result payload.
-                this.za(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustComplainUpdateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -167,9 +167,9 @@ namespace Fenbevel.Services.Eldafen {
         /// unnoticed.
         /// </summary>
         private void OnSCRMCustServiceInfoAddOperationCompleted(object arg) {
-            if ((this.zb != null)) {
+            if ((this.SCRMCustServiceInfoAddCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustServiceInfoAddCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -208,9 +208,9 @@ namespace Fenbevel.Services.Eldafen {
         /// decoded byte array from the custom event args.
         /// </summary>
         private void OnSCRMGetInfoServByIdOperationCompleted(object arg) {
-            if ((this.zc != null)) {
+            if ((this.SCRMGetInfoServByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zc(this, new SCRMGetInfoServByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetInfoServByIdCompletedEvent(this, new SCRMGetInfoServByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -271,9 +271,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMCustServiceInfoUpdateOperationCompleted(object arg) {
-            if ((this.zd != null)) {
+            if ((this.SCRMCustServiceInfoUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustServiceInfoUpdateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -335,9 +335,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Void result: only the error, the cancelled flag and the state are forwarded.
         /// </summary>
         private void OnSCRMCustReqAddOperationCompleted(object arg) {
-            if ((this.ze != null)) {
+            if ((this.SCRMCustReqAddCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ze(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustReqAddCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -373,9 +373,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Results are passed through so the handler can read the byte array.
         /// </summary>
         private void OnSCRMGetCustReqByIdOperationCompleted(object arg) {
-            if ((this.zf != null)) {
+            if ((this.SCRMGetCustReqByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zf(this, new SCRMGetCustReqByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetCustReqByIdCompletedEvent(this, new SCRMGetCustReqByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -433,9 +433,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMCustReqUpdateOperationCompleted(object arg) {
-            if ((this.zg != null)) {
+            if ((this.SCRMCustReqUpdateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustReqUpdateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -507,9 +507,9 @@ namespace Fenbevel.Services.Eldafen {
         /// Errors surface only through this event.
         /// </summary>
         private void OnSCRMCustFinaServAddOperationCompleted(object arg) {
-            if ((this.zh != null)) {
+            if ((this.SCRMCustFinaServAddCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustFinaServAddCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -578,9 +578,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMCustFinaServUpdOperationCompleted(object arg) {
-            if ((this.zi != null)) {
+            if ((this.SCRMCustFinaServUpdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zi(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustFinaServUpdCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -612,9 +612,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetCustFinaServDetailByIdOperationCompleted(object arg) {
-            if ((this.zj != null)) {
+            if ((this.SCRMGetCustFinaServDetailByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zj(this, new SCRMGetCustFinaServDetailByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetCustFinaServDetailByIdCompletedEvent(this, new SCRMGetCustFinaServDetailByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -647,9 +647,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetTaskWorkSubTypeListOperationCompleted(object arg) {
-            if ((this.zk != null)) {
+            if ((this.SCRMGetTaskWorkSubTypeListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zk(this, new SCRMGetTaskWorkSubTypeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetTaskWorkSubTypeListCompletedEvent(this, new SCRMGetTaskWorkSubTypeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -704,9 +704,9 @@ namespace Fenbevel.Services.Eldafen {
         /// With no subscriber, a failed task creation is silently ignored.
         /// </summary>
         private void OnSCRMTaskWorkAddSaveOperationCompleted(object arg) {
-            if ((this.zl != null)) {
+            if ((this.SCRMTaskWorkAddSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMTaskWorkAddSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -37,14 +37,14 @@ namespace Fenbevel.Services.Eldafen {
         private void OnSCRMGetTaskWorkByIdOperationCompleted(object arg) {
             // With no subscriber the outcome is dropped without notice, and that includes any
             // server or transport error in invokeArgs.Error.
-            if ((this.zm != null)) {
+            if ((this.SCRMGetTaskWorkByIdCompletedEvent != null)) {
                 // The protocol base class always hands this callback an InvokeCompletedEventArgs,
                 // so the cast does not need a type check.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The results array, error, cancel flag and userState go to the typed event args
                 // unchanged. Subscribers should check Error and Cancelled before reading the
                 // result.
-                this.zm(this, new SCRMGetTaskWorkByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetTaskWorkByIdCompletedEvent(this, new SCRMGetTaskWorkByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -104,9 +104,9 @@ namespace Fenbevel.Services.Eldafen {
         /// error, cancel flag and userState.
         /// </summary>
         private void OnSCRMTaskWorkUpdateSaveOperationCompleted(object arg) {
-            if ((this.zn != null)) {
+            if ((this.SCRMTaskWorkUpdateSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMTaskWorkUpdateSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -145,9 +145,9 @@ namespace Fenbevel.Services.Eldafen {
         /// no handler goes unseen.
         /// </summary>
         private void OnSCRMTaskCustAddSaveOperationCompleted(object arg) {
-            if ((this.zo != null)) {
+            if ((this.SCRMTaskCustAddSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMTaskCustAddSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

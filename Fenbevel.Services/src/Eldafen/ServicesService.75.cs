@@ -154,9 +154,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsavePlanAnalyerOperationCompleted(object arg) {
-            if ((this.abo != null)) {
+            if ((this.savePlanAnalyerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.abo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.savePlanAnalyerCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -187,9 +187,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsavePlanCustOperationCompleted(object arg) {
-            if ((this.abp != null)) {
+            if ((this.savePlanCustCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.abp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.savePlanCustCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -229,9 +229,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveCommisAdjustOperationCompleted(object arg) {
-            if ((this.abq != null)) {
+            if ((this.saveCommisAdjustCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.abq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveCommisAdjustCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,9 +260,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetUserByDeptAndUseridOperationCompleted(object arg) {
-            if ((this.abr != null)) {
+            if ((this.getUserByDeptAndUseridCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.abr(this, new getUserByDeptAndUseridCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserByDeptAndUseridCompletedEvent(this, new getUserByDeptAndUseridCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -289,9 +289,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetVIPCompanyOperationCompleted(object arg) {
-            if ((this.abs != null)) {
+            if ((this.getVIPCompanyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.abs(this, new getVIPCompanyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVIPCompanyCompletedEvent(this, new getVIPCompanyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -320,9 +320,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetVIPListOperationCompleted(object arg) {
-            if ((this.abt != null)) {
+            if ((this.getVIPListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.abt(this, new getVIPListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVIPListCompletedEvent(this, new getVIPListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -350,9 +350,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCommisAdjustInfoOperationCompleted(object arg) {
-            if ((this.abu != null)) {
+            if ((this.getCommisAdjustInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.abu(this, new getCommisAdjustInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCommisAdjustInfoCompletedEvent(this, new getCommisAdjustInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -375,9 +375,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetEntryDefOperationCompleted(object arg) {
-            if ((this.abv != null)) {
+            if ((this.getEntryDefCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.abv(this, new getEntryDefCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEntryDefCompletedEvent(this, new getEntryDefCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -400,9 +400,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetUserDataAnalysisSystemOperationCompleted(object arg) {
-            if ((this.abw != null)) {
+            if ((this.getUserDataAnalysisSystemCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.abw(this, new getUserDataAnalysisSystemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserDataAnalysisSystemCompletedEvent(this, new getUserDataAnalysisSystemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -454,11 +454,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnsaveBonusEmpCustOperationCompleted(object arg) {
-            if ((this.abx != null)) {
+            if ((this.saveBonusEmpCustCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Completion of a bonus save carries no data. Error tells the handler whether the
                 // record was written, and Cancelled tells it whether the call was abandoned first.
-                this.abx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveBonusEmpCustCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -485,11 +485,11 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetDataAnalysisInfoByIDOperationCompleted(object arg) {
-            if ((this.aby != null)) {
+            if ((this.getDataAnalysisInfoByIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raised on the captured context like the other completions. The bytes are reached
                 // only through the typed args, which refuse access after an error.
-                this.aby(this, new getDataAnalysisInfoByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDataAnalysisInfoByIDCompletedEvent(this, new getDataAnalysisInfoByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -514,9 +514,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetOftaListOperationCompleted(object arg) {
-            if ((this.abz != null)) {
+            if ((this.getOftaListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.abz(this, new getOftaListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getOftaListCompletedEvent(this, new getOftaListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -541,9 +541,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetVipCompanyByIDOperationCompleted(object arg) {
-            if ((this.aca != null)) {
+            if ((this.getVipCompanyByIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aca(this, new getVipCompanyByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVipCompanyByIDCompletedEvent(this, new getVipCompanyByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -568,9 +568,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetVipListByIDOperationCompleted(object arg) {
-            if ((this.acb != null)) {
+            if ((this.getVipListByIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.acb(this, new getVipListByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVipListByIDCompletedEvent(this, new getVipListByIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -597,9 +597,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetLinkWayFromListOperationCompleted(object arg) {
-            if ((this.acc != null)) {
+            if ((this.getLinkWayFromListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.acc(this, new getLinkWayFromListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getLinkWayFromListCompletedEvent(this, new getLinkWayFromListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -630,9 +630,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetVipListByCompanyOperationCompleted(object arg) {
-            if ((this.acd != null)) {
+            if ((this.getVipListByCompanyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.acd(this, new getVipListByCompanyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVipListByCompanyCompletedEvent(this, new getVipListByCompanyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -135,17 +135,17 @@ public partial class ServicesService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     /// <summary>
-    /// Runs when the background save finishes; it raises nothing if no handler is attached to ace,
+    /// Runs when the background save finishes; it raises nothing if no handler is attached to saveVipCustCompletedEvent,
     /// so errors from an unwatched call go unseen.
     /// </summary>
     private void OnsaveVipCustOperationCompleted(object arg) {
         // The arg passed by InvokeAsync is always an InvokeCompletedEventArgs, which the cast
         // below relies on.
-        if ((this.ace != null)) {
+        if ((this.saveVipCustCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Only the error, cancel flag and state are passed on, since saveVipCust returns no
             // value.
-            this.ace(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.saveVipCustCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -281,12 +281,12 @@ public partial class ServicesService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OnupdateVipCustOperationCompleted(object arg) {
-        // With no handler on acf the result, including any error, is dropped.
-        if ((this.acf != null)) {
+        // With no handler on updateVipCustCompletedEvent the result, including any error, is dropped.
+        if ((this.updateVipCustCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // The update call returns nothing, so plain AsyncCompletedEventArgs carry only error,
             // cancel flag and state.
-            this.acf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.updateVipCustCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -427,10 +427,10 @@ public partial class ServicesService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OnsaveVipListOperationCompleted(object arg) {
-        // With no handler on acg the completion is dropped, including any error.
-        if ((this.acg != null)) {
+        // With no handler on saveVipListCompletedEvent the completion is dropped, including any error.
+        if ((this.saveVipListCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.acg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.saveVipListCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -571,10 +571,10 @@ public partial class ServicesService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OnupdateVipListOperationCompleted(object arg) {
-        // With no handler on ach the completion is dropped, including any error.
-        if ((this.ach != null)) {
+        // With no handler on updateVipListCompletedEvent the completion is dropped, including any error.
+        if ((this.updateVipListCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ach(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.updateVipListCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -612,12 +612,12 @@ public partial class ServicesService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OnSCRMgetAXIndexInfoOperationCompleted(object arg) {
-        // With no handler on aci the result is dropped and the bytes are never read.
-        if ((this.aci != null)) {
+        // With no handler on SCRMgetAXIndexInfoCompletedEvent the result is dropped and the bytes are never read.
+        if ((this.SCRMgetAXIndexInfoCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Unlike the save and update callbacks, the results array is passed along so the
             // handler can read the returned bytes.
-            this.aci(this, new SCRMgetAXIndexInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.SCRMgetAXIndexInfoCompletedEvent(this, new SCRMgetAXIndexInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -648,11 +648,11 @@ public partial class ServicesService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OnSCRMgetAXIndexFirstPagOperationCompleted(object arg) {
-        // With no handler on acj the result is dropped.
-        if ((this.acj != null)) {
+        // With no handler on SCRMgetAXIndexFirstPagCompletedEvent the result is dropped.
+        if ((this.SCRMgetAXIndexFirstPagCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // The results array is passed along so the handler can read the first-page bytes.
-            this.acj(this, new SCRMgetAXIndexFirstPagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.SCRMgetAXIndexFirstPagCompletedEvent(this, new SCRMgetAXIndexFirstPagCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 }

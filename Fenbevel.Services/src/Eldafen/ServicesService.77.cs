@@ -20,9 +20,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetAXIndexFirstPagInfoNumOperationCompleted(object arg) {
-            if ((this.ack != null)) {
+            if ((this.SCRMgetAXIndexFirstPagInfoNumCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ack(this, new SCRMgetAXIndexFirstPagInfoNumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetAXIndexFirstPagInfoNumCompletedEvent(this, new SCRMgetAXIndexFirstPagInfoNumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -47,9 +47,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetAXIndexDetailInfoOperationCompleted(object arg) {
-            if ((this.acl != null)) {
+            if ((this.SCRMgetAXIndexDetailInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.acl(this, new SCRMgetAXIndexDetailInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetAXIndexDetailInfoCompletedEvent(this, new SCRMgetAXIndexDetailInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -74,9 +74,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetAXAllCustTypeNumOperationCompleted(object arg) {
-            if ((this.acm != null)) {
+            if ((this.SCRMgetAXAllCustTypeNumCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.acm(this, new SCRMgetAXAllCustTypeNumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetAXAllCustTypeNumCompletedEvent(this, new SCRMgetAXAllCustTypeNumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -103,9 +103,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetAXCustListOperationCompleted(object arg) {
-            if ((this.acn != null)) {
+            if ((this.SCRMgetAXCustListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.acn(this, new SCRMgetAXCustListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetAXCustListCompletedEvent(this, new SCRMgetAXCustListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -19,9 +19,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void Ongen_table_fieldOperationCompleted(object arg) {
-            if ((this.adw != null)) {
+            if ((this.gen_table_fieldCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.adw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gen_table_fieldCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -47,9 +47,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void Ongen_input_fieldOperationCompleted(object arg) {
-            if ((this.adx != null)) {
+            if ((this.gen_input_fieldCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.adx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.gen_input_fieldCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -79,9 +79,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMPasswordSendOperationCompleted(object arg) {
-            if ((this.ady != null)) {
+            if ((this.SCRMPasswordSendCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ady(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMPasswordSendCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -125,9 +125,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnUserInfofrmOASaveOperationCompleted(object arg) {
-            if ((this.adz != null)) {
+            if ((this.UserInfofrmOASaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.adz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UserInfofrmOASaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -163,9 +163,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetCustCreditInofOperationCompleted(object arg) {
-            if ((this.aea != null)) {
+            if ((this.SCRMGetCustCreditInofCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aea(this, new SCRMGetCustCreditInofCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetCustCreditInofCompletedEvent(this, new SCRMGetCustCreditInofCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -193,9 +193,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetCustCertificateOperationCompleted(object arg) {
-            if ((this.aeb != null)) {
+            if ((this.SCRMGetCustCertificateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aeb(this, new SCRMGetCustCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetCustCertificateCompletedEvent(this, new SCRMGetCustCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -221,9 +221,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetSalaryElementOperationCompleted(object arg) {
-            if ((this.aec != null)) {
+            if ((this.SCRMgetSalaryElementCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aec(this, new SCRMgetSalaryElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetSalaryElementCompletedEvent(this, new SCRMgetSalaryElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -249,9 +249,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetSalaryModelListOperationCompleted(object arg) {
-            if ((this.aed != null)) {
+            if ((this.SCRMgetSalaryModelListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aed(this, new SCRMgetSalaryModelListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetSalaryModelListCompletedEvent(this, new SCRMgetSalaryModelListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -277,9 +277,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetExamModelListOperationCompleted(object arg) {
-            if ((this.aee != null)) {
+            if ((this.SCRMgetExamModelListCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aee(this, new SCRMgetExamModelListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetExamModelListCompletedEvent(this, new SCRMgetExamModelListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,9 +319,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMSalaryElementSaveOperationCompleted(object arg) {
-            if ((this.aef != null)) {
+            if ((this.SCRMSalaryElementSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aef(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMSalaryElementSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -361,9 +361,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMSalaryModelSaveOperationCompleted(object arg) {
-            if ((this.aeg != null)) {
+            if ((this.SCRMSalaryModelSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aeg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMSalaryModelSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -415,9 +415,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMSalaryExamSaveOperationCompleted(object arg) {
-            if ((this.aeh != null)) {
+            if ((this.SCRMSalaryExamSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aeh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMSalaryExamSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -462,9 +462,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMSalaryExamSave1OperationCompleted(object arg) {
-            if ((this.aei != null)) {
+            if ((this.SCRMSalaryExamSave1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aei(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMSalaryExamSave1CompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +500,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetSalaryModelParamsOperationCompleted(object arg) {
-            if ((this.aej != null)) {
+            if ((this.SCRMgetSalaryModelParamsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aej(this, new SCRMgetSalaryModelParamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetSalaryModelParamsCompletedEvent(this, new SCRMgetSalaryModelParamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -538,9 +538,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetExamModelStandOperationCompleted(object arg) {
-            if ((this.aek != null)) {
+            if ((this.SCRMgetExamModelStandCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aek(this, new SCRMgetExamModelStandCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetExamModelStandCompletedEvent(this, new SCRMgetExamModelStandCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -56,158 +56,158 @@ namespace Fenbevel.Services.Eldafen {
             // Every event accessor goes through the shared helpers, so subscribing and
             // unsubscribing are safe from any thread. This matters when completion callbacks and
             // form code touch the same event.
-            add { AddCompletedHandler(ref kg, value); }
-            remove { RemoveCompletedHandler(ref kg, value); }
+            add { AddCompletedHandler(ref getLReportPlateContentNewCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref getLReportPlateContentNewCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getLReportPlateProblemDetailCompletedEventHandler getLReportPlateProblemDetailCompleted {
-            add { AddCompletedHandler(ref kh, value); }
-            remove { RemoveCompletedHandler(ref kh, value); }
+            add { AddCompletedHandler(ref getLReportPlateProblemDetailCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref getLReportPlateProblemDetailCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getLReportPlateContentDoneCompletedEventHandler getLReportPlateContentDoneCompleted {
-            add { AddCompletedHandler(ref ki, value); }
-            remove { RemoveCompletedHandler(ref ki, value); }
+            add { AddCompletedHandler(ref getLReportPlateContentDoneCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref getLReportPlateContentDoneCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event saveLReportPlateContentDoneCompletedEventHandler saveLReportPlateContentDoneCompleted {
-            add { AddCompletedHandler(ref kj, value); }
-            remove { RemoveCompletedHandler(ref kj, value); }
+            add { AddCompletedHandler(ref saveLReportPlateContentDoneCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref saveLReportPlateContentDoneCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event delLReportPlateDetailFileCompletedEventHandler delLReportPlateDetailFileCompleted {
-            add { AddCompletedHandler(ref kk, value); }
-            remove { RemoveCompletedHandler(ref kk, value); }
+            add { AddCompletedHandler(ref delLReportPlateDetailFileCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref delLReportPlateDetailFileCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event delLReportPlateContentDoneCompletedEventHandler delLReportPlateContentDoneCompleted {
-            add { AddCompletedHandler(ref kl, value); }
-            remove { RemoveCompletedHandler(ref kl, value); }
+            add { AddCompletedHandler(ref delLReportPlateContentDoneCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref delLReportPlateContentDoneCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getEvaluateTopTypeCompletedEventHandler getEvaluateTopTypeCompleted {
-            add { AddCompletedHandler(ref km, value); }
-            remove { RemoveCompletedHandler(ref km, value); }
+            add { AddCompletedHandler(ref getEvaluateTopTypeCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref getEvaluateTopTypeCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getEvaluateSecTypeCompletedEventHandler getEvaluateSecTypeCompleted {
-            add { AddCompletedHandler(ref kn, value); }
-            remove { RemoveCompletedHandler(ref kn, value); }
+            add { AddCompletedHandler(ref getEvaluateSecTypeCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref getEvaluateSecTypeCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event saveEvaluateTypeCompletedEventHandler saveEvaluateTypeCompleted {
-            add { AddCompletedHandler(ref ko, value); }
-            remove { RemoveCompletedHandler(ref ko, value); }
+            add { AddCompletedHandler(ref saveEvaluateTypeCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref saveEvaluateTypeCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getEvaluateAllSecTypeCompletedEventHandler getEvaluateAllSecTypeCompleted {
-            add { AddCompletedHandler(ref kp, value); }
-            remove { RemoveCompletedHandler(ref kp, value); }
+            add { AddCompletedHandler(ref getEvaluateAllSecTypeCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref getEvaluateAllSecTypeCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getEvaluatePlateCompletedEventHandler getEvaluatePlateCompleted {
-            add { AddCompletedHandler(ref kq, value); }
-            remove { RemoveCompletedHandler(ref kq, value); }
+            add { AddCompletedHandler(ref getEvaluatePlateCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref getEvaluatePlateCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getEvaluatePlateContentCompletedEventHandler getEvaluatePlateContentCompleted {
-            add { AddCompletedHandler(ref kr, value); }
-            remove { RemoveCompletedHandler(ref kr, value); }
+            add { AddCompletedHandler(ref getEvaluatePlateContentCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref getEvaluatePlateContentCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event saveEvaluatePlateCompletedEventHandler saveEvaluatePlateCompleted {
-            add { AddCompletedHandler(ref ks, value); }
-            remove { RemoveCompletedHandler(ref ks, value); }
+            add { AddCompletedHandler(ref saveEvaluatePlateCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref saveEvaluatePlateCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getEvaluatePlateDoneCompletedEventHandler getEvaluatePlateDoneCompleted {
-            add { AddCompletedHandler(ref kt, value); }
-            remove { RemoveCompletedHandler(ref kt, value); }
+            add { AddCompletedHandler(ref getEvaluatePlateDoneCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref getEvaluatePlateDoneCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getEvaluatePlateContentNewCompletedEventHandler getEvaluatePlateContentNewCompleted {
-            add { AddCompletedHandler(ref ku, value); }
-            remove { RemoveCompletedHandler(ref ku, value); }
+            add { AddCompletedHandler(ref getEvaluatePlateContentNewCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref getEvaluatePlateContentNewCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getEvaluatePlateProblemDetailCompletedEventHandler getEvaluatePlateProblemDetailCompleted {
-            add { AddCompletedHandler(ref kv, value); }
-            remove { RemoveCompletedHandler(ref kv, value); }
+            add { AddCompletedHandler(ref getEvaluatePlateProblemDetailCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref getEvaluatePlateProblemDetailCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getEvaluatePlateContentDoneCompletedEventHandler getEvaluatePlateContentDoneCompleted {
-            add { AddCompletedHandler(ref kw, value); }
-            remove { RemoveCompletedHandler(ref kw, value); }
+            add { AddCompletedHandler(ref getEvaluatePlateContentDoneCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref getEvaluatePlateContentDoneCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event saveEvaluatePlateContentDoneCompletedEventHandler saveEvaluatePlateContentDoneCompleted {
-            add { AddCompletedHandler(ref kx, value); }
-            remove { RemoveCompletedHandler(ref kx, value); }
+            add { AddCompletedHandler(ref saveEvaluatePlateContentDoneCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref saveEvaluatePlateContentDoneCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event delEvaluatePlateContentDoneCompletedEventHandler delEvaluatePlateContentDoneCompleted {
-            add { AddCompletedHandler(ref ky, value); }
-            remove { RemoveCompletedHandler(ref ky, value); }
+            add { AddCompletedHandler(ref delEvaluatePlateContentDoneCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref delEvaluatePlateContentDoneCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event CheckPlateExistCompletedEventHandler CheckPlateExistCompleted {
-            add { AddCompletedHandler(ref kz, value); }
-            remove { RemoveCompletedHandler(ref kz, value); }
+            add { AddCompletedHandler(ref CheckPlateExistCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref CheckPlateExistCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event CheckTypeExistCompletedEventHandler CheckTypeExistCompleted {
-            add { AddCompletedHandler(ref la, value); }
-            remove { RemoveCompletedHandler(ref la, value); }
+            add { AddCompletedHandler(ref CheckTypeExistCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref CheckTypeExistCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event CheckSecTypeExistCompletedEventHandler CheckSecTypeExistCompleted {
-            add { AddCompletedHandler(ref lb, value); }
-            remove { RemoveCompletedHandler(ref lb, value); }
+            add { AddCompletedHandler(ref CheckSecTypeExistCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref CheckSecTypeExistCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getTemplateClassCompletedEventHandler getTemplateClassCompleted {
-            add { AddCompletedHandler(ref lc, value); }
-            remove { RemoveCompletedHandler(ref lc, value); }
+            add { AddCompletedHandler(ref getTemplateClassCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref getTemplateClassCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event gettkquestionTypeCompletedEventHandler gettkquestionTypeCompleted {
-            add { AddCompletedHandler(ref ld, value); }
-            remove { RemoveCompletedHandler(ref ld, value); }
+            add { AddCompletedHandler(ref gettkquestionTypeCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref gettkquestionTypeCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event getExamViewCompletedEventHandler getExamViewCompleted {
-            add { AddCompletedHandler(ref le, value); }
-            remove { RemoveCompletedHandler(ref le, value); }
+            add { AddCompletedHandler(ref getExamViewCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref getExamViewCompletedEvent, value); }
         }
         
         /// <remarks/>
         public event testImportCompletedEventHandler testImportCompleted {
-            add { AddCompletedHandler(ref lf, value); }
-            remove { RemoveCompletedHandler(ref lf, value); }
+            add { AddCompletedHandler(ref testImportCompletedEvent, value); }
+            remove { RemoveCompletedHandler(ref testImportCompletedEvent, value); }
         }
     }
 }

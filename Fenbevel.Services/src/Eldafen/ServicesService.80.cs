@@ -12,9 +12,9 @@ namespace Fenbevel.Services.Eldafen {
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnSCRMgetExamModelStand1OperationCompleted(object arg) {
-            if ((this.ael != null)) {
+            if ((this.SCRMgetExamModelStand1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ael(this, new SCRMgetExamModelStand1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetExamModelStand1CompletedEvent(this, new SCRMgetExamModelStand1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -48,9 +48,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetDeptSalaryModelParamsSpecialDetailOperationCompleted(object arg) {
-            if ((this.aem != null)) {
+            if ((this.SCRMgetDeptSalaryModelParamsSpecialDetailCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aem(this, new SCRMgetDeptSalaryModelParamsSpecialDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetDeptSalaryModelParamsSpecialDetailCompletedEvent(this, new SCRMgetDeptSalaryModelParamsSpecialDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -86,9 +86,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMDeptSalaryModelSetSaveOperationCompleted(object arg) {
-            if ((this.aen != null)) {
+            if ((this.SCRMDeptSalaryModelSetSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aen(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMDeptSalaryModelSetSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -116,9 +116,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMDeptSalaryModelSetDelOperationCompleted(object arg) {
-            if ((this.aeo != null)) {
+            if ((this.SCRMDeptSalaryModelSetDelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aeo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMDeptSalaryModelSetDelCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -152,9 +152,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetDeptSalaryModelParamsSpecialDetailDeptOperationCompleted(object arg) {
-            if ((this.aep != null)) {
+            if ((this.SCRMgetDeptSalaryModelParamsSpecialDetailDeptCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aep(this, new SCRMgetDeptSalaryModelParamsSpecialDetailDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetDeptSalaryModelParamsSpecialDetailDeptCompletedEvent(this, new SCRMgetDeptSalaryModelParamsSpecialDetailDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -190,9 +190,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMDeptSalaryModelSetSaveDeptOperationCompleted(object arg) {
-            if ((this.aeq != null)) {
+            if ((this.SCRMDeptSalaryModelSetSaveDeptCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aeq(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMDeptSalaryModelSetSaveDeptCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -238,9 +238,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMDeptExamModelSetSaveOperationCompleted(object arg) {
-            if ((this.aer != null)) {
+            if ((this.SCRMDeptExamModelSetSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aer(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMDeptExamModelSetSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,9 +281,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMDeptExamModelSetSave1OperationCompleted(object arg) {
-            if ((this.aes != null)) {
+            if ((this.SCRMDeptExamModelSetSave1CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aes(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMDeptExamModelSetSave1CompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -321,9 +321,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMDeptExamIntervalSetSaveOperationCompleted(object arg) {
-            if ((this.aet != null)) {
+            if ((this.SCRMDeptExamIntervalSetSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aet(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMDeptExamIntervalSetSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -357,9 +357,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetDeptSalaryModelParamsSpecialDetailHeadOperationCompleted(object arg) {
-            if ((this.aeu != null)) {
+            if ((this.SCRMgetDeptSalaryModelParamsSpecialDetailHeadCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aeu(this, new SCRMgetDeptSalaryModelParamsSpecialDetailHeadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetDeptSalaryModelParamsSpecialDetailHeadCompletedEvent(this, new SCRMgetDeptSalaryModelParamsSpecialDetailHeadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -395,9 +395,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMDeptSalaryModelSetSaveHeadOperationCompleted(object arg) {
-            if ((this.aev != null)) {
+            if ((this.SCRMDeptSalaryModelSetSaveHeadCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aev(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMDeptSalaryModelSetSaveHeadCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -425,9 +425,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetBrokerByDeptOperationCompleted(object arg) {
-            if ((this.aew != null)) {
+            if ((this.SCRMgetBrokerByDeptCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aew(this, new SCRMgetBrokerByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetBrokerByDeptCompletedEvent(this, new SCRMgetBrokerByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -463,9 +463,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetDeptSalaryModelParamsSpecialDetailBrokerOperationCompleted(object arg) {
-            if ((this.aex != null)) {
+            if ((this.SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aex(this, new SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompletedEvent(this, new SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -501,9 +501,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetParamsValueOperationCompleted(object arg) {
-            if ((this.aey != null)) {
+            if ((this.SCRMgetParamsValueCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aey(this, new SCRMgetParamsValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetParamsValueCompletedEvent(this, new SCRMgetParamsValueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

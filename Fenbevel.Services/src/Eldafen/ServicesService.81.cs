@@ -42,9 +42,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMDeptSalaryModelSetSaveBrokerOperationCompleted(object arg) {
-            if ((this.aez != null)) {
+            if ((this.SCRMDeptSalaryModelSetSaveBrokerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aez(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMDeptSalaryModelSetSaveBrokerCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -71,9 +71,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetCapNameByBrhAndCapOperationCompleted(object arg) {
-            if ((this.afa != null)) {
+            if ((this.getCapNameByBrhAndCapCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afa(this, new getCapNameByBrhAndCapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCapNameByBrhAndCapCompletedEvent(this, new getCapNameByBrhAndCapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,9 +100,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetAccIdByBrhAndCapOperationCompleted(object arg) {
-            if ((this.afb != null)) {
+            if ((this.getAccIdByBrhAndCapCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afb(this, new getAccIdByBrhAndCapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAccIdByBrhAndCapCompletedEvent(this, new getAccIdByBrhAndCapCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -129,9 +129,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetBrokerAndNetByDeptAndUserOperationCompleted(object arg) {
-            if ((this.afc != null)) {
+            if ((this.SCRMgetBrokerAndNetByDeptAndUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afc(this, new SCRMgetBrokerAndNetByDeptAndUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetBrokerAndNetByDeptAndUserCompletedEvent(this, new SCRMgetBrokerAndNetByDeptAndUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,9 +166,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetDeptSalaryModelParamsSpecialDetailCustOperationCompleted(object arg) {
-            if ((this.afd != null)) {
+            if ((this.SCRMgetDeptSalaryModelParamsSpecialDetailCustCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afd(this, new SCRMgetDeptSalaryModelParamsSpecialDetailCustCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetDeptSalaryModelParamsSpecialDetailCustCompletedEvent(this, new SCRMgetDeptSalaryModelParamsSpecialDetailCustCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMDeptSalaryModelSetSaveCustOperationCompleted(object arg) {
-            if ((this.afe != null)) {
+            if ((this.SCRMDeptSalaryModelSetSaveCustCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afe(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMDeptSalaryModelSetSaveCustCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetModelParamsOperationCompleted(object arg) {
-            if ((this.aff != null)) {
+            if ((this.SCRMGetModelParamsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aff(this, new SCRMGetModelParamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetModelParamsCompletedEvent(this, new SCRMGetModelParamsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMLevelCheckOperationCompleted(object arg) {
-            if ((this.afg != null)) {
+            if ((this.SCRMLevelCheckCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMLevelCheckCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMLevelAdjustConfirmOperationCompleted(object arg) {
-            if ((this.afh != null)) {
+            if ((this.SCRMLevelAdjustConfirmCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMLevelAdjustConfirmCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -335,9 +335,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMgetCheckConditionOperationCompleted(object arg) {
-            if ((this.afi != null)) {
+            if ((this.SCRMgetCheckConditionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afi(this, new SCRMgetCheckConditionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetCheckConditionCompletedEvent(this, new SCRMgetCheckConditionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -376,9 +376,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMLevelCheckFormulaSaveOperationCompleted(object arg) {
-            if ((this.afj != null)) {
+            if ((this.SCRMLevelCheckFormulaSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMLevelCheckFormulaSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,9 +403,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMCustRelManageGetInfoOperationCompleted(object arg) {
-            if ((this.afk != null)) {
+            if ((this.SCRMCustRelManageGetInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afk(this, new SCRMCustRelManageGetInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustRelManageGetInfoCompletedEvent(this, new SCRMCustRelManageGetInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,9 +444,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMCustRelManageAddSaveOperationCompleted(object arg) {
-            if ((this.afl != null)) {
+            if ((this.SCRMCustRelManageAddSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afl(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustRelManageAddSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -475,9 +475,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMCustRelManageModifyOperationCompleted(object arg) {
-            if ((this.afm != null)) {
+            if ((this.SCRMCustRelManageModifyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustRelManageModifyCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

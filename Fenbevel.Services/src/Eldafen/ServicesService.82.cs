@@ -34,14 +34,14 @@ namespace Fenbevel.Services.Eldafen {
         /// completed event, the result is dropped, and so is any error.
         /// </summary>
         private void OnSCRMCustRelManageUpdateOperationCompleted(object arg) {
-            if ((this.afn != null)) {
+            if ((this.SCRMCustRelManageUpdateCompletedEvent != null)) {
                 // The argument is always an InvokeCompletedEventArgs here, because InvokeAsync is
                 // the only place that hands this callback its state.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // An operation with no return value raises the plain AsyncCompletedEventArgs. A
                 // service fault arrives in Error rather than being thrown, so handlers must check
                 // Error themselves.
-                this.afn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustRelManageUpdateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -84,11 +84,11 @@ namespace Fenbevel.Services.Eldafen {
         /// SCRMCustRelManageDelCompleted has a subscriber.
         /// </summary>
         private void OnSCRMCustRelManageDelOperationCompleted(object arg) {
-            if ((this.afo != null)) {
+            if ((this.SCRMCustRelManageDelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Delete returns no value, so only error, cancellation and user state reach the
                 // handler.
-                this.afo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustRelManageDelCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -129,12 +129,12 @@ namespace Fenbevel.Services.Eldafen {
         /// handler.
         /// </summary>
         private void OnSCRMgetBrokerRelInfoOperationCompleted(object arg) {
-            if ((this.afp != null)) {
+            if ((this.SCRMgetBrokerRelInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed event args keep the raw Results array, so the byte[] is read from it
                 // only when the handler asks. Reading it after a failed call throws, because Error
                 // is set.
-                this.afp(this, new SCRMgetBrokerRelInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetBrokerRelInfoCompletedEvent(this, new SCRMgetBrokerRelInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -175,11 +175,11 @@ namespace Fenbevel.Services.Eldafen {
         /// event has a subscriber.
         /// </summary>
         private void OnSCRMgetBrokerInfoOperationCompleted(object arg) {
-            if ((this.afq != null)) {
+            if ((this.SCRMgetBrokerInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The Results array is wrapped unchanged, and the typed args expose it as the
                 // byte[] result.
-                this.afq(this, new SCRMgetBrokerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetBrokerInfoCompletedEvent(this, new SCRMgetBrokerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -217,11 +217,11 @@ namespace Fenbevel.Services.Eldafen {
         /// The completion is forwarded only when SCRMgetBrokerByCodeCompleted has a handler.
         /// </summary>
         private void OnSCRMgetBrokerByCodeOperationCompleted(object arg) {
-            if ((this.afr != null)) {
+            if ((this.SCRMgetBrokerByCodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed args carry the single-element Results array holding the returned
                 // bytes.
-                this.afr(this, new SCRMgetBrokerByCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMgetBrokerByCodeCompletedEvent(this, new SCRMgetBrokerByCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,10 +281,10 @@ namespace Fenbevel.Services.Eldafen {
         /// subscriber.
         /// </summary>
         private void OnSCRMCustRelManageMultiAddSaveOperationCompleted(object arg) {
-            if ((this.afs != null)) {
+            if ((this.SCRMCustRelManageMultiAddSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The string result is carried in Results[0] of the typed event args.
-                this.afs(this, new SCRMCustRelManageMultiAddSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustRelManageMultiAddSaveCompletedEvent(this, new SCRMCustRelManageMultiAddSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -342,10 +342,10 @@ namespace Fenbevel.Services.Eldafen {
         /// handler.
         /// </summary>
         private void OnSCRMCustRelManageMultiAddOtherSaveOperationCompleted(object arg) {
-            if ((this.aft != null)) {
+            if ((this.SCRMCustRelManageMultiAddOtherSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The string result is wrapped in the typed event args.
-                this.aft(this, new SCRMCustRelManageMultiAddOtherSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustRelManageMultiAddOtherSaveCompletedEvent(this, new SCRMCustRelManageMultiAddOtherSaveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -385,9 +385,9 @@ namespace Fenbevel.Services.Eldafen {
         /// No return value, so a plain AsyncCompletedEventArgs is raised when a handler exists.
         /// </summary>
         private void OnSCRMCustRelManageDelOtherOperationCompleted(object arg) {
-            if ((this.afu != null)) {
+            if ((this.SCRMCustRelManageDelOtherCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMCustRelManageDelOtherCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,9 +432,9 @@ namespace Fenbevel.Services.Eldafen {
         /// path.
         /// </summary>
         private void OnSCRMTeamAddSaveOperationCompleted(object arg) {
-            if ((this.afv != null)) {
+            if ((this.SCRMTeamAddSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMTeamAddSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,9 +480,9 @@ namespace Fenbevel.Services.Eldafen {
         /// error is reported through the args.
         /// </summary>
         private void OnSCRMTeamUpdateSaveOperationCompleted(object arg) {
-            if ((this.afw != null)) {
+            if ((this.SCRMTeamUpdateSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afw(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMTeamUpdateSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace Fenbevel.Services.Eldafen {
         /// The completion is forwarded with the typed byte[] args when a handler exists.
         /// </summary>
         private void OnSCRMGetDeptByBrokerIdOperationCompleted(object arg) {
-            if ((this.afx != null)) {
+            if ((this.SCRMGetDeptByBrokerIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afx(this, new SCRMGetDeptByBrokerIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetDeptByBrokerIdCompletedEvent(this, new SCRMGetDeptByBrokerIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -553,9 +553,9 @@ namespace Fenbevel.Services.Eldafen {
         /// The completion is forwarded to SCRMTeamUpdateGetRecordCompleted when a handler exists.
         /// </summary>
         private void OnSCRMTeamUpdateGetRecordOperationCompleted(object arg) {
-            if ((this.afy != null)) {
+            if ((this.SCRMTeamUpdateGetRecordCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afy(this, new SCRMTeamUpdateGetRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMTeamUpdateGetRecordCompletedEvent(this, new SCRMTeamUpdateGetRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -590,9 +590,9 @@ namespace Fenbevel.Services.Eldafen {
         /// The completion is forwarded to SCRMGetBrokerByIdCompleted when a handler exists.
         /// </summary>
         private void OnSCRMGetBrokerByIdOperationCompleted(object arg) {
-            if ((this.afz != null)) {
+            if ((this.SCRMGetBrokerByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.afz(this, new SCRMGetBrokerByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetBrokerByIdCompletedEvent(this, new SCRMGetBrokerByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -627,9 +627,9 @@ namespace Fenbevel.Services.Eldafen {
         /// The completion is forwarded to SCRMGetRelationTypeCompleted when a handler exists.
         /// </summary>
         private void OnSCRMGetRelationTypeOperationCompleted(object arg) {
-            if ((this.aga != null)) {
+            if ((this.SCRMGetRelationTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aga(this, new SCRMGetRelationTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetRelationTypeCompletedEvent(this, new SCRMGetRelationTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -665,9 +665,9 @@ namespace Fenbevel.Services.Eldafen {
         /// exists.
         /// </summary>
         private void OnGetTeamManagerBrokerListByDeptOperationCompleted(object arg) {
-            if ((this.agb != null)) {
+            if ((this.GetTeamManagerBrokerListByDeptCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agb(this, new GetTeamManagerBrokerListByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTeamManagerBrokerListByDeptCompletedEvent(this, new GetTeamManagerBrokerListByDeptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -714,9 +714,9 @@ namespace Fenbevel.Services.Eldafen {
         /// SCRMTeamRelationAddSaveCompleted.
         /// </summary>
         private void OnSCRMTeamRelationAddSaveOperationCompleted(object arg) {
-            if ((this.agc != null)) {
+            if ((this.SCRMTeamRelationAddSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMTeamRelationAddSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

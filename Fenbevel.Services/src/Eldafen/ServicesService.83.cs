@@ -40,9 +40,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMTeamRelationUpdateSaveOperationCompleted(object arg) {
-            if ((this.agd != null)) {
+            if ((this.SCRMTeamRelationUpdateSaveCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMTeamRelationUpdateSaveCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -70,9 +70,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMGetRelationTypeByIdOperationCompleted(object arg) {
-            if ((this.age != null)) {
+            if ((this.SCRMGetRelationTypeByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.age(this, new SCRMGetRelationTypeByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMGetRelationTypeByIdCompletedEvent(this, new SCRMGetRelationTypeByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,9 +100,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMTaskManageReDoOperationCompleted(object arg) {
-            if ((this.agf != null)) {
+            if ((this.SCRMTaskManageReDoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMTaskManageReDoCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,9 +130,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMTaskManageToHisOperationCompleted(object arg) {
-            if ((this.agg != null)) {
+            if ((this.SCRMTaskManageToHisCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMTaskManageToHisCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -162,9 +162,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSCRMTaskManageToHisShOperationCompleted(object arg) {
-            if ((this.agh != null)) {
+            if ((this.SCRMTaskManageToHisShCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agh(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMTaskManageToHisShCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

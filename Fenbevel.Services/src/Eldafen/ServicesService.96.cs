@@ -456,9 +456,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetProductColumn2OperationCompleted(object arg) {
-            if ((this.apd != null)) {
+            if ((this.getProductColumn2CompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.apd(this, new getProductColumn2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProductColumn2CompletedEvent(this, new getProductColumn2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -485,9 +485,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetNewColumnIdOperationCompleted(object arg) {
-            if ((this.ape != null)) {
+            if ((this.getNewColumnIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ape(this, new getNewColumnIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNewColumnIdCompletedEvent(this, new getNewColumnIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,9 +513,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetPdfInfoOperationCompleted(object arg) {
-            if ((this.apf != null)) {
+            if ((this.getPdfInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.apf(this, new getPdfInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPdfInfoCompletedEvent(this, new getPdfInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -541,9 +541,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetProdPlanInfoOperationCompleted(object arg) {
-            if ((this.apg != null)) {
+            if ((this.getProdPlanInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.apg(this, new getProdPlanInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProdPlanInfoCompletedEvent(this, new getProdPlanInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -570,9 +570,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetProdhandbookOperationCompleted(object arg) {
-            if ((this.aph != null)) {
+            if ((this.getProdhandbookCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aph(this, new getProdhandbookCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProdhandbookCompletedEvent(this, new getProdhandbookCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -598,9 +598,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetProdCatalogDictInfoOperationCompleted(object arg) {
-            if ((this.api != null)) {
+            if ((this.getProdCatalogDictInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.api(this, new getProdCatalogDictInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProdCatalogDictInfoCompletedEvent(this, new getProdCatalogDictInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -630,9 +630,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnSaveColumnOperationCompleted(object arg) {
-            if ((this.apj != null)) {
+            if ((this.SaveColumnCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.apj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveColumnCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -659,9 +659,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OnUpdateProdStageOperationCompleted(object arg) {
-            if ((this.apk != null)) {
+            if ((this.UpdateProdStageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.apk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateProdStageCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -690,9 +690,9 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         private void OngetMakeProdInfoOperationCompleted(object arg) {
-            if ((this.apl != null)) {
+            if ((this.getMakeProdInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.apl(this, new getMakeProdInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMakeProdInfoCompletedEvent(this, new getMakeProdInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

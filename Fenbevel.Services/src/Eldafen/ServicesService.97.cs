@@ -45,10 +45,10 @@ namespace Fenbevel.Services.Eldafen {
         /// so only the error, cancellation flag and userState are passed on.
         /// </summary>
         private void OninfoRevertGFOperationCompleted(object arg) {
-            // If no handler is attached to apm, the result is dropped, including any error.
-            if ((this.apm != null)) {
+            // If no handler is attached to infoRevertGFCompletedEvent, the result is dropped, including any error.
+            if ((this.infoRevertGFCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.apm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.infoRevertGFCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -94,12 +94,12 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         /// <summary>
-        /// If no handler is attached to apn, a failed GroupinfoRevertGF finishes silently.
+        /// If no handler is attached to GroupinfoRevertGFCompletedEvent, a failed GroupinfoRevertGF finishes silently.
         /// </summary>
         private void OnGroupinfoRevertGFOperationCompleted(object arg) {
-            if ((this.apn != null)) {
+            if ((this.GroupinfoRevertGFCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.apn(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GroupinfoRevertGFCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -141,12 +141,12 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         /// <summary>
-        /// If apo is null, an error from the save is discarded without being reported.
+        /// If GFsaveAnswerQuestionCompletedEvent is null, an error from the save is discarded without being reported.
         /// </summary>
         private void OnGFsaveAnswerQuestionOperationCompleted(object arg) {
-            if ((this.apo != null)) {
+            if ((this.GFsaveAnswerQuestionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.apo(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GFsaveAnswerQuestionCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,10 +184,10 @@ namespace Fenbevel.Services.Eldafen {
         /// the returned bytes.
         /// </summary>
         private void OngetVipCustAnswerOperationCompleted(object arg) {
-            // If app is null, the fetched answers are thrown away.
-            if ((this.app != null)) {
+            // If getVipCustAnswerCompletedEvent is null, the fetched answers are thrown away.
+            if ((this.getVipCustAnswerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.app(this, new getVipCustAnswerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getVipCustAnswerCompletedEvent(this, new getVipCustAnswerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -215,12 +215,12 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         /// <summary>
-        /// If apq is null, the document-type result is not delivered anywhere.
+        /// If GFgetDocTypeCompletedEvent is null, the document-type result is not delivered anywhere.
         /// </summary>
         private void OnGFgetDocTypeOperationCompleted(object arg) {
-            if ((this.apq != null)) {
+            if ((this.GFgetDocTypeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.apq(this, new GFgetDocTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GFgetDocTypeCompletedEvent(this, new GFgetDocTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -250,12 +250,12 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         /// <summary>
-        /// If no handler is attached to apr, the result of the document lookup is lost.
+        /// If no handler is attached to GFgetCustDocCompletedEvent, the result of the document lookup is lost.
         /// </summary>
         private void OnGFgetCustDocOperationCompleted(object arg) {
-            if ((this.apr != null)) {
+            if ((this.GFgetCustDocCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.apr(this, new GFgetCustDocCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GFgetCustDocCompletedEvent(this, new GFgetCustDocCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -296,12 +296,12 @@ namespace Fenbevel.Services.Eldafen {
         
         /// <summary>
         /// GFsavecustdoc returns nothing, so failure is seen only through invokeArgs.Error, and
-        /// only when aps is attached.
+        /// only when GFsavecustdocCompletedEvent is attached.
         /// </summary>
         private void OnGFsavecustdocOperationCompleted(object arg) {
-            if ((this.aps != null)) {
+            if ((this.GFsavecustdocCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aps(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GFsavecustdocCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -331,12 +331,12 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         /// <summary>
-        /// If apt is null, a failed delete is not reported.
+        /// If GFdelcustdocCompletedEvent is null, a failed delete is not reported.
         /// </summary>
         private void OnGFdelcustdocOperationCompleted(object arg) {
-            if ((this.apt != null)) {
+            if ((this.GFdelcustdocCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.apt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GFdelcustdocCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,12 +366,12 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         /// <summary>
-        /// If apu is null, the document content is discarded.
+        /// If GFgetCustDocContentCompletedEvent is null, the document content is discarded.
         /// </summary>
         private void OnGFgetCustDocContentOperationCompleted(object arg) {
-            if ((this.apu != null)) {
+            if ((this.GFgetCustDocContentCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.apu(this, new GFgetCustDocContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GFgetCustDocContentCompletedEvent(this, new GFgetCustDocContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -399,12 +399,12 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         /// <summary>
-        /// If apv is null, the broker lookup result is lost.
+        /// If getkaituobrokerinfoCompletedEvent is null, the broker lookup result is lost.
         /// </summary>
         private void OngetkaituobrokerinfoOperationCompleted(object arg) {
-            if ((this.apv != null)) {
+            if ((this.getkaituobrokerinfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.apv(this, new getkaituobrokerinfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getkaituobrokerinfoCompletedEvent(this, new getkaituobrokerinfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,12 +432,12 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         /// <summary>
-        /// If apw is null, the bond result is lost.
+        /// If getBondInfoCompletedEvent is null, the bond result is lost.
         /// </summary>
         private void OngetBondInfoOperationCompleted(object arg) {
-            if ((this.apw != null)) {
+            if ((this.getBondInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.apw(this, new getBondInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getBondInfoCompletedEvent(this, new getBondInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -465,12 +465,12 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         /// <summary>
-        /// If apx is null, the fund in/out result is lost.
+        /// If getFundInAndOutCompletedEvent is null, the fund in/out result is lost.
         /// </summary>
         private void OngetFundInAndOutOperationCompleted(object arg) {
-            if ((this.apx != null)) {
+            if ((this.getFundInAndOutCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.apx(this, new getFundInAndOutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFundInAndOutCompletedEvent(this, new getFundInAndOutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -498,12 +498,12 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         /// <summary>
-        /// If apy is null, the parameter result is lost.
+        /// If SCRMFortuneGetParmsCompletedEvent is null, the parameter result is lost.
         /// </summary>
         private void OnSCRMFortuneGetParmsOperationCompleted(object arg) {
-            if ((this.apy != null)) {
+            if ((this.SCRMFortuneGetParmsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.apy(this, new SCRMFortuneGetParmsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SCRMFortuneGetParmsCompletedEvent(this, new SCRMFortuneGetParmsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -547,12 +547,12 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         /// <summary>
-        /// If apz is null, the outcome of the insert is not reported.
+        /// If InsertSubjectDetailInfoCompletedEvent is null, the outcome of the insert is not reported.
         /// </summary>
         private void OnInsertSubjectDetailInfoOperationCompleted(object arg) {
-            if ((this.apz != null)) {
+            if ((this.InsertSubjectDetailInfoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.apz(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.InsertSubjectDetailInfoCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -580,12 +580,12 @@ namespace Fenbevel.Services.Eldafen {
         }
         
         /// <summary>
-        /// If aqa is null, the attachment content is lost.
+        /// If getSubjectAccessoryContentCompletedEvent is null, the attachment content is lost.
         /// </summary>
         private void OngetSubjectAccessoryContentOperationCompleted(object arg) {
-            if ((this.aqa != null)) {
+            if ((this.getSubjectAccessoryContentCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aqa(this, new getSubjectAccessoryContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSubjectAccessoryContentCompletedEvent(this, new getSubjectAccessoryContentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

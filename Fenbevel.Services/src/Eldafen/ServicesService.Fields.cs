@@ -9,1201 +9,1201 @@ namespace Fenbevel.Services.Eldafen {
     
     public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private SCRMGetCustNameByBranchAndCustNoCompletedEventHandler yn;
+        private SCRMGetCustNameByBranchAndCustNoCompletedEventHandler SCRMGetCustNameByBranchAndCustNoCompletedEvent;
         
-        private SCRMGetCustInfoByIdCompletedEventHandler yo;
+        private SCRMGetCustInfoByIdCompletedEventHandler SCRMGetCustInfoByIdCompletedEvent;
         
-        private SCRMCustVistAddSaveCompletedEventHandler yp;
+        private SCRMCustVistAddSaveCompletedEventHandler SCRMCustVistAddSaveCompletedEvent;
         
-        private SCRMCustVistUpdCompletedEventHandler yq;
+        private SCRMCustVistUpdCompletedEventHandler SCRMCustVistUpdCompletedEvent;
         
-        private searchTestDataCompletedEventHandler nk;
+        private searchTestDataCompletedEventHandler searchTestDataCompletedEvent;
         
-        private searchFunctionColumnCompletedEventHandler nl;
+        private searchFunctionColumnCompletedEventHandler searchFunctionColumnCompletedEvent;
         
-        private insertFunctionColumnCompletedEventHandler nm;
+        private insertFunctionColumnCompletedEventHandler insertFunctionColumnCompletedEvent;
         
-        private deleteFunctionColumnCompletedEventHandler nn;
+        private deleteFunctionColumnCompletedEventHandler deleteFunctionColumnCompletedEvent;
         
-        private deleteTestDataCompletedEventHandler no;
+        private deleteTestDataCompletedEventHandler deleteTestDataCompletedEvent;
         
-        private updateFunctionStatusCompletedEventHandler np;
+        private updateFunctionStatusCompletedEventHandler updateFunctionStatusCompletedEvent;
         
-        private createFunctionSPCompletedEventHandler nq;
+        private createFunctionSPCompletedEventHandler createFunctionSPCompletedEvent;
         
-        private callFunctionSPCompletedEventHandler nr;
+        private callFunctionSPCompletedEventHandler callFunctionSPCompletedEvent;
         
-        private releaseFunctionCompletedEventHandler ns;
+        private releaseFunctionCompletedEventHandler releaseFunctionCompletedEvent;
         
-        private searchFunctionParamCompletedEventHandler nt;
+        private searchFunctionParamCompletedEventHandler searchFunctionParamCompletedEvent;
         
-        private searchParamFilterCompletedEventHandler nu;
+        private searchParamFilterCompletedEventHandler searchParamFilterCompletedEvent;
         
-        private insertFunctionParamCompletedEventHandler nv;
+        private insertFunctionParamCompletedEventHandler insertFunctionParamCompletedEvent;
         
-        private searchTaskDefineCompletedEventHandler nw;
+        private searchTaskDefineCompletedEventHandler searchTaskDefineCompletedEvent;
         
-        private searchTaskIdNewCompletedEventHandler nx;
+        private searchTaskIdNewCompletedEventHandler searchTaskIdNewCompletedEvent;
         
-        private searchTaskCodeNewCompletedEventHandler ny;
+        private searchTaskCodeNewCompletedEventHandler searchTaskCodeNewCompletedEvent;
         
-        private insertTaskDefineCompletedEventHandler nz;
+        private insertTaskDefineCompletedEventHandler insertTaskDefineCompletedEvent;
         
-        private searchFuncAlarmDefineCompletedEventHandler oa;
+        private searchFuncAlarmDefineCompletedEventHandler searchFuncAlarmDefineCompletedEvent;
         
-        private setFuncAlarmEnableCompletedEventHandler ob;
+        private setFuncAlarmEnableCompletedEventHandler setFuncAlarmEnableCompletedEvent;
         
-        private searchFuncAlarmSetCompletedEventHandler oc;
+        private searchFuncAlarmSetCompletedEventHandler searchFuncAlarmSetCompletedEvent;
         
-        private deleteFuncAlarmSetCompletedEventHandler od;
+        private deleteFuncAlarmSetCompletedEventHandler deleteFuncAlarmSetCompletedEvent;
         
-        private insertFuncAlarmSetCompletedEventHandler oe;
+        private insertFuncAlarmSetCompletedEventHandler insertFuncAlarmSetCompletedEvent;
         
-        private searchFuncAlarmScaleSetCompletedEventHandler of;
+        private searchFuncAlarmScaleSetCompletedEventHandler searchFuncAlarmScaleSetCompletedEvent;
         
-        private deleteFuncAlarmScaleSetCompletedEventHandler og;
+        private deleteFuncAlarmScaleSetCompletedEventHandler deleteFuncAlarmScaleSetCompletedEvent;
         
-        private insertFuncAlarmScaleSetCompletedEventHandler oh;
+        private insertFuncAlarmScaleSetCompletedEventHandler insertFuncAlarmScaleSetCompletedEvent;
         
-        private busiTypeQueryCompletedEventHandler oi;
+        private busiTypeQueryCompletedEventHandler busiTypeQueryCompletedEvent;
         
-        private busiViewQueryCompletedEventHandler oj;
+        private busiViewQueryCompletedEventHandler busiViewQueryCompletedEvent;
         
-        private busiTypeSetCompletedEventHandler ok;
+        private busiTypeSetCompletedEventHandler busiTypeSetCompletedEvent;
         
-        private getGroupCompletedEventHandler a;
+        private getGroupCompletedEventHandler getGroupCompletedEvent;
         
-        private addFilterCompletedEventHandler b;
+        private addFilterCompletedEventHandler addFilterCompletedEvent;
         
-        private loginCompletedEventHandler c;
+        private loginCompletedEventHandler loginCompletedEvent;
         
-        private login1CompletedEventHandler d;
+        private login1CompletedEventHandler login1CompletedEvent;
         
-        private logoutCompletedEventHandler f;
+        private logoutCompletedEventHandler logoutCompletedEvent;
         
-        private lockUserCompletedEventHandler g;
+        private lockUserCompletedEventHandler lockUserCompletedEvent;
         
-        private getLoginUserIDCompletedEventHandler h;
+        private getLoginUserIDCompletedEventHandler getLoginUserIDCompletedEvent;
         
-        private IsUserPasswordExpiredCompletedEventHandler i;
+        private IsUserPasswordExpiredCompletedEventHandler IsUserPasswordExpiredCompletedEvent;
         
-        private getDictionaryCompletedEventHandler j;
+        private getDictionaryCompletedEventHandler getDictionaryCompletedEvent;
         
-        private getSysParamsDictCompletedEventHandler k;
+        private getSysParamsDictCompletedEventHandler getSysParamsDictCompletedEvent;
         
-        private getInterFaceCompletedEventHandler l;
+        private getInterFaceCompletedEventHandler getInterFaceCompletedEvent;
         
-        private getMenuCompletedEventHandler m;
+        private getMenuCompletedEventHandler getMenuCompletedEvent;
         
-        private getPlugInCompletedEventHandler n;
+        private getPlugInCompletedEventHandler getPlugInCompletedEvent;
         
-        private getSearchResultCompletedEventHandler o;
+        private getSearchResultCompletedEventHandler getSearchResultCompletedEvent;
         
-        private modifyResultFieldDataCompletedEventHandler p;
+        private modifyResultFieldDataCompletedEventHandler modifyResultFieldDataCompletedEvent;
         
-        private auditResultFieldDataCompletedEventHandler q;
+        private auditResultFieldDataCompletedEventHandler auditResultFieldDataCompletedEvent;
         
-        private getAllUserAndRiskNameCompletedEventHandler r;
+        private getAllUserAndRiskNameCompletedEventHandler getAllUserAndRiskNameCompletedEvent;
         
-        private getAllexplainUserCompletedEventHandler s;
+        private getAllexplainUserCompletedEventHandler getAllexplainUserCompletedEvent;
         
-        private setPostilStatusCompletedEventHandler t;
+        private setPostilStatusCompletedEventHandler setPostilStatusCompletedEvent;
         
-        private setPostilManualCompletedEventHandler u;
+        private setPostilManualCompletedEventHandler setPostilManualCompletedEvent;
         
-        private getNewRiskNameCompletedEventHandler v;
+        private getNewRiskNameCompletedEventHandler getNewRiskNameCompletedEvent;
         
-        private modifyPostilCompletedEventHandler w;
+        private modifyPostilCompletedEventHandler modifyPostilCompletedEvent;
         
-        private modifyPostil1CompletedEventHandler x;
+        private modifyPostil1CompletedEventHandler modifyPostil1CompletedEvent;
         
-        private getRowIdPostilCompletedEventHandler y;
+        private getRowIdPostilCompletedEventHandler getRowIdPostilCompletedEvent;
         
-        private getPostilByPostIDCompletedEventHandler z;
+        private getPostilByPostIDCompletedEventHandler getPostilByPostIDCompletedEvent;
         
-        private getFiledataCompletedEventHandler aa;
+        private getFiledataCompletedEventHandler getFiledataCompletedEvent;
         
-        private getGroupAndMemberTypeCompletedEventHandler ab;
+        private getGroupAndMemberTypeCompletedEventHandler getGroupAndMemberTypeCompletedEvent;
         
-        private tempGroupUpdateCompletedEventHandler ac;
+        private tempGroupUpdateCompletedEventHandler tempGroupUpdateCompletedEvent;
         
-        private zyDataImportCompletedEventHandler eu;
+        private zyDataImportCompletedEventHandler zyDataImportCompletedEvent;
         
-        private commImportExcelCompletedEventHandler ev;
+        private commImportExcelCompletedEventHandler commImportExcelCompletedEvent;
         
-        private getGuideLineInfoCompletedEventHandler ew;
+        private getGuideLineInfoCompletedEventHandler getGuideLineInfoCompletedEvent;
         
-        private getGuideLineArithCompletedEventHandler ex;
+        private getGuideLineArithCompletedEventHandler getGuideLineArithCompletedEvent;
         
-        private getGuideLineCheckUnitCompletedEventHandler ey;
+        private getGuideLineCheckUnitCompletedEventHandler getGuideLineCheckUnitCompletedEvent;
         
-        private saveGuideLineArithCompletedEventHandler ez;
+        private saveGuideLineArithCompletedEventHandler saveGuideLineArithCompletedEvent;
         
-        private deleteGuideLineArithCompletedEventHandler fa;
+        private deleteGuideLineArithCompletedEventHandler deleteGuideLineArithCompletedEvent;
         
-        private getStaticFuncTaskParmsCompletedEventHandler fb;
+        private getStaticFuncTaskParmsCompletedEventHandler getStaticFuncTaskParmsCompletedEvent;
         
-        private getFuncTaskParmsCompletedEventHandler fc;
+        private getFuncTaskParmsCompletedEventHandler getFuncTaskParmsCompletedEvent;
         
-        private saveFuncTaskParmsCompletedEventHandler fd;
+        private saveFuncTaskParmsCompletedEventHandler saveFuncTaskParmsCompletedEvent;
         
-        private deleteFuncTaskParmsCompletedEventHandler fe;
+        private deleteFuncTaskParmsCompletedEventHandler deleteFuncTaskParmsCompletedEvent;
         
-        private getMonitorDailyCompletedEventHandler ff;
+        private getMonitorDailyCompletedEventHandler getMonitorDailyCompletedEvent;
         
-        private saveMonitorDailyCompletedEventHandler fg;
+        private saveMonitorDailyCompletedEventHandler saveMonitorDailyCompletedEvent;
         
-        private getFinaceCheckCompletedEventHandler fh;
+        private getFinaceCheckCompletedEventHandler getFinaceCheckCompletedEvent;
         
-        private saveFinaceCheckCompletedEventHandler fi;
+        private saveFinaceCheckCompletedEventHandler saveFinaceCheckCompletedEvent;
         
-        private getStaffInfoCompletedEventHandler fj;
+        private getStaffInfoCompletedEventHandler getStaffInfoCompletedEvent;
         
-        private saveStaffInfoCompletedEventHandler fk;
+        private saveStaffInfoCompletedEventHandler saveStaffInfoCompletedEvent;
         
-        private getMonthEndCompletedEventHandler fl;
+        private getMonthEndCompletedEventHandler getMonthEndCompletedEvent;
         
-        private saveCheckContentCompletedEventHandler fm;
+        private saveCheckContentCompletedEventHandler saveCheckContentCompletedEvent;
         
-        private getCheckContentCompletedEventHandler fn;
+        private getCheckContentCompletedEventHandler getCheckContentCompletedEvent;
         
-        private getAdjItemCompletedEventHandler fo;
+        private getAdjItemCompletedEventHandler getAdjItemCompletedEvent;
         
-        private saveAdjItemCompletedEventHandler fp;
+        private saveAdjItemCompletedEventHandler saveAdjItemCompletedEvent;
         
-        private getIntendanceCompletedEventHandler fq;
+        private getIntendanceCompletedEventHandler getIntendanceCompletedEvent;
         
-        private saveIntendanceCompletedEventHandler fr;
+        private saveIntendanceCompletedEventHandler saveIntendanceCompletedEvent;
         
-        private sensitivityCompletedEventHandler fs;
+        private sensitivityCompletedEventHandler sensitivityCompletedEvent;
         
-        private sensitivityTestCompletedEventHandler ft;
+        private sensitivityTestCompletedEventHandler sensitivityTestCompletedEvent;
         
-        private opReportImportCompletedEventHandler gx;
+        private opReportImportCompletedEventHandler opReportImportCompletedEvent;
         
-        private opGetNewGroupIDCompletedEventHandler gy;
+        private opGetNewGroupIDCompletedEventHandler opGetNewGroupIDCompletedEvent;
         
-        private opGetCheckUserCompletedEventHandler gz;
+        private opGetCheckUserCompletedEventHandler opGetCheckUserCompletedEvent;
         
-        private opGetCheckStatusCompletedEventHandler ha;
+        private opGetCheckStatusCompletedEventHandler opGetCheckStatusCompletedEvent;
         
-        private opCheckCompletedEventHandler hb;
+        private opCheckCompletedEventHandler opCheckCompletedEvent;
         
-        private opGetCheckMemoListCompletedEventHandler hc;
+        private opGetCheckMemoListCompletedEventHandler opGetCheckMemoListCompletedEvent;
         
-        private buildSHCompletedEventHandler hd;
+        private buildSHCompletedEventHandler buildSHCompletedEvent;
         
-        private deleteAmlFilesCompletedEventHandler he;
+        private deleteAmlFilesCompletedEventHandler deleteAmlFilesCompletedEvent;
         
-        private buildSSCompletedEventHandler hf;
+        private buildSSCompletedEventHandler buildSSCompletedEvent;
         
-        private setAmlPostilStatusCompletedEventHandler hg;
+        private setAmlPostilStatusCompletedEventHandler setAmlPostilStatusCompletedEvent;
         
-        private amlDepAffirmCompletedEventHandler hh;
+        private amlDepAffirmCompletedEventHandler amlDepAffirmCompletedEvent;
         
-        private getAmlGroupCompletedEventHandler hi;
+        private getAmlGroupCompletedEventHandler getAmlGroupCompletedEvent;
         
-        private getDeliveranceListCompletedEventHandler hj;
+        private getDeliveranceListCompletedEventHandler getDeliveranceListCompletedEvent;
         
-        private addDeliveranceCompletedEventHandler hk;
+        private addDeliveranceCompletedEventHandler addDeliveranceCompletedEvent;
         
-        private addReportCompletedEventHandler hl;
+        private addReportCompletedEventHandler addReportCompletedEvent;
         
-        private getAmlFunctionCompletedEventHandler hm;
+        private getAmlFunctionCompletedEventHandler getAmlFunctionCompletedEvent;
         
-        private BuildDSHCompletedEventHandler hn;
+        private BuildDSHCompletedEventHandler BuildDSHCompletedEvent;
         
-        private BuildICSHCompletedEventHandler ho;
+        private BuildICSHCompletedEventHandler BuildICSHCompletedEvent;
         
-        private getDeletePackDataCompletedEventHandler hp;
+        private getDeletePackDataCompletedEventHandler getDeletePackDataCompletedEvent;
         
-        private getCIPackDataCompletedEventHandler hq;
+        private getCIPackDataCompletedEventHandler getCIPackDataCompletedEvent;
         
-        private getAmlFilesListCompletedEventHandler hr;
+        private getAmlFilesListCompletedEventHandler getAmlFilesListCompletedEvent;
         
-        private getAmlFiledataCompletedEventHandler hs;
+        private getAmlFiledataCompletedEventHandler getAmlFiledataCompletedEvent;
         
-        private setAmlAuditFlagCompletedEventHandler ht;
+        private setAmlAuditFlagCompletedEventHandler setAmlAuditFlagCompletedEvent;
         
-        private getAmlDictEntryCompletedEventHandler hu;
+        private getAmlDictEntryCompletedEventHandler getAmlDictEntryCompletedEvent;
         
-        private getClientCorpCompletedEventHandler hv;
+        private getClientCorpCompletedEventHandler getClientCorpCompletedEvent;
         
-        private getClientStockerholderCompletedEventHandler hw;
+        private getClientStockerholderCompletedEventHandler getClientStockerholderCompletedEvent;
         
-        private deleteClientSTKCompletedEventHandler hx;
+        private deleteClientSTKCompletedEventHandler deleteClientSTKCompletedEvent;
         
-        private saveClientSTKCompletedEventHandler hy;
+        private saveClientSTKCompletedEventHandler saveClientSTKCompletedEvent;
         
-        private deleteClientCorpCompletedEventHandler hz;
+        private deleteClientCorpCompletedEventHandler deleteClientCorpCompletedEvent;
         
-        private saveClientCorpCompletedEventHandler ia;
+        private saveClientCorpCompletedEventHandler saveClientCorpCompletedEvent;
         
-        private getAmlPostilMemoInfoCompletedEventHandler ib;
+        private getAmlPostilMemoInfoCompletedEventHandler getAmlPostilMemoInfoCompletedEvent;
         
-        private isAddDeliveranceCompletedEventHandler ic;
+        private isAddDeliveranceCompletedEventHandler isAddDeliveranceCompletedEvent;
         
-        private isAddClientInfoCompletedEventHandler ie;
+        private isAddClientInfoCompletedEventHandler isAddClientInfoCompletedEvent;
         
-        private saveAmlReportJourCompletedEventHandler ig;
+        private saveAmlReportJourCompletedEventHandler saveAmlReportJourCompletedEvent;
         
-        private getAmlReportJourFilesCompletedEventHandler ih;
+        private getAmlReportJourFilesCompletedEventHandler getAmlReportJourFilesCompletedEvent;
         
-        private getAmlReportJourFileCompletedEventHandler ii;
+        private getAmlReportJourFileCompletedEventHandler getAmlReportJourFileCompletedEvent;
         
-        private saveAmlReportTableCompletedEventHandler ij;
+        private saveAmlReportTableCompletedEventHandler saveAmlReportTableCompletedEvent;
         
-        private getAmlReportTableUnitCodeCompletedEventHandler ik;
+        private getAmlReportTableUnitCodeCompletedEventHandler getAmlReportTableUnitCodeCompletedEvent;
         
-        private getReportTableExcelCompletedEventHandler il;
+        private getReportTableExcelCompletedEventHandler getReportTableExcelCompletedEvent;
         
-        private delReprtTableExcelCompletedEventHandler im;
+        private delReprtTableExcelCompletedEventHandler delReprtTableExcelCompletedEvent;
         
-        private getAmlReportTableCompletedEventHandler io;
+        private getAmlReportTableCompletedEventHandler getAmlReportTableCompletedEvent;
         
-        private getCheckSecTypeCompletedEventHandler jl;
+        private getCheckSecTypeCompletedEventHandler getCheckSecTypeCompletedEvent;
         
-        private saveCheckTypeCompletedEventHandler jm;
+        private saveCheckTypeCompletedEventHandler saveCheckTypeCompletedEvent;
         
-        private getCheckPlateCompletedEventHandler jn;
+        private getCheckPlateCompletedEventHandler getCheckPlateCompletedEvent;
         
-        private getCheckPlateContentCompletedEventHandler jo;
+        private getCheckPlateContentCompletedEventHandler getCheckPlateContentCompletedEvent;
         
-        private savePlateCompletedEventHandler jp;
+        private savePlateCompletedEventHandler savePlateCompletedEvent;
         
-        private getCheckPlateDoneCompletedEventHandler jq;
+        private getCheckPlateDoneCompletedEventHandler getCheckPlateDoneCompletedEvent;
         
-        private getCheckPlateContentDoneCompletedEventHandler jr;
+        private getCheckPlateContentDoneCompletedEventHandler getCheckPlateContentDoneCompletedEvent;
         
-        private addCheckPlateFileCompletedEventHandler js;
+        private addCheckPlateFileCompletedEventHandler addCheckPlateFileCompletedEvent;
         
-        private saveCheckPlateContentDoneCompletedEventHandler jt;
+        private saveCheckPlateContentDoneCompletedEventHandler saveCheckPlateContentDoneCompletedEvent;
         
-        private DelCheckPlateDetailFileCompletedEventHandler ju;
+        private DelCheckPlateDetailFileCompletedEventHandler DelCheckPlateDetailFileCompletedEvent;
         
-        private delCheckPlateContentDoneCompletedEventHandler jv;
+        private delCheckPlateContentDoneCompletedEventHandler delCheckPlateContentDoneCompletedEvent;
         
-        private saveCheckMemoDoneCompletedEventHandler jw;
+        private saveCheckMemoDoneCompletedEventHandler saveCheckMemoDoneCompletedEvent;
         
-        private getLReportSecTypeCompletedEventHandler jx;
+        private getLReportSecTypeCompletedEventHandler getLReportSecTypeCompletedEvent;
         
-        private getLReportTopTypeCompletedEventHandler jy;
+        private getLReportTopTypeCompletedEventHandler getLReportTopTypeCompletedEvent;
         
-        private saveLReportTypeCompletedEventHandler jz;
+        private saveLReportTypeCompletedEventHandler saveLReportTypeCompletedEvent;
         
-        private getDeptinfoCompletedEventHandler ka;
+        private getDeptinfoCompletedEventHandler getDeptinfoCompletedEvent;
         
-        private getLReportPlateCompletedEventHandler kb;
+        private getLReportPlateCompletedEventHandler getLReportPlateCompletedEvent;
         
-        private getLReportAllSecTypeCompletedEventHandler kc;
+        private getLReportAllSecTypeCompletedEventHandler getLReportAllSecTypeCompletedEvent;
         
-        private getLReportPlateContentCompletedEventHandler kd;
+        private getLReportPlateContentCompletedEventHandler getLReportPlateContentCompletedEvent;
         
-        private saveLReportPlateCompletedEventHandler ke;
+        private saveLReportPlateCompletedEventHandler saveLReportPlateCompletedEvent;
         
-        private getLReportPlateDoneCompletedEventHandler kf;
+        private getLReportPlateDoneCompletedEventHandler getLReportPlateDoneCompletedEvent;
         
-        private getLReportPlateContentNewCompletedEventHandler kg;
+        private getLReportPlateContentNewCompletedEventHandler getLReportPlateContentNewCompletedEvent;
         
-        private getLReportPlateProblemDetailCompletedEventHandler kh;
+        private getLReportPlateProblemDetailCompletedEventHandler getLReportPlateProblemDetailCompletedEvent;
         
-        private getLReportPlateContentDoneCompletedEventHandler ki;
+        private getLReportPlateContentDoneCompletedEventHandler getLReportPlateContentDoneCompletedEvent;
         
-        private saveLReportPlateContentDoneCompletedEventHandler kj;
+        private saveLReportPlateContentDoneCompletedEventHandler saveLReportPlateContentDoneCompletedEvent;
         
-        private delLReportPlateDetailFileCompletedEventHandler kk;
+        private delLReportPlateDetailFileCompletedEventHandler delLReportPlateDetailFileCompletedEvent;
         
-        private delLReportPlateContentDoneCompletedEventHandler kl;
+        private delLReportPlateContentDoneCompletedEventHandler delLReportPlateContentDoneCompletedEvent;
         
-        private getEvaluateTopTypeCompletedEventHandler km;
+        private getEvaluateTopTypeCompletedEventHandler getEvaluateTopTypeCompletedEvent;
         
-        private getEvaluateSecTypeCompletedEventHandler kn;
+        private getEvaluateSecTypeCompletedEventHandler getEvaluateSecTypeCompletedEvent;
         
-        private saveEvaluateTypeCompletedEventHandler ko;
+        private saveEvaluateTypeCompletedEventHandler saveEvaluateTypeCompletedEvent;
         
-        private getEvaluateAllSecTypeCompletedEventHandler kp;
+        private getEvaluateAllSecTypeCompletedEventHandler getEvaluateAllSecTypeCompletedEvent;
         
-        private getEvaluatePlateCompletedEventHandler kq;
+        private getEvaluatePlateCompletedEventHandler getEvaluatePlateCompletedEvent;
         
-        private getEvaluatePlateContentCompletedEventHandler kr;
+        private getEvaluatePlateContentCompletedEventHandler getEvaluatePlateContentCompletedEvent;
         
-        private saveEvaluatePlateCompletedEventHandler ks;
+        private saveEvaluatePlateCompletedEventHandler saveEvaluatePlateCompletedEvent;
         
-        private getEvaluatePlateDoneCompletedEventHandler kt;
+        private getEvaluatePlateDoneCompletedEventHandler getEvaluatePlateDoneCompletedEvent;
         
-        private getEvaluatePlateContentNewCompletedEventHandler ku;
+        private getEvaluatePlateContentNewCompletedEventHandler getEvaluatePlateContentNewCompletedEvent;
         
-        private getEvaluatePlateProblemDetailCompletedEventHandler kv;
+        private getEvaluatePlateProblemDetailCompletedEventHandler getEvaluatePlateProblemDetailCompletedEvent;
         
-        private getEvaluatePlateContentDoneCompletedEventHandler kw;
+        private getEvaluatePlateContentDoneCompletedEventHandler getEvaluatePlateContentDoneCompletedEvent;
         
-        private saveEvaluatePlateContentDoneCompletedEventHandler kx;
+        private saveEvaluatePlateContentDoneCompletedEventHandler saveEvaluatePlateContentDoneCompletedEvent;
         
-        private delEvaluatePlateContentDoneCompletedEventHandler ky;
+        private delEvaluatePlateContentDoneCompletedEventHandler delEvaluatePlateContentDoneCompletedEvent;
         
-        private CheckPlateExistCompletedEventHandler kz;
+        private CheckPlateExistCompletedEventHandler CheckPlateExistCompletedEvent;
         
-        private CheckTypeExistCompletedEventHandler la;
+        private CheckTypeExistCompletedEventHandler CheckTypeExistCompletedEvent;
         
-        private CheckSecTypeExistCompletedEventHandler lb;
+        private CheckSecTypeExistCompletedEventHandler CheckSecTypeExistCompletedEvent;
         
-        private getTemplateClassCompletedEventHandler lc;
+        private getTemplateClassCompletedEventHandler getTemplateClassCompletedEvent;
         
-        private gettkquestionTypeCompletedEventHandler ld;
+        private gettkquestionTypeCompletedEventHandler gettkquestionTypeCompletedEvent;
         
-        private getExamViewCompletedEventHandler le;
+        private getExamViewCompletedEventHandler getExamViewCompletedEvent;
         
-        private testImportCompletedEventHandler lf;
+        private testImportCompletedEventHandler testImportCompletedEvent;
         
-        private getCheckPointPlateCompletedEventHandler lg;
+        private getCheckPointPlateCompletedEventHandler getCheckPointPlateCompletedEvent;
         
-        private getCheckPointNewCompletedEventHandler lh;
+        private getCheckPointNewCompletedEventHandler getCheckPointNewCompletedEvent;
         
-        private getCheckPointCompletedEventHandler li;
+        private getCheckPointCompletedEventHandler getCheckPointCompletedEvent;
         
-        private getCheckPointTypeCompletedEventHandler lj;
+        private getCheckPointTypeCompletedEventHandler getCheckPointTypeCompletedEvent;
         
-        private getCheckBranchCompletedEventHandler lk;
+        private getCheckBranchCompletedEventHandler getCheckBranchCompletedEvent;
         
-        private saveCheckPointTemplateCompletedEventHandler ll;
+        private saveCheckPointTemplateCompletedEventHandler saveCheckPointTemplateCompletedEvent;
         
-        private delCheckPointTemplateCompletedEventHandler lm;
+        private delCheckPointTemplateCompletedEventHandler delCheckPointTemplateCompletedEvent;
         
-        private getCheckPointByDeptCompletedEventHandler ln;
+        private getCheckPointByDeptCompletedEventHandler getCheckPointByDeptCompletedEvent;
         
-        private saveCheckPointFillCompletedEventHandler lo;
+        private saveCheckPointFillCompletedEventHandler saveCheckPointFillCompletedEvent;
         
-        private getCheckPointTemplateCompletedEventHandler lp;
+        private getCheckPointTemplateCompletedEventHandler getCheckPointTemplateCompletedEvent;
         
-        private checkPointExistCompletedEventHandler lq;
+        private checkPointExistCompletedEventHandler checkPointExistCompletedEvent;
         
-        private getCheckPointDeptMemoCompletedEventHandler lr;
+        private getCheckPointDeptMemoCompletedEventHandler getCheckPointDeptMemoCompletedEvent;
         
-        private GetHqFromChgCompletedEventHandler ls;
+        private GetHqFromChgCompletedEventHandler GetHqFromChgCompletedEvent;
         
-        private GetClientFromStkCompletedEventHandler lt;
+        private GetClientFromStkCompletedEventHandler GetClientFromStkCompletedEvent;
         
-        private GetStkInfoFromStkCompletedEventHandler lu;
+        private GetStkInfoFromStkCompletedEventHandler GetStkInfoFromStkCompletedEvent;
         
-        private GetYcInfoFromStkCompletedEventHandler lv;
+        private GetYcInfoFromStkCompletedEventHandler GetYcInfoFromStkCompletedEvent;
         
-        private getFileDataCompletedEventHandler lw;
+        private getFileDataCompletedEventHandler getFileDataCompletedEvent;
         
-        private getIBRoleListCompletedEventHandler lx;
+        private getIBRoleListCompletedEventHandler getIBRoleListCompletedEvent;
         
-        private saveIBUserProjectCompletedEventHandler ly;
+        private saveIBUserProjectCompletedEventHandler saveIBUserProjectCompletedEvent;
         
-        private ibExistProjectCompletedEventHandler lz;
+        private ibExistProjectCompletedEventHandler ibExistProjectCompletedEvent;
         
-        private saveIBProjectCompletedEventHandler ma;
+        private saveIBProjectCompletedEventHandler saveIBProjectCompletedEvent;
         
-        private saveIBInfoAvisoCompletedEventHandler mb;
+        private saveIBInfoAvisoCompletedEventHandler saveIBInfoAvisoCompletedEvent;
         
-        private saveIBSceneCheckCompletedEventHandler mc;
+        private saveIBSceneCheckCompletedEventHandler saveIBSceneCheckCompletedEvent;
         
-        private saveIBDeclareCheckCompletedEventHandler md;
+        private saveIBDeclareCheckCompletedEventHandler saveIBDeclareCheckCompletedEvent;
         
-        private saveIBOfferingCompletedEventHandler me;
+        private saveIBOfferingCompletedEventHandler saveIBOfferingCompletedEvent;
         
-        private saveIBSuperviseCompletedEventHandler mf;
+        private saveIBSuperviseCompletedEventHandler saveIBSuperviseCompletedEvent;
         
-        private getIBCheckResultCompletedEventHandler mg;
+        private getIBCheckResultCompletedEventHandler getIBCheckResultCompletedEvent;
         
-        private saveIBCheckResultCompletedEventHandler mh;
+        private saveIBCheckResultCompletedEventHandler saveIBCheckResultCompletedEvent;
         
-        private saveIBInfoAvisoExcelCompletedEventHandler mi;
+        private saveIBInfoAvisoExcelCompletedEventHandler saveIBInfoAvisoExcelCompletedEvent;
         
-        private deleteIBFilesCompletedEventHandler mj;
+        private deleteIBFilesCompletedEventHandler deleteIBFilesCompletedEvent;
         
-        private ibDeleteFiles1CompletedEventHandler mk;
+        private ibDeleteFiles1CompletedEventHandler ibDeleteFiles1CompletedEvent;
         
-        private getIBFileTypeCompletedEventHandler ml;
+        private getIBFileTypeCompletedEventHandler getIBFileTypeCompletedEvent;
         
-        private getIBFileListCompletedEventHandler mm;
+        private getIBFileListCompletedEventHandler getIBFileListCompletedEvent;
         
-        private ibGetFileList1CompletedEventHandler mn;
+        private ibGetFileList1CompletedEventHandler ibGetFileList1CompletedEvent;
         
-        private createFileOnServerCompletedEventHandler mo;
+        private createFileOnServerCompletedEventHandler createFileOnServerCompletedEvent;
         
-        private ibCreateFileOnServer1CompletedEventHandler mp;
+        private ibCreateFileOnServer1CompletedEventHandler ibCreateFileOnServer1CompletedEvent;
         
-        private uploadIBFileCompletedEventHandler mq;
+        private uploadIBFileCompletedEventHandler uploadIBFileCompletedEvent;
         
-        private getFileInfoCompletedEventHandler mr;
+        private getFileInfoCompletedEventHandler getFileInfoCompletedEvent;
         
-        private getCheckModelCompletedEventHandler ms;
+        private getCheckModelCompletedEventHandler getCheckModelCompletedEvent;
         
-        private changeFileCompletedEventHandler mt;
+        private changeFileCompletedEventHandler changeFileCompletedEvent;
         
-        private getNewProjIDCompletedEventHandler mu;
+        private getNewProjIDCompletedEventHandler getNewProjIDCompletedEvent;
         
-        private uploadTemplateFileCompletedEventHandler mv;
+        private uploadTemplateFileCompletedEventHandler uploadTemplateFileCompletedEvent;
         
-        private getTemplateFileCompletedEventHandler mw;
+        private getTemplateFileCompletedEventHandler getTemplateFileCompletedEvent;
         
-        private getIBInfoAvisoCompletedEventHandler mx;
+        private getIBInfoAvisoCompletedEventHandler getIBInfoAvisoCompletedEvent;
         
-        private getIBTradeSetCompletedEventHandler my;
+        private getIBTradeSetCompletedEventHandler getIBTradeSetCompletedEvent;
         
-        private saveIBTradeSetCompletedEventHandler mz;
+        private saveIBTradeSetCompletedEventHandler saveIBTradeSetCompletedEvent;
         
-        private ibExistProjectOldCompletedEventHandler na;
+        private ibExistProjectOldCompletedEventHandler ibExistProjectOldCompletedEvent;
         
-        private ibSaveProjectOldCompletedEventHandler nb;
+        private ibSaveProjectOldCompletedEventHandler ibSaveProjectOldCompletedEvent;
         
-        private ibGetNewProjIDOldCompletedEventHandler nc;
+        private ibGetNewProjIDOldCompletedEventHandler ibGetNewProjIDOldCompletedEvent;
         
-        private ibGetFileInfo1CompletedEventHandler nd;
+        private ibGetFileInfo1CompletedEventHandler ibGetFileInfo1CompletedEvent;
         
-        private getSeqCompletedEventHandler ne;
+        private getSeqCompletedEventHandler getSeqCompletedEvent;
         
-        private searchFunctionDefineCompletedEventHandler nf;
+        private searchFunctionDefineCompletedEventHandler searchFunctionDefineCompletedEvent;
         
-        private searchFunctionIdNewCompletedEventHandler ng;
+        private searchFunctionIdNewCompletedEventHandler searchFunctionIdNewCompletedEvent;
         
-        private insertFunctionCompletedEventHandler nh;
+        private insertFunctionCompletedEventHandler insertFunctionCompletedEvent;
         
-        private deleteFunctionCompletedEventHandler ni;
+        private deleteFunctionCompletedEventHandler deleteFunctionCompletedEvent;
         
-        private createFunctionTableCompletedEventHandler nj;
+        private createFunctionTableCompletedEventHandler createFunctionTableCompletedEvent;
         
-        private busiTypeDelCompletedEventHandler ol;
+        private busiTypeDelCompletedEventHandler busiTypeDelCompletedEvent;
         
-        private busiTypeInfoSaveCompletedEventHandler om;
+        private busiTypeInfoSaveCompletedEventHandler busiTypeInfoSaveCompletedEvent;
         
-        private busiTypeCancelCompletedEventHandler oo;
+        private busiTypeCancelCompletedEventHandler busiTypeCancelCompletedEvent;
         
-        private getReportTemplateCompletedEventHandler op;
+        private getReportTemplateCompletedEventHandler getReportTemplateCompletedEvent;
         
-        private getReportsInfoCompletedEventHandler oq;
+        private getReportsInfoCompletedEventHandler getReportsInfoCompletedEvent;
         
-        private saveCheckExpressionCompletedEventHandler os;
+        private saveCheckExpressionCompletedEventHandler saveCheckExpressionCompletedEvent;
         
-        private getCheckExpressionCompletedEventHandler ot;
+        private getCheckExpressionCompletedEventHandler getCheckExpressionCompletedEvent;
         
-        private ImgMangetImageInfoTypeCompletedEventHandler ou;
+        private ImgMangetImageInfoTypeCompletedEventHandler ImgMangetImageInfoTypeCompletedEvent;
         
-        private ImgManimageInfoTypeAddCompletedEventHandler ov;
+        private ImgManimageInfoTypeAddCompletedEventHandler ImgManimageInfoTypeAddCompletedEvent;
         
-        private ImgManimageInfoTypeUpdateCompletedEventHandler ow;
+        private ImgManimageInfoTypeUpdateCompletedEventHandler ImgManimageInfoTypeUpdateCompletedEvent;
         
-        private ImgManimageInfoTypeDeleteCompletedEventHandler ox;
+        private ImgManimageInfoTypeDeleteCompletedEventHandler ImgManimageInfoTypeDeleteCompletedEvent;
         
-        private ImgMangetImageFindKeyInputConfigCompletedEventHandler oy;
+        private ImgMangetImageFindKeyInputConfigCompletedEventHandler ImgMangetImageFindKeyInputConfigCompletedEvent;
         
-        private ImgManimageBusinessKeySaveCompletedEventHandler oz;
+        private ImgManimageBusinessKeySaveCompletedEventHandler ImgManimageBusinessKeySaveCompletedEvent;
         
-        private ImgMangetImageInfoByKeyCompletedEventHandler pa;
+        private ImgMangetImageInfoByKeyCompletedEventHandler ImgMangetImageInfoByKeyCompletedEvent;
         
-        private ImgMancustBaseInfoSearchCompletedEventHandler pb;
+        private ImgMancustBaseInfoSearchCompletedEventHandler ImgMancustBaseInfoSearchCompletedEvent;
         
-        private ImgManAddCustBaseCompletedEventHandler pc;
+        private ImgManAddCustBaseCompletedEventHandler ImgManAddCustBaseCompletedEvent;
         
-        private ImgMancustBaseInfoPicQueryFromImgNoCompletedEventHandler pd;
+        private ImgMancustBaseInfoPicQueryFromImgNoCompletedEventHandler ImgMancustBaseInfoPicQueryFromImgNoCompletedEvent;
         
-        private ImgMancustBaseInfoPicQueryCompletedEventHandler pe;
+        private ImgMancustBaseInfoPicQueryCompletedEventHandler ImgMancustBaseInfoPicQueryCompletedEvent;
         
-        private ImgMancustBaseInfoCertPicQueryCompletedEventHandler pf;
+        private ImgMancustBaseInfoCertPicQueryCompletedEventHandler ImgMancustBaseInfoCertPicQueryCompletedEvent;
         
-        private ImgManmodifyFullInfoCompletedEventHandler pg;
+        private ImgManmodifyFullInfoCompletedEventHandler ImgManmodifyFullInfoCompletedEvent;
         
-        private ImgMancustCertInfoAddCompletedEventHandler ph;
+        private ImgMancustCertInfoAddCompletedEventHandler ImgMancustCertInfoAddCompletedEvent;
         
-        private ImgMancustPlusInfoAddCompletedEventHandler pi;
+        private ImgMancustPlusInfoAddCompletedEventHandler ImgMancustPlusInfoAddCompletedEvent;
         
-        private ImgManBranchPlusInfoAddCompletedEventHandler pk;
+        private ImgManBranchPlusInfoAddCompletedEventHandler ImgManBranchPlusInfoAddCompletedEvent;
         
-        private ImgMancustPlusInfoDelCompletedEventHandler pl;
+        private ImgMancustPlusInfoDelCompletedEventHandler ImgMancustPlusInfoDelCompletedEvent;
         
-        private ImgMancustCertInfoDelCompletedEventHandler pm;
+        private ImgMancustCertInfoDelCompletedEventHandler ImgMancustCertInfoDelCompletedEvent;
         
-        private ImgMangetUploadImageAmountCompletedEventHandler pn;
+        private ImgMangetUploadImageAmountCompletedEventHandler ImgMangetUploadImageAmountCompletedEvent;
         
-        private ImgMancheckUpdateCompletedEventHandler po;
+        private ImgMancheckUpdateCompletedEventHandler ImgMancheckUpdateCompletedEvent;
         
-        private ImgManbatCheckUpdateCompletedEventHandler pp;
+        private ImgManbatCheckUpdateCompletedEventHandler ImgManbatCheckUpdateCompletedEvent;
         
-        private ImgManremoveCustCheckStateCompletedEventHandler pq;
+        private ImgManremoveCustCheckStateCompletedEventHandler ImgManremoveCustCheckStateCompletedEvent;
         
-        private ImgMancapitalModifyCompletedEventHandler pr;
+        private ImgMancapitalModifyCompletedEventHandler ImgMancapitalModifyCompletedEvent;
         
-        private ImgMancapitalDeleteCompletedEventHandler ps;
+        private ImgMancapitalDeleteCompletedEventHandler ImgMancapitalDeleteCompletedEvent;
         
-        private ImgManinfoQueryQueryCommCompletedEventHandler pt;
+        private ImgManinfoQueryQueryCommCompletedEventHandler ImgManinfoQueryQueryCommCompletedEvent;
         
-        private ImgManinfoBorrowQueryCommCompletedEventHandler pu;
+        private ImgManinfoBorrowQueryCommCompletedEventHandler ImgManinfoBorrowQueryCommCompletedEvent;
         
-        private ImgManinfoAddCompletedEventHandler pv;
+        private ImgManinfoAddCompletedEventHandler ImgManinfoAddCompletedEvent;
         
-        private ImgManinfoBorrowAddCompletedEventHandler pw;
+        private ImgManinfoBorrowAddCompletedEventHandler ImgManinfoBorrowAddCompletedEvent;
         
-        private ImgManinfoUpdateCompletedEventHandler px;
+        private ImgManinfoUpdateCompletedEventHandler ImgManinfoUpdateCompletedEvent;
         
-        private ImgManinfoBorrowUpdateCompletedEventHandler py;
+        private ImgManinfoBorrowUpdateCompletedEventHandler ImgManinfoBorrowUpdateCompletedEvent;
         
-        private imageAuditCheckCompletedEventHandler pz;
+        private imageAuditCheckCompletedEventHandler imageAuditCheckCompletedEvent;
         
-        private getimageAuditInfoCompletedEventHandler qa;
+        private getimageAuditInfoCompletedEventHandler getimageAuditInfoCompletedEvent;
         
-        private getImageListInfoHFCompletedEventHandler qb;
+        private getImageListInfoHFCompletedEventHandler getImageListInfoHFCompletedEvent;
         
-        private getImageHFCompletedEventHandler qc;
+        private getImageHFCompletedEventHandler getImageHFCompletedEvent;
         
-        private ImgFutgetImageInfoTypeCompletedEventHandler qd;
+        private ImgFutgetImageInfoTypeCompletedEventHandler ImgFutgetImageInfoTypeCompletedEvent;
         
-        private ImgFutimageInfoTypeAddCompletedEventHandler qe;
+        private ImgFutimageInfoTypeAddCompletedEventHandler ImgFutimageInfoTypeAddCompletedEvent;
         
-        private ImgFutimageInfoTypeUpdateCompletedEventHandler qf;
+        private ImgFutimageInfoTypeUpdateCompletedEventHandler ImgFutimageInfoTypeUpdateCompletedEvent;
         
-        private ImgFutimageInfoTypeDeleteCompletedEventHandler qg;
+        private ImgFutimageInfoTypeDeleteCompletedEventHandler ImgFutimageInfoTypeDeleteCompletedEvent;
         
-        private ImgFutgetImageFindKeyInputConfigCompletedEventHandler qh;
+        private ImgFutgetImageFindKeyInputConfigCompletedEventHandler ImgFutgetImageFindKeyInputConfigCompletedEvent;
         
-        private ImgFutimageBusinessKeySaveCompletedEventHandler qi;
+        private ImgFutimageBusinessKeySaveCompletedEventHandler ImgFutimageBusinessKeySaveCompletedEvent;
         
-        private ImgFutgetImageInfoByKeyCompletedEventHandler qj;
+        private ImgFutgetImageInfoByKeyCompletedEventHandler ImgFutgetImageInfoByKeyCompletedEvent;
         
-        private ImgFutcustBaseInfoSearchCompletedEventHandler qk;
+        private ImgFutcustBaseInfoSearchCompletedEventHandler ImgFutcustBaseInfoSearchCompletedEvent;
         
-        private ImgFutAddCustBaseCompletedEventHandler ql;
+        private ImgFutAddCustBaseCompletedEventHandler ImgFutAddCustBaseCompletedEvent;
         
-        private ImgFutcustBaseInfoPicQueryFromImgNoCompletedEventHandler qm;
+        private ImgFutcustBaseInfoPicQueryFromImgNoCompletedEventHandler ImgFutcustBaseInfoPicQueryFromImgNoCompletedEvent;
         
-        private ImgFutcustBaseInfoPicQueryCompletedEventHandler qn;
+        private ImgFutcustBaseInfoPicQueryCompletedEventHandler ImgFutcustBaseInfoPicQueryCompletedEvent;
         
-        private ImgFutmodifyFullInfoCompletedEventHandler qo;
+        private ImgFutmodifyFullInfoCompletedEventHandler ImgFutmodifyFullInfoCompletedEvent;
         
-        private ImgFutcustPlusInfoAddCompletedEventHandler qp;
+        private ImgFutcustPlusInfoAddCompletedEventHandler ImgFutcustPlusInfoAddCompletedEvent;
         
-        private ImgFutBranchPlusInfoAddCompletedEventHandler qr;
+        private ImgFutBranchPlusInfoAddCompletedEventHandler ImgFutBranchPlusInfoAddCompletedEvent;
         
-        private ImgFutcustPlusInfoDelCompletedEventHandler qs;
+        private ImgFutcustPlusInfoDelCompletedEventHandler ImgFutcustPlusInfoDelCompletedEvent;
         
-        private ImgFutgetUploadImageAmountCompletedEventHandler qt;
+        private ImgFutgetUploadImageAmountCompletedEventHandler ImgFutgetUploadImageAmountCompletedEvent;
         
-        private ImgFutcheckUpdateCompletedEventHandler qu;
+        private ImgFutcheckUpdateCompletedEventHandler ImgFutcheckUpdateCompletedEvent;
         
-        private ImgFutbatCheckUpdateCompletedEventHandler qv;
+        private ImgFutbatCheckUpdateCompletedEventHandler ImgFutbatCheckUpdateCompletedEvent;
         
-        private ImgFutremoveCustCheckStateCompletedEventHandler qw;
+        private ImgFutremoveCustCheckStateCompletedEventHandler ImgFutremoveCustCheckStateCompletedEvent;
         
-        private ImgFutCustModifyCompletedEventHandler qx;
+        private ImgFutCustModifyCompletedEventHandler ImgFutCustModifyCompletedEvent;
         
-        private ImgFutCustDeleteCompletedEventHandler qy;
+        private ImgFutCustDeleteCompletedEventHandler ImgFutCustDeleteCompletedEvent;
         
-        private ImgFutBrokerBaseInfoSearchCompletedEventHandler qz;
+        private ImgFutBrokerBaseInfoSearchCompletedEventHandler ImgFutBrokerBaseInfoSearchCompletedEvent;
         
-        private ImFutAddBrokerBaseCompletedEventHandler ra;
+        private ImFutAddBrokerBaseCompletedEventHandler ImFutAddBrokerBaseCompletedEvent;
         
-        private ImgFutmodifyFullInfoBrokerCompletedEventHandler rb;
+        private ImgFutmodifyFullInfoBrokerCompletedEventHandler ImgFutmodifyFullInfoBrokerCompletedEvent;
         
-        private ImgFutbrokerPlusInfoAddCompletedEventHandler rc;
+        private ImgFutbrokerPlusInfoAddCompletedEventHandler ImgFutbrokerPlusInfoAddCompletedEvent;
         
-        private ImgFutDeptCodePlusInfoAddCompletedEventHandler rd;
+        private ImgFutDeptCodePlusInfoAddCompletedEventHandler ImgFutDeptCodePlusInfoAddCompletedEvent;
         
-        private ImgFutGetUploadImageAmountBrokerCompletedEventHandler re;
+        private ImgFutGetUploadImageAmountBrokerCompletedEventHandler ImgFutGetUploadImageAmountBrokerCompletedEvent;
         
-        private ImgFutbrokerBaseInfoPicQueryFromImgNoCompletedEventHandler rf;
+        private ImgFutbrokerBaseInfoPicQueryFromImgNoCompletedEventHandler ImgFutbrokerBaseInfoPicQueryFromImgNoCompletedEvent;
         
-        private ImgFutbrokerBaseInfoPicQueryCompletedEventHandler rg;
+        private ImgFutbrokerBaseInfoPicQueryCompletedEventHandler ImgFutbrokerBaseInfoPicQueryCompletedEvent;
         
-        private ImgFutBrokercheckUpdateCompletedEventHandler rh;
+        private ImgFutBrokercheckUpdateCompletedEventHandler ImgFutBrokercheckUpdateCompletedEvent;
         
-        private ImgFutremoveBrokerCheckStateCompletedEventHandler ri;
+        private ImgFutremoveBrokerCheckStateCompletedEventHandler ImgFutremoveBrokerCheckStateCompletedEvent;
         
-        private ImgFutbrokerPlusInfoDelCompletedEventHandler rj;
+        private ImgFutbrokerPlusInfoDelCompletedEventHandler ImgFutbrokerPlusInfoDelCompletedEvent;
         
-        private FCSMgetSalaryElementCompletedEventHandler rk;
+        private FCSMgetSalaryElementCompletedEventHandler FCSMgetSalaryElementCompletedEvent;
         
-        private FCSMgetdefineFunctionCompletedEventHandler rl;
+        private FCSMgetdefineFunctionCompletedEventHandler FCSMgetdefineFunctionCompletedEvent;
         
-        private FCSMgetdefineFunctionparamCompletedEventHandler rm;
+        private FCSMgetdefineFunctionparamCompletedEventHandler FCSMgetdefineFunctionparamCompletedEvent;
         
-        private FCSMgetDepartmentListCompletedEventHandler rn;
+        private FCSMgetDepartmentListCompletedEventHandler FCSMgetDepartmentListCompletedEvent;
         
-        private FCSMgetRelTypeCompletedEventHandler ro;
+        private FCSMgetRelTypeCompletedEventHandler FCSMgetRelTypeCompletedEvent;
         
-        private FCSMgetTeamListCompletedEventHandler rp;
+        private FCSMgetTeamListCompletedEventHandler FCSMgetTeamListCompletedEvent;
         
-        private FCSMgetTeamListnewCompletedEventHandler rq;
+        private FCSMgetTeamListnewCompletedEventHandler FCSMgetTeamListnewCompletedEvent;
         
-        private FCSMSalaryElementSaveCompletedEventHandler rr;
+        private FCSMSalaryElementSaveCompletedEventHandler FCSMSalaryElementSaveCompletedEvent;
         
-        private FCSMSalaryElementSave_newCompletedEventHandler rs;
+        private FCSMSalaryElementSave_newCompletedEventHandler FCSMSalaryElementSave_newCompletedEvent;
         
-        private FCSMSalaryModelSaveCompletedEventHandler rt;
+        private FCSMSalaryModelSaveCompletedEventHandler FCSMSalaryModelSaveCompletedEvent;
         
-        private FCSMSalaryModelSave_newCompletedEventHandler ru;
+        private FCSMSalaryModelSave_newCompletedEventHandler FCSMSalaryModelSave_newCompletedEvent;
         
-        private FCSMgetSalaryModelListCompletedEventHandler rv;
+        private FCSMgetSalaryModelListCompletedEventHandler FCSMgetSalaryModelListCompletedEvent;
         
-        private FCSMgetSalaryModelList_newCompletedEventHandler rw;
+        private FCSMgetSalaryModelList_newCompletedEventHandler FCSMgetSalaryModelList_newCompletedEvent;
         
-        private FCSMgetSalaryModelSetByIDCompletedEventHandler rx;
+        private FCSMgetSalaryModelSetByIDCompletedEventHandler FCSMgetSalaryModelSetByIDCompletedEvent;
         
-        private FCSMgetSalaryformulaByIDCompletedEventHandler ry;
+        private FCSMgetSalaryformulaByIDCompletedEventHandler FCSMgetSalaryformulaByIDCompletedEvent;
         
-        private FCSMgetformulamodelByIDCompletedEventHandler rz;
+        private FCSMgetformulamodelByIDCompletedEventHandler FCSMgetformulamodelByIDCompletedEvent;
         
-        private FCSMSalaryModelSetSaveCompletedEventHandler sa;
+        private FCSMSalaryModelSetSaveCompletedEventHandler FCSMSalaryModelSetSaveCompletedEvent;
         
-        private FCSMSalaryModelSetSave_newCompletedEventHandler sb;
+        private FCSMSalaryModelSetSave_newCompletedEventHandler FCSMSalaryModelSetSave_newCompletedEvent;
         
-        private FCSMFormulaModelSaveCompletedEventHandler sc;
+        private FCSMFormulaModelSaveCompletedEventHandler FCSMFormulaModelSaveCompletedEvent;
         
-        private FCSMSalaryEelementDelCompletedEventHandler sd;
+        private FCSMSalaryEelementDelCompletedEventHandler FCSMSalaryEelementDelCompletedEvent;
         
-        private FCSMSalaryEelementDel_newCompletedEventHandler se;
+        private FCSMSalaryEelementDel_newCompletedEventHandler FCSMSalaryEelementDel_newCompletedEvent;
         
-        private FCSMSalaryModelDelCompletedEventHandler sf;
+        private FCSMSalaryModelDelCompletedEventHandler FCSMSalaryModelDelCompletedEvent;
         
-        private FCSMSalaryModelSetDelCompletedEventHandler sg;
+        private FCSMSalaryModelSetDelCompletedEventHandler FCSMSalaryModelSetDelCompletedEvent;
         
-        private FCSMsalaryformuladelCompletedEventHandler sh;
+        private FCSMsalaryformuladelCompletedEventHandler FCSMsalaryformuladelCompletedEvent;
         
-        private FCSMformulaModelDelCompletedEventHandler si;
+        private FCSMformulaModelDelCompletedEventHandler FCSMformulaModelDelCompletedEvent;
         
-        private FCSMgetElementFormulaByIDCompletedEventHandler sj;
+        private FCSMgetElementFormulaByIDCompletedEventHandler FCSMgetElementFormulaByIDCompletedEvent;
         
-        private FCSMgetElementFormulaByID_newCompletedEventHandler sk;
+        private FCSMgetElementFormulaByID_newCompletedEventHandler FCSMgetElementFormulaByID_newCompletedEvent;
         
-        private FCSMgetMOdelFormulaByIDCompletedEventHandler sl;
+        private FCSMgetMOdelFormulaByIDCompletedEventHandler FCSMgetMOdelFormulaByIDCompletedEvent;
         
-        private FCSMgetMOdelFormulaByID_newCompletedEventHandler sm;
+        private FCSMgetMOdelFormulaByID_newCompletedEventHandler FCSMgetMOdelFormulaByID_newCompletedEvent;
         
-        private FCSMCustRelExamCompletedEventHandler sn;
+        private FCSMCustRelExamCompletedEventHandler FCSMCustRelExamCompletedEvent;
         
-        private FCSMSalaryCarryCompletedEventHandler so;
+        private FCSMSalaryCarryCompletedEventHandler FCSMSalaryCarryCompletedEvent;
         
-        private FCSMgetSalaryTastInfoCompletedEventHandler sp;
+        private FCSMgetSalaryTastInfoCompletedEventHandler FCSMgetSalaryTastInfoCompletedEvent;
         
-        private FCSMSalaryTastCarryCompletedEventHandler sq;
+        private FCSMSalaryTastCarryCompletedEventHandler FCSMSalaryTastCarryCompletedEvent;
         
-        private FCSMSalaryTastCheckCompletedEventHandler sr;
+        private FCSMSalaryTastCheckCompletedEventHandler FCSMSalaryTastCheckCompletedEvent;
         
-        private FCSMgetSalaryCheckInfoCompletedEventHandler ss;
+        private FCSMgetSalaryCheckInfoCompletedEventHandler FCSMgetSalaryCheckInfoCompletedEvent;
         
-        private FCSMSalaryAccountCompletedEventHandler st;
+        private FCSMSalaryAccountCompletedEventHandler FCSMSalaryAccountCompletedEvent;
         
-        private FCSMSalaryModelSetCheckCompletedEventHandler su;
+        private FCSMSalaryModelSetCheckCompletedEventHandler FCSMSalaryModelSetCheckCompletedEvent;
         
-        private FCSMgetModelCompletedEventHandler sv;
+        private FCSMgetModelCompletedEventHandler FCSMgetModelCompletedEvent;
         
-        private FCSMgetCustServiceParamsCompletedEventHandler sw;
+        private FCSMgetCustServiceParamsCompletedEventHandler FCSMgetCustServiceParamsCompletedEvent;
         
-        private FCSMcommcheckCompletedEventHandler sx;
+        private FCSMcommcheckCompletedEventHandler FCSMcommcheckCompletedEvent;
         
-        private FCSMgetTeamInfoByTeamIDCompletedEventHandler sy;
+        private FCSMgetTeamInfoByTeamIDCompletedEventHandler FCSMgetTeamInfoByTeamIDCompletedEvent;
         
-        private FCSMSaveTeamCompletedEventHandler sz;
+        private FCSMSaveTeamCompletedEventHandler FCSMSaveTeamCompletedEvent;
         
-        private FCSMTeamDelCompletedEventHandler ta;
+        private FCSMTeamDelCompletedEventHandler FCSMTeamDelCompletedEvent;
         
-        private FCSMaddteamuserCompletedEventHandler tb;
+        private FCSMaddteamuserCompletedEventHandler FCSMaddteamuserCompletedEvent;
         
-        private FCSMFrmEmployeeCostSaveCSCompletedEventHandler tc;
+        private FCSMFrmEmployeeCostSaveCSCompletedEventHandler FCSMFrmEmployeeCostSaveCSCompletedEvent;
         
-        private FCSMFrmEmployeeCostSaveCompletedEventHandler td;
+        private FCSMFrmEmployeeCostSaveCompletedEventHandler FCSMFrmEmployeeCostSaveCompletedEvent;
         
-        private FCSMFrmEmployeeCostUpdateCompletedEventHandler te;
+        private FCSMFrmEmployeeCostUpdateCompletedEventHandler FCSMFrmEmployeeCostUpdateCompletedEvent;
         
-        private FCSMFrmEmployeeCostDeleteCompletedEventHandler tf;
+        private FCSMFrmEmployeeCostDeleteCompletedEventHandler FCSMFrmEmployeeCostDeleteCompletedEvent;
         
-        private FCSMFrmCustServerInfoSaveCompletedEventHandler tg;
+        private FCSMFrmCustServerInfoSaveCompletedEventHandler FCSMFrmCustServerInfoSaveCompletedEvent;
         
-        private FCSMFrmCustServerInfoAddCompletedEventHandler th;
+        private FCSMFrmCustServerInfoAddCompletedEventHandler FCSMFrmCustServerInfoAddCompletedEvent;
         
-        private FCSMgetPeriodListCompletedEventHandler ti;
+        private FCSMgetPeriodListCompletedEventHandler FCSMgetPeriodListCompletedEvent;
         
-        private FCSMFrmEmployeeCostSaveCS1CompletedEventHandler tj;
+        private FCSMFrmEmployeeCostSaveCS1CompletedEventHandler FCSMFrmEmployeeCostSaveCS1CompletedEvent;
         
-        private FCSMgetPeriodCompletedEventHandler tk;
+        private FCSMgetPeriodCompletedEventHandler FCSMgetPeriodCompletedEvent;
         
-        private addSqlCompletedEventHandler tl;
+        private addSqlCompletedEventHandler addSqlCompletedEvent;
         
-        private getMarketCodeExCompletedEventHandler tm;
+        private getMarketCodeExCompletedEventHandler getMarketCodeExCompletedEvent;
         
-        private FCSMFrmCustBatchExportCompletedEventHandler tn;
+        private FCSMFrmCustBatchExportCompletedEventHandler FCSMFrmCustBatchExportCompletedEvent;
         
-        private FCSMgetEvalateElementCompletedEventHandler to;
+        private FCSMgetEvalateElementCompletedEventHandler FCSMgetEvalateElementCompletedEvent;
         
-        private FCSMEvaluateElementSaveCompletedEventHandler tp;
+        private FCSMEvaluateElementSaveCompletedEventHandler FCSMEvaluateElementSaveCompletedEvent;
         
-        private FCSMgetEvaluteElemtByIDCompletedEventHandler tq;
+        private FCSMgetEvaluteElemtByIDCompletedEventHandler FCSMgetEvaluteElemtByIDCompletedEvent;
         
-        private FCSMgetBranchListCompletedEventHandler tr;
+        private FCSMgetBranchListCompletedEventHandler FCSMgetBranchListCompletedEvent;
         
-        private FCSMgetEvaluteSchemeByIDCompletedEventHandler ts;
+        private FCSMgetEvaluteSchemeByIDCompletedEventHandler FCSMgetEvaluteSchemeByIDCompletedEvent;
         
-        private FCSMEvaluateSchemeSaveCompletedEventHandler tt;
+        private FCSMEvaluateSchemeSaveCompletedEventHandler FCSMEvaluateSchemeSaveCompletedEvent;
         
-        private FCSMgetEvaluateSchemeListCompletedEventHandler tu;
+        private FCSMgetEvaluateSchemeListCompletedEventHandler FCSMgetEvaluateSchemeListCompletedEvent;
         
-        private FCSMgetEvaluateCustGroupListCompletedEventHandler tv;
+        private FCSMgetEvaluateCustGroupListCompletedEventHandler FCSMgetEvaluateCustGroupListCompletedEvent;
         
-        private FCSMgetSchemeFormulaByIDCompletedEventHandler tw;
+        private FCSMgetSchemeFormulaByIDCompletedEventHandler FCSMgetSchemeFormulaByIDCompletedEvent;
         
-        private FCSMgetSchemeModelCompletedEventHandler tx;
+        private FCSMgetSchemeModelCompletedEventHandler FCSMgetSchemeModelCompletedEvent;
         
-        private FCSMEvaluateSchemeDetailSaveCompletedEventHandler ty;
+        private FCSMEvaluateSchemeDetailSaveCompletedEventHandler FCSMEvaluateSchemeDetailSaveCompletedEvent;
         
-        private FCSMgetEvalSchemeDetailSetByIDCompletedEventHandler tz;
+        private FCSMgetEvalSchemeDetailSetByIDCompletedEventHandler FCSMgetEvalSchemeDetailSetByIDCompletedEvent;
         
-        private FCSMFrmHWElemtValueBatchExportCompletedEventHandler ua;
+        private FCSMFrmHWElemtValueBatchExportCompletedEventHandler FCSMFrmHWElemtValueBatchExportCompletedEvent;
         
-        private FCSMFormulaCheckCompletedEventHandler ub;
+        private FCSMFormulaCheckCompletedEventHandler FCSMFormulaCheckCompletedEvent;
         
-        private FCSMgetFormualParamsCompletedEventHandler uc;
+        private FCSMgetFormualParamsCompletedEventHandler FCSMgetFormualParamsCompletedEvent;
         
-        private FCSMEvaluateTaskStartCompletedEventHandler ud;
+        private FCSMEvaluateTaskStartCompletedEventHandler FCSMEvaluateTaskStartCompletedEvent;
         
-        private FCSMSystemOperLogQueryCompletedEventHandler ue;
+        private FCSMSystemOperLogQueryCompletedEventHandler FCSMSystemOperLogQueryCompletedEvent;
         
-        private FCSMFrmCustGroupCustAddCompletedEventHandler uf;
+        private FCSMFrmCustGroupCustAddCompletedEventHandler FCSMFrmCustGroupCustAddCompletedEvent;
         
-        private FCSMFrmGetCustGroupCustInfoCompletedEventHandler ug;
+        private FCSMFrmGetCustGroupCustInfoCompletedEventHandler FCSMFrmGetCustGroupCustInfoCompletedEvent;
         
-        private FCSMgetCustInfoCompletedEventHandler uh;
+        private FCSMgetCustInfoCompletedEventHandler FCSMgetCustInfoCompletedEvent;
         
-        private FCSMSaveCustInfoCompletedEventHandler ui;
+        private FCSMSaveCustInfoCompletedEventHandler FCSMSaveCustInfoCompletedEvent;
         
-        private FCSMgetLatencyCustNoCompletedEventHandler uj;
+        private FCSMgetLatencyCustNoCompletedEventHandler FCSMgetLatencyCustNoCompletedEvent;
         
-        private FCSMgetTableCountCompletedEventHandler uk;
+        private FCSMgetTableCountCompletedEventHandler FCSMgetTableCountCompletedEvent;
         
-        private FCSMCommProcedureUpdateCompletedEventHandler ul;
+        private FCSMCommProcedureUpdateCompletedEventHandler FCSMCommProcedureUpdateCompletedEvent;
         
-        private FCSMGetDataSetbyCommatextCompletedEventHandler um;
+        private FCSMGetDataSetbyCommatextCompletedEventHandler FCSMGetDataSetbyCommatextCompletedEvent;
         
-        private FCSMcommupdateCompletedEventHandler un;
+        private FCSMcommupdateCompletedEventHandler FCSMcommupdateCompletedEvent;
         
-        private FCSMFutureCommExecCompletedEventHandler uo;
+        private FCSMFutureCommExecCompletedEventHandler FCSMFutureCommExecCompletedEvent;
         
-        private FCSMCustGroupUpdateCompletedEventHandler up;
+        private FCSMCustGroupUpdateCompletedEventHandler FCSMCustGroupUpdateCompletedEvent;
         
-        private FCSMgetCustGroupCodeCompletedEventHandler uq;
+        private FCSMgetCustGroupCodeCompletedEventHandler FCSMgetCustGroupCodeCompletedEvent;
         
-        private FCSMgetCustGroupInfoCompletedEventHandler ur;
+        private FCSMgetCustGroupInfoCompletedEventHandler FCSMgetCustGroupInfoCompletedEvent;
         
-        private FCSMgetCustGroupInfo1CompletedEventHandler us;
+        private FCSMgetCustGroupInfo1CompletedEventHandler FCSMgetCustGroupInfo1CompletedEvent;
         
-        private FCSMgetCustGroupInfo2CompletedEventHandler ut;
+        private FCSMgetCustGroupInfo2CompletedEventHandler FCSMgetCustGroupInfo2CompletedEvent;
         
-        private FCSMgetCustGroupRelCountCompletedEventHandler uu;
+        private FCSMgetCustGroupRelCountCompletedEventHandler FCSMgetCustGroupRelCountCompletedEvent;
         
-        private FCSMdelCustGroupCompletedEventHandler uv;
+        private FCSMdelCustGroupCompletedEventHandler FCSMdelCustGroupCompletedEvent;
         
-        private SCRMgetShowListCompletedEventHandler uw;
+        private SCRMgetShowListCompletedEventHandler SCRMgetShowListCompletedEvent;
         
-        private SCRMgetDeptLimitCompletedEventHandler ux;
+        private SCRMgetDeptLimitCompletedEventHandler SCRMgetDeptLimitCompletedEvent;
         
-        private CRMCommFuncgetUserByDeptCompletedEventHandler uy;
+        private CRMCommFuncgetUserByDeptCompletedEventHandler CRMCommFuncgetUserByDeptCompletedEvent;
         
-        private GetDeptListByUserCompletedEventHandler uz;
+        private GetDeptListByUserCompletedEventHandler GetDeptListByUserCompletedEvent;
         
-        private CRMCommFuncgetBranchTreeByUserCompletedEventHandler va;
+        private CRMCommFuncgetBranchTreeByUserCompletedEventHandler CRMCommFuncgetBranchTreeByUserCompletedEvent;
         
-        private CRMCommFuncgetNetTreeByUserCompletedEventHandler vb;
+        private CRMCommFuncgetNetTreeByUserCompletedEventHandler CRMCommFuncgetNetTreeByUserCompletedEvent;
         
-        private SCRMgetUserDeptCompletedEventHandler vc;
+        private SCRMgetUserDeptCompletedEventHandler SCRMgetUserDeptCompletedEvent;
         
-        private GetBrokerListByDeptCompletedEventHandler vd;
+        private GetBrokerListByDeptCompletedEventHandler GetBrokerListByDeptCompletedEvent;
         
-        private GetAllBrokerListByDeptCompletedEventHandler ve;
+        private GetAllBrokerListByDeptCompletedEventHandler GetAllBrokerListByDeptCompletedEvent;
         
-        private CRMCommFuncgetTrunkCompletedEventHandler vf;
+        private CRMCommFuncgetTrunkCompletedEventHandler CRMCommFuncgetTrunkCompletedEvent;
         
-        private CRMCommFuncgetSalaryPeriodCompletedEventHandler vg;
+        private CRMCommFuncgetSalaryPeriodCompletedEventHandler CRMCommFuncgetSalaryPeriodCompletedEvent;
         
-        private CRMCommFuncgetBranchByUserCompletedEventHandler vh;
+        private CRMCommFuncgetBranchByUserCompletedEventHandler CRMCommFuncgetBranchByUserCompletedEvent;
         
-        private CRMCommFuncgetNetByUserCompletedEventHandler vi;
+        private CRMCommFuncgetNetByUserCompletedEventHandler CRMCommFuncgetNetByUserCompletedEvent;
         
-        private CRMCommFuncgetNetByUser1CompletedEventHandler vj;
+        private CRMCommFuncgetNetByUser1CompletedEventHandler CRMCommFuncgetNetByUser1CompletedEvent;
         
-        private SCRMgetAllDeptCompletedEventHandler vk;
+        private SCRMgetAllDeptCompletedEventHandler SCRMgetAllDeptCompletedEvent;
         
-        private SCRMgetShowListByTypeCompletedEventHandler vl;
+        private SCRMgetShowListByTypeCompletedEventHandler SCRMgetShowListByTypeCompletedEvent;
         
-        private SCRMgetUpperDeptListByUserIdCompletedEventHandler vm;
+        private SCRMgetUpperDeptListByUserIdCompletedEventHandler SCRMgetUpperDeptListByUserIdCompletedEvent;
         
-        private CRMCommFuncgetLowerUserByDeptAndUserCompletedEventHandler vn;
+        private CRMCommFuncgetLowerUserByDeptAndUserCompletedEventHandler CRMCommFuncgetLowerUserByDeptAndUserCompletedEvent;
         
-        private CRMCommFuncgetCommNameCompletedEventHandler vo;
+        private CRMCommFuncgetCommNameCompletedEventHandler CRMCommFuncgetCommNameCompletedEvent;
         
-        private CRMCommFuncgetLastTradeDateCompletedEventHandler vp;
+        private CRMCommFuncgetLastTradeDateCompletedEventHandler CRMCommFuncgetLastTradeDateCompletedEvent;
         
-        private GetTeamLeaderByDeptCompletedEventHandler vq;
+        private GetTeamLeaderByDeptCompletedEventHandler GetTeamLeaderByDeptCompletedEvent;
         
-        private SCRMgetCustInfoCompletedEventHandler vr;
+        private SCRMgetCustInfoCompletedEventHandler SCRMgetCustInfoCompletedEvent;
         
-        private SCRMgetCustInfoOtherCompletedEventHandler vs;
+        private SCRMgetCustInfoOtherCompletedEventHandler SCRMgetCustInfoOtherCompletedEvent;
         
-        private SCRMgetStocknameCompletedEventHandler vt;
+        private SCRMgetStocknameCompletedEventHandler SCRMgetStocknameCompletedEvent;
         
-        private SCRMpswdSaveCompletedEventHandler vu;
+        private SCRMpswdSaveCompletedEventHandler SCRMpswdSaveCompletedEvent;
         
-        private getUserTypeListCompletedEventHandler vv;
+        private getUserTypeListCompletedEventHandler getUserTypeListCompletedEvent;
         
-        private SCRMUserInfoManageAddGetDeptListCompletedEventHandler vw;
+        private SCRMUserInfoManageAddGetDeptListCompletedEventHandler SCRMUserInfoManageAddGetDeptListCompletedEvent;
         
-        private SCRMUserInfoManageAddGetRoleListCompletedEventHandler vx;
+        private SCRMUserInfoManageAddGetRoleListCompletedEventHandler SCRMUserInfoManageAddGetRoleListCompletedEvent;
         
-        private SCRMUserInfoManageAddSaveCompletedEventHandler vy;
+        private SCRMUserInfoManageAddSaveCompletedEventHandler SCRMUserInfoManageAddSaveCompletedEvent;
         
-        private SCRMUserInfoManageCustRangeSetGetRangeListCompletedEventHandler vz;
+        private SCRMUserInfoManageCustRangeSetGetRangeListCompletedEventHandler SCRMUserInfoManageCustRangeSetGetRangeListCompletedEvent;
         
-        private SCRMUserInfoManageCustRangeSetSaveCompletedEventHandler wa;
+        private SCRMUserInfoManageCustRangeSetSaveCompletedEventHandler SCRMUserInfoManageCustRangeSetSaveCompletedEvent;
         
-        private SCRMGetCustVisitByIdCompletedEventHandler yr;
+        private SCRMGetCustVisitByIdCompletedEventHandler SCRMGetCustVisitByIdCompletedEvent;
         
-        private SCRMCustBookAddCompletedEventHandler ys;
+        private SCRMCustBookAddCompletedEventHandler SCRMCustBookAddCompletedEvent;
         
-        private SCRMCustBookUpdCompletedEventHandler yt;
+        private SCRMCustBookUpdCompletedEventHandler SCRMCustBookUpdCompletedEvent;
         
-        private SCRMGetCustBookByIdCompletedEventHandler yu;
+        private SCRMGetCustBookByIdCompletedEventHandler SCRMGetCustBookByIdCompletedEvent;
         
-        private SCRMCustConsultAddSaveCompletedEventHandler yv;
+        private SCRMCustConsultAddSaveCompletedEventHandler SCRMCustConsultAddSaveCompletedEvent;
         
-        private SCRMCustConsultUpdateCompletedEventHandler yw;
+        private SCRMCustConsultUpdateCompletedEventHandler SCRMCustConsultUpdateCompletedEvent;
         
-        private SCRMGetCustConsultByIdCompletedEventHandler yx;
+        private SCRMGetCustConsultByIdCompletedEventHandler SCRMGetCustConsultByIdCompletedEvent;
         
-        private SCRMCustComplainAddSaveCompletedEventHandler yy;
+        private SCRMCustComplainAddSaveCompletedEventHandler SCRMCustComplainAddSaveCompletedEvent;
         
-        private SCRMGetCustComplainByIdCompletedEventHandler yz;
+        private SCRMGetCustComplainByIdCompletedEventHandler SCRMGetCustComplainByIdCompletedEvent;
         
-        private SCRMCustComplainUpdateCompletedEventHandler za;
+        private SCRMCustComplainUpdateCompletedEventHandler SCRMCustComplainUpdateCompletedEvent;
         
-        private SCRMCustServiceInfoAddCompletedEventHandler zb;
+        private SCRMCustServiceInfoAddCompletedEventHandler SCRMCustServiceInfoAddCompletedEvent;
         
-        private SCRMGetInfoServByIdCompletedEventHandler zc;
+        private SCRMGetInfoServByIdCompletedEventHandler SCRMGetInfoServByIdCompletedEvent;
         
-        private SCRMCustServiceInfoUpdateCompletedEventHandler zd;
+        private SCRMCustServiceInfoUpdateCompletedEventHandler SCRMCustServiceInfoUpdateCompletedEvent;
         
-        private SCRMCustReqAddCompletedEventHandler ze;
+        private SCRMCustReqAddCompletedEventHandler SCRMCustReqAddCompletedEvent;
         
-        private SCRMGetCustReqByIdCompletedEventHandler zf;
+        private SCRMGetCustReqByIdCompletedEventHandler SCRMGetCustReqByIdCompletedEvent;
         
-        private SCRMCustReqUpdateCompletedEventHandler zg;
+        private SCRMCustReqUpdateCompletedEventHandler SCRMCustReqUpdateCompletedEvent;
         
-        private SCRMCustFinaServAddCompletedEventHandler zh;
+        private SCRMCustFinaServAddCompletedEventHandler SCRMCustFinaServAddCompletedEvent;
         
-        private SCRMCustFinaServUpdCompletedEventHandler zi;
+        private SCRMCustFinaServUpdCompletedEventHandler SCRMCustFinaServUpdCompletedEvent;
         
-        private SCRMGetCustFinaServDetailByIdCompletedEventHandler zj;
+        private SCRMGetCustFinaServDetailByIdCompletedEventHandler SCRMGetCustFinaServDetailByIdCompletedEvent;
         
-        private SCRMGetTaskWorkSubTypeListCompletedEventHandler zk;
+        private SCRMGetTaskWorkSubTypeListCompletedEventHandler SCRMGetTaskWorkSubTypeListCompletedEvent;
         
-        private SCRMTaskWorkAddSaveCompletedEventHandler zl;
+        private SCRMTaskWorkAddSaveCompletedEventHandler SCRMTaskWorkAddSaveCompletedEvent;
         
-        private SCRMGetTaskWorkByIdCompletedEventHandler zm;
+        private SCRMGetTaskWorkByIdCompletedEventHandler SCRMGetTaskWorkByIdCompletedEvent;
         
-        private SCRMTaskWorkUpdateSaveCompletedEventHandler zn;
+        private SCRMTaskWorkUpdateSaveCompletedEventHandler SCRMTaskWorkUpdateSaveCompletedEvent;
         
-        private SCRMTaskCustAddSaveCompletedEventHandler zo;
+        private SCRMTaskCustAddSaveCompletedEventHandler SCRMTaskCustAddSaveCompletedEvent;
         
-        private savePlanAnalyerCompletedEventHandler abo;
+        private savePlanAnalyerCompletedEventHandler savePlanAnalyerCompletedEvent;
         
-        private savePlanCustCompletedEventHandler abp;
+        private savePlanCustCompletedEventHandler savePlanCustCompletedEvent;
         
-        private saveCommisAdjustCompletedEventHandler abq;
+        private saveCommisAdjustCompletedEventHandler saveCommisAdjustCompletedEvent;
         
-        private getUserByDeptAndUseridCompletedEventHandler abr;
+        private getUserByDeptAndUseridCompletedEventHandler getUserByDeptAndUseridCompletedEvent;
         
-        private getVIPCompanyCompletedEventHandler abs;
+        private getVIPCompanyCompletedEventHandler getVIPCompanyCompletedEvent;
         
-        private getVIPListCompletedEventHandler abt;
+        private getVIPListCompletedEventHandler getVIPListCompletedEvent;
         
-        private getCommisAdjustInfoCompletedEventHandler abu;
+        private getCommisAdjustInfoCompletedEventHandler getCommisAdjustInfoCompletedEvent;
         
-        private getEntryDefCompletedEventHandler abv;
+        private getEntryDefCompletedEventHandler getEntryDefCompletedEvent;
         
-        private getUserDataAnalysisSystemCompletedEventHandler abw;
+        private getUserDataAnalysisSystemCompletedEventHandler getUserDataAnalysisSystemCompletedEvent;
         
-        private saveBonusEmpCustCompletedEventHandler abx;
+        private saveBonusEmpCustCompletedEventHandler saveBonusEmpCustCompletedEvent;
         
-        private getDataAnalysisInfoByIDCompletedEventHandler aby;
+        private getDataAnalysisInfoByIDCompletedEventHandler getDataAnalysisInfoByIDCompletedEvent;
         
-        private getOftaListCompletedEventHandler abz;
+        private getOftaListCompletedEventHandler getOftaListCompletedEvent;
         
-        private getVipCompanyByIDCompletedEventHandler aca;
+        private getVipCompanyByIDCompletedEventHandler getVipCompanyByIDCompletedEvent;
         
-        private getVipListByIDCompletedEventHandler acb;
+        private getVipListByIDCompletedEventHandler getVipListByIDCompletedEvent;
         
-        private getLinkWayFromListCompletedEventHandler acc;
+        private getLinkWayFromListCompletedEventHandler getLinkWayFromListCompletedEvent;
         
-        private getVipListByCompanyCompletedEventHandler acd;
+        private getVipListByCompanyCompletedEventHandler getVipListByCompanyCompletedEvent;
         
-        private saveVipCustCompletedEventHandler ace;
+        private saveVipCustCompletedEventHandler saveVipCustCompletedEvent;
         
-        private updateVipCustCompletedEventHandler acf;
+        private updateVipCustCompletedEventHandler updateVipCustCompletedEvent;
         
-        private saveVipListCompletedEventHandler acg;
+        private saveVipListCompletedEventHandler saveVipListCompletedEvent;
         
-        private updateVipListCompletedEventHandler ach;
+        private updateVipListCompletedEventHandler updateVipListCompletedEvent;
         
-        private SCRMgetAXIndexInfoCompletedEventHandler aci;
+        private SCRMgetAXIndexInfoCompletedEventHandler SCRMgetAXIndexInfoCompletedEvent;
         
-        private SCRMgetAXIndexFirstPagCompletedEventHandler acj;
+        private SCRMgetAXIndexFirstPagCompletedEventHandler SCRMgetAXIndexFirstPagCompletedEvent;
         
-        private SCRMgetAXIndexFirstPagInfoNumCompletedEventHandler ack;
+        private SCRMgetAXIndexFirstPagInfoNumCompletedEventHandler SCRMgetAXIndexFirstPagInfoNumCompletedEvent;
         
-        private SCRMgetAXIndexDetailInfoCompletedEventHandler acl;
+        private SCRMgetAXIndexDetailInfoCompletedEventHandler SCRMgetAXIndexDetailInfoCompletedEvent;
         
-        private SCRMgetAXAllCustTypeNumCompletedEventHandler acm;
+        private SCRMgetAXAllCustTypeNumCompletedEventHandler SCRMgetAXAllCustTypeNumCompletedEvent;
         
-        private SCRMgetAXCustListCompletedEventHandler acn;
+        private SCRMgetAXCustListCompletedEventHandler SCRMgetAXCustListCompletedEvent;
         
-        private getBPFileContentCompletedEventHandler ado;
+        private getBPFileContentCompletedEventHandler getBPFileContentCompletedEvent;
         
-        private SCRMGetTemplateFileCompletedEventHandler adp;
+        private SCRMGetTemplateFileCompletedEventHandler SCRMGetTemplateFileCompletedEvent;
         
-        private gen_commonquery_sp_paramsCompletedEventHandler adq;
+        private gen_commonquery_sp_paramsCompletedEventHandler gen_commonquery_sp_paramsCompletedEvent;
         
-        private gen_buttonCompletedEventHandler adr;
+        private gen_buttonCompletedEventHandler gen_buttonCompletedEvent;
         
-        private gen_proc_paramsCompletedEventHandler ads;
+        private gen_proc_paramsCompletedEventHandler gen_proc_paramsCompletedEvent;
         
-        private getprocparamsCompletedEventHandler adt;
+        private getprocparamsCompletedEventHandler getprocparamsCompletedEvent;
         
-        private gettablecolumnCompletedEventHandler adu;
+        private gettablecolumnCompletedEventHandler gettablecolumnCompletedEvent;
         
-        private gen_proc_out_paramsCompletedEventHandler adv;
+        private gen_proc_out_paramsCompletedEventHandler gen_proc_out_paramsCompletedEvent;
         
-        private gen_table_fieldCompletedEventHandler adw;
+        private gen_table_fieldCompletedEventHandler gen_table_fieldCompletedEvent;
         
-        private gen_input_fieldCompletedEventHandler adx;
+        private gen_input_fieldCompletedEventHandler gen_input_fieldCompletedEvent;
         
-        private SCRMPasswordSendCompletedEventHandler ady;
+        private SCRMPasswordSendCompletedEventHandler SCRMPasswordSendCompletedEvent;
         
-        private UserInfofrmOASaveCompletedEventHandler adz;
+        private UserInfofrmOASaveCompletedEventHandler UserInfofrmOASaveCompletedEvent;
         
-        private SCRMGetCustCreditInofCompletedEventHandler aea;
+        private SCRMGetCustCreditInofCompletedEventHandler SCRMGetCustCreditInofCompletedEvent;
         
-        private SCRMGetCustCertificateCompletedEventHandler aeb;
+        private SCRMGetCustCertificateCompletedEventHandler SCRMGetCustCertificateCompletedEvent;
         
-        private SCRMgetSalaryElementCompletedEventHandler aec;
+        private SCRMgetSalaryElementCompletedEventHandler SCRMgetSalaryElementCompletedEvent;
         
-        private SCRMgetSalaryModelListCompletedEventHandler aed;
+        private SCRMgetSalaryModelListCompletedEventHandler SCRMgetSalaryModelListCompletedEvent;
         
-        private SCRMgetExamModelListCompletedEventHandler aee;
+        private SCRMgetExamModelListCompletedEventHandler SCRMgetExamModelListCompletedEvent;
         
-        private SCRMSalaryElementSaveCompletedEventHandler aef;
+        private SCRMSalaryElementSaveCompletedEventHandler SCRMSalaryElementSaveCompletedEvent;
         
-        private SCRMSalaryModelSaveCompletedEventHandler aeg;
+        private SCRMSalaryModelSaveCompletedEventHandler SCRMSalaryModelSaveCompletedEvent;
         
-        private SCRMSalaryExamSaveCompletedEventHandler aeh;
+        private SCRMSalaryExamSaveCompletedEventHandler SCRMSalaryExamSaveCompletedEvent;
         
-        private SCRMSalaryExamSave1CompletedEventHandler aei;
+        private SCRMSalaryExamSave1CompletedEventHandler SCRMSalaryExamSave1CompletedEvent;
         
-        private SCRMgetSalaryModelParamsCompletedEventHandler aej;
+        private SCRMgetSalaryModelParamsCompletedEventHandler SCRMgetSalaryModelParamsCompletedEvent;
         
-        private SCRMgetExamModelStandCompletedEventHandler aek;
+        private SCRMgetExamModelStandCompletedEventHandler SCRMgetExamModelStandCompletedEvent;
         
-        private SCRMgetExamModelStand1CompletedEventHandler ael;
+        private SCRMgetExamModelStand1CompletedEventHandler SCRMgetExamModelStand1CompletedEvent;
         
-        private SCRMgetDeptSalaryModelParamsSpecialDetailCompletedEventHandler aem;
+        private SCRMgetDeptSalaryModelParamsSpecialDetailCompletedEventHandler SCRMgetDeptSalaryModelParamsSpecialDetailCompletedEvent;
         
-        private SCRMDeptSalaryModelSetSaveCompletedEventHandler aen;
+        private SCRMDeptSalaryModelSetSaveCompletedEventHandler SCRMDeptSalaryModelSetSaveCompletedEvent;
         
-        private SCRMDeptSalaryModelSetDelCompletedEventHandler aeo;
+        private SCRMDeptSalaryModelSetDelCompletedEventHandler SCRMDeptSalaryModelSetDelCompletedEvent;
         
-        private SCRMgetDeptSalaryModelParamsSpecialDetailDeptCompletedEventHandler aep;
+        private SCRMgetDeptSalaryModelParamsSpecialDetailDeptCompletedEventHandler SCRMgetDeptSalaryModelParamsSpecialDetailDeptCompletedEvent;
         
-        private SCRMDeptSalaryModelSetSaveDeptCompletedEventHandler aeq;
+        private SCRMDeptSalaryModelSetSaveDeptCompletedEventHandler SCRMDeptSalaryModelSetSaveDeptCompletedEvent;
         
-        private SCRMDeptExamModelSetSaveCompletedEventHandler aer;
+        private SCRMDeptExamModelSetSaveCompletedEventHandler SCRMDeptExamModelSetSaveCompletedEvent;
         
-        private SCRMDeptExamModelSetSave1CompletedEventHandler aes;
+        private SCRMDeptExamModelSetSave1CompletedEventHandler SCRMDeptExamModelSetSave1CompletedEvent;
         
-        private SCRMDeptExamIntervalSetSaveCompletedEventHandler aet;
+        private SCRMDeptExamIntervalSetSaveCompletedEventHandler SCRMDeptExamIntervalSetSaveCompletedEvent;
         
-        private SCRMgetDeptSalaryModelParamsSpecialDetailHeadCompletedEventHandler aeu;
+        private SCRMgetDeptSalaryModelParamsSpecialDetailHeadCompletedEventHandler SCRMgetDeptSalaryModelParamsSpecialDetailHeadCompletedEvent;
         
-        private SCRMDeptSalaryModelSetSaveHeadCompletedEventHandler aev;
+        private SCRMDeptSalaryModelSetSaveHeadCompletedEventHandler SCRMDeptSalaryModelSetSaveHeadCompletedEvent;
         
-        private SCRMgetBrokerByDeptCompletedEventHandler aew;
+        private SCRMgetBrokerByDeptCompletedEventHandler SCRMgetBrokerByDeptCompletedEvent;
         
-        private SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompletedEventHandler aex;
+        private SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompletedEventHandler SCRMgetDeptSalaryModelParamsSpecialDetailBrokerCompletedEvent;
         
-        private SCRMgetParamsValueCompletedEventHandler aey;
+        private SCRMgetParamsValueCompletedEventHandler SCRMgetParamsValueCompletedEvent;
         
-        private SCRMDeptSalaryModelSetSaveBrokerCompletedEventHandler aez;
+        private SCRMDeptSalaryModelSetSaveBrokerCompletedEventHandler SCRMDeptSalaryModelSetSaveBrokerCompletedEvent;
         
-        private getCapNameByBrhAndCapCompletedEventHandler afa;
+        private getCapNameByBrhAndCapCompletedEventHandler getCapNameByBrhAndCapCompletedEvent;
         
-        private getAccIdByBrhAndCapCompletedEventHandler afb;
+        private getAccIdByBrhAndCapCompletedEventHandler getAccIdByBrhAndCapCompletedEvent;
         
-        private SCRMgetBrokerAndNetByDeptAndUserCompletedEventHandler afc;
+        private SCRMgetBrokerAndNetByDeptAndUserCompletedEventHandler SCRMgetBrokerAndNetByDeptAndUserCompletedEvent;
         
-        private SCRMgetDeptSalaryModelParamsSpecialDetailCustCompletedEventHandler afd;
+        private SCRMgetDeptSalaryModelParamsSpecialDetailCustCompletedEventHandler SCRMgetDeptSalaryModelParamsSpecialDetailCustCompletedEvent;
         
-        private SCRMDeptSalaryModelSetSaveCustCompletedEventHandler afe;
+        private SCRMDeptSalaryModelSetSaveCustCompletedEventHandler SCRMDeptSalaryModelSetSaveCustCompletedEvent;
         
-        private SCRMGetModelParamsCompletedEventHandler aff;
+        private SCRMGetModelParamsCompletedEventHandler SCRMGetModelParamsCompletedEvent;
         
-        private SCRMLevelCheckCompletedEventHandler afg;
+        private SCRMLevelCheckCompletedEventHandler SCRMLevelCheckCompletedEvent;
         
-        private SCRMLevelAdjustConfirmCompletedEventHandler afh;
+        private SCRMLevelAdjustConfirmCompletedEventHandler SCRMLevelAdjustConfirmCompletedEvent;
         
-        private SCRMgetCheckConditionCompletedEventHandler afi;
+        private SCRMgetCheckConditionCompletedEventHandler SCRMgetCheckConditionCompletedEvent;
         
-        private SCRMLevelCheckFormulaSaveCompletedEventHandler afj;
+        private SCRMLevelCheckFormulaSaveCompletedEventHandler SCRMLevelCheckFormulaSaveCompletedEvent;
         
-        private SCRMCustRelManageGetInfoCompletedEventHandler afk;
+        private SCRMCustRelManageGetInfoCompletedEventHandler SCRMCustRelManageGetInfoCompletedEvent;
         
-        private SCRMCustRelManageAddSaveCompletedEventHandler afl;
+        private SCRMCustRelManageAddSaveCompletedEventHandler SCRMCustRelManageAddSaveCompletedEvent;
         
-        private SCRMCustRelManageModifyCompletedEventHandler afm;
+        private SCRMCustRelManageModifyCompletedEventHandler SCRMCustRelManageModifyCompletedEvent;
         
-        private SCRMCustRelManageUpdateCompletedEventHandler afn;
+        private SCRMCustRelManageUpdateCompletedEventHandler SCRMCustRelManageUpdateCompletedEvent;
         
-        private SCRMCustRelManageDelCompletedEventHandler afo;
+        private SCRMCustRelManageDelCompletedEventHandler SCRMCustRelManageDelCompletedEvent;
         
-        private SCRMgetBrokerRelInfoCompletedEventHandler afp;
+        private SCRMgetBrokerRelInfoCompletedEventHandler SCRMgetBrokerRelInfoCompletedEvent;
         
-        private SCRMgetBrokerInfoCompletedEventHandler afq;
+        private SCRMgetBrokerInfoCompletedEventHandler SCRMgetBrokerInfoCompletedEvent;
         
-        private SCRMgetBrokerByCodeCompletedEventHandler afr;
+        private SCRMgetBrokerByCodeCompletedEventHandler SCRMgetBrokerByCodeCompletedEvent;
         
-        private SCRMCustRelManageMultiAddSaveCompletedEventHandler afs;
+        private SCRMCustRelManageMultiAddSaveCompletedEventHandler SCRMCustRelManageMultiAddSaveCompletedEvent;
         
-        private SCRMCustRelManageMultiAddOtherSaveCompletedEventHandler aft;
+        private SCRMCustRelManageMultiAddOtherSaveCompletedEventHandler SCRMCustRelManageMultiAddOtherSaveCompletedEvent;
         
-        private SCRMCustRelManageDelOtherCompletedEventHandler afu;
+        private SCRMCustRelManageDelOtherCompletedEventHandler SCRMCustRelManageDelOtherCompletedEvent;
         
-        private SCRMTeamAddSaveCompletedEventHandler afv;
+        private SCRMTeamAddSaveCompletedEventHandler SCRMTeamAddSaveCompletedEvent;
         
-        private SCRMTeamUpdateSaveCompletedEventHandler afw;
+        private SCRMTeamUpdateSaveCompletedEventHandler SCRMTeamUpdateSaveCompletedEvent;
         
-        private SCRMGetDeptByBrokerIdCompletedEventHandler afx;
+        private SCRMGetDeptByBrokerIdCompletedEventHandler SCRMGetDeptByBrokerIdCompletedEvent;
         
-        private SCRMTeamUpdateGetRecordCompletedEventHandler afy;
+        private SCRMTeamUpdateGetRecordCompletedEventHandler SCRMTeamUpdateGetRecordCompletedEvent;
         
-        private SCRMGetBrokerByIdCompletedEventHandler afz;
+        private SCRMGetBrokerByIdCompletedEventHandler SCRMGetBrokerByIdCompletedEvent;
         
-        private SCRMGetRelationTypeCompletedEventHandler aga;
+        private SCRMGetRelationTypeCompletedEventHandler SCRMGetRelationTypeCompletedEvent;
         
-        private GetTeamManagerBrokerListByDeptCompletedEventHandler agb;
+        private GetTeamManagerBrokerListByDeptCompletedEventHandler GetTeamManagerBrokerListByDeptCompletedEvent;
         
-        private SCRMTeamRelationAddSaveCompletedEventHandler agc;
+        private SCRMTeamRelationAddSaveCompletedEventHandler SCRMTeamRelationAddSaveCompletedEvent;
         
-        private SCRMTeamRelationUpdateSaveCompletedEventHandler agd;
+        private SCRMTeamRelationUpdateSaveCompletedEventHandler SCRMTeamRelationUpdateSaveCompletedEvent;
         
-        private SCRMGetRelationTypeByIdCompletedEventHandler age;
+        private SCRMGetRelationTypeByIdCompletedEventHandler SCRMGetRelationTypeByIdCompletedEvent;
         
-        private SCRMTaskManageReDoCompletedEventHandler agf;
+        private SCRMTaskManageReDoCompletedEventHandler SCRMTaskManageReDoCompletedEvent;
         
-        private SCRMTaskManageToHisCompletedEventHandler agg;
+        private SCRMTaskManageToHisCompletedEventHandler SCRMTaskManageToHisCompletedEvent;
         
-        private SCRMTaskManageToHisShCompletedEventHandler agh;
+        private SCRMTaskManageToHisShCompletedEventHandler SCRMTaskManageToHisShCompletedEvent;
         
-        private getProductColumn2CompletedEventHandler apd;
+        private getProductColumn2CompletedEventHandler getProductColumn2CompletedEvent;
         
-        private getNewColumnIdCompletedEventHandler ape;
+        private getNewColumnIdCompletedEventHandler getNewColumnIdCompletedEvent;
         
-        private getPdfInfoCompletedEventHandler apf;
+        private getPdfInfoCompletedEventHandler getPdfInfoCompletedEvent;
         
-        private getProdPlanInfoCompletedEventHandler apg;
+        private getProdPlanInfoCompletedEventHandler getProdPlanInfoCompletedEvent;
         
-        private getProdhandbookCompletedEventHandler aph;
+        private getProdhandbookCompletedEventHandler getProdhandbookCompletedEvent;
         
-        private getProdCatalogDictInfoCompletedEventHandler api;
+        private getProdCatalogDictInfoCompletedEventHandler getProdCatalogDictInfoCompletedEvent;
         
-        private SaveColumnCompletedEventHandler apj;
+        private SaveColumnCompletedEventHandler SaveColumnCompletedEvent;
         
-        private UpdateProdStageCompletedEventHandler apk;
+        private UpdateProdStageCompletedEventHandler UpdateProdStageCompletedEvent;
         
-        private getMakeProdInfoCompletedEventHandler apl;
+        private getMakeProdInfoCompletedEventHandler getMakeProdInfoCompletedEvent;
         
-        private infoRevertGFCompletedEventHandler apm;
+        private infoRevertGFCompletedEventHandler infoRevertGFCompletedEvent;
         
-        private GroupinfoRevertGFCompletedEventHandler apn;
+        private GroupinfoRevertGFCompletedEventHandler GroupinfoRevertGFCompletedEvent;
         
-        private GFsaveAnswerQuestionCompletedEventHandler apo;
+        private GFsaveAnswerQuestionCompletedEventHandler GFsaveAnswerQuestionCompletedEvent;
         
-        private getVipCustAnswerCompletedEventHandler app;
+        private getVipCustAnswerCompletedEventHandler getVipCustAnswerCompletedEvent;
         
-        private GFgetDocTypeCompletedEventHandler apq;
+        private GFgetDocTypeCompletedEventHandler GFgetDocTypeCompletedEvent;
         
-        private GFgetCustDocCompletedEventHandler apr;
+        private GFgetCustDocCompletedEventHandler GFgetCustDocCompletedEvent;
         
-        private GFsavecustdocCompletedEventHandler aps;
+        private GFsavecustdocCompletedEventHandler GFsavecustdocCompletedEvent;
         
-        private GFdelcustdocCompletedEventHandler apt;
+        private GFdelcustdocCompletedEventHandler GFdelcustdocCompletedEvent;
         
-        private GFgetCustDocContentCompletedEventHandler apu;
+        private GFgetCustDocContentCompletedEventHandler GFgetCustDocContentCompletedEvent;
         
-        private getkaituobrokerinfoCompletedEventHandler apv;
+        private getkaituobrokerinfoCompletedEventHandler getkaituobrokerinfoCompletedEvent;
         
-        private getBondInfoCompletedEventHandler apw;
+        private getBondInfoCompletedEventHandler getBondInfoCompletedEvent;
         
-        private getFundInAndOutCompletedEventHandler apx;
+        private getFundInAndOutCompletedEventHandler getFundInAndOutCompletedEvent;
         
-        private SCRMFortuneGetParmsCompletedEventHandler apy;
+        private SCRMFortuneGetParmsCompletedEventHandler SCRMFortuneGetParmsCompletedEvent;
         
-        private InsertSubjectDetailInfoCompletedEventHandler apz;
+        private InsertSubjectDetailInfoCompletedEventHandler InsertSubjectDetailInfoCompletedEvent;
         
-        private getSubjectAccessoryContentCompletedEventHandler aqa;
+        private getSubjectAccessoryContentCompletedEventHandler getSubjectAccessoryContentCompletedEvent;
         
-        private getNewGroupCompletedEventHandler ad;
+        private getNewGroupCompletedEventHandler getNewGroupCompletedEvent;
         
-        private getNewMessageCompletedEventHandler ae;
+        private getNewMessageCompletedEventHandler getNewMessageCompletedEvent;
         
-        private sendMessageCompletedEventHandler af;
+        private sendMessageCompletedEventHandler sendMessageCompletedEvent;
         
-        private sendAfficheCompletedEventHandler ag;
+        private sendAfficheCompletedEventHandler sendAfficheCompletedEvent;
         
-        private sendMailCompletedEventHandler ah;
+        private sendMailCompletedEventHandler sendMailCompletedEvent;
         
-        private getClientMainPageCompletedEventHandler ai;
+        private getClientMainPageCompletedEventHandler getClientMainPageCompletedEvent;
         
-        private getObjectFunctionCompletedEventHandler aj;
+        private getObjectFunctionCompletedEventHandler getObjectFunctionCompletedEvent;
         
-        private delFilterCompletedEventHandler ak;
+        private delFilterCompletedEventHandler delFilterCompletedEvent;
         
-        private modifyFilterCompletedEventHandler al;
+        private modifyFilterCompletedEventHandler modifyFilterCompletedEvent;
         
-        private getDeptListCompletedEventHandler am;
+        private getDeptListCompletedEventHandler getDeptListCompletedEvent;
         
-        private getAllDeptAndUserCompletedEventHandler an;
+        private getAllDeptAndUserCompletedEventHandler getAllDeptAndUserCompletedEvent;
         
-        private getCommTableInfoCompletedEventHandler ao;
+        private getCommTableInfoCompletedEventHandler getCommTableInfoCompletedEvent;
         
-        private searchCommTableDataCompletedEventHandler ap;
+        private searchCommTableDataCompletedEventHandler searchCommTableDataCompletedEvent;
         
-        private getCommTableDataByKeyCompletedEventHandler aq;
+        private getCommTableDataByKeyCompletedEventHandler getCommTableDataByKeyCompletedEvent;
         
-        private commAddTableDataCompletedEventHandler ar;
+        private commAddTableDataCompletedEventHandler commAddTableDataCompletedEvent;
         
-        private commModifyTableDataCompletedEventHandler at;
+        private commModifyTableDataCompletedEventHandler commModifyTableDataCompletedEvent;
         
-        private commDeleteTableDataCompletedEventHandler au;
+        private commDeleteTableDataCompletedEventHandler commDeleteTableDataCompletedEvent;
         
-        private commAuditTableDataCompletedEventHandler av;
+        private commAuditTableDataCompletedEventHandler commAuditTableDataCompletedEvent;
         
-        private commGetOldTableDataCompletedEventHandler aw;
+        private commGetOldTableDataCompletedEventHandler commGetOldTableDataCompletedEvent;
         
-        private execSqlQueryCompletedEventHandler ax;
+        private execSqlQueryCompletedEventHandler execSqlQueryCompletedEvent;
         
-        private execSqlUpdateCompletedEventHandler ay;
+        private execSqlUpdateCompletedEventHandler execSqlUpdateCompletedEvent;
         
-        private execSqlProcQueryCompletedEventHandler az;
+        private execSqlProcQueryCompletedEventHandler execSqlProcQueryCompletedEvent;
         
-        private execSqlProcUpdateCompletedEventHandler ba;
+        private execSqlProcUpdateCompletedEventHandler execSqlProcUpdateCompletedEvent;
         
-        private reportInfoAddCompletedEventHandler bb;
+        private reportInfoAddCompletedEventHandler reportInfoAddCompletedEvent;
         
-        private reportInfoDelCompletedEventHandler bc;
+        private reportInfoDelCompletedEventHandler reportInfoDelCompletedEvent;
         
-        private getAlarmFunctionCompletedEventHandler bd;
+        private getAlarmFunctionCompletedEventHandler getAlarmFunctionCompletedEvent;
         
-        private getAlarmFuncListCompletedEventHandler be;
+        private getAlarmFuncListCompletedEventHandler getAlarmFuncListCompletedEvent;
         
-        private saveAlarmColumCompletedEventHandler bf;
+        private saveAlarmColumCompletedEventHandler saveAlarmColumCompletedEvent;
         
-        private setSelectCheckCompletedEventHandler bg;
+        private setSelectCheckCompletedEventHandler setSelectCheckCompletedEvent;
         
         private System.Threading.SendOrPostCallback FCSMgetTeamListnewOperationCompleted;
         

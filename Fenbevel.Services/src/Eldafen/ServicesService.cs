@@ -8,176 +8,176 @@ namespace Fenbevel.Services.Eldafen {
         
         /// <remarks/>
         public event getNewGroupCompletedEventHandler getNewGroupCompleted {
-            add { ad += value; }
-            remove { ad -= value; }
+            add { getNewGroupCompletedEvent += value; }
+            remove { getNewGroupCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getNewMessageCompletedEventHandler getNewMessageCompleted {
-            add { ae += value; }
-            remove { ae -= value; }
+            add { getNewMessageCompletedEvent += value; }
+            remove { getNewMessageCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event sendMessageCompletedEventHandler sendMessageCompleted {
-            add { af += value; }
-            remove { af -= value; }
+            add { sendMessageCompletedEvent += value; }
+            remove { sendMessageCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event sendAfficheCompletedEventHandler sendAfficheCompleted {
-            add { ag += value; }
-            remove { ag -= value; }
+            add { sendAfficheCompletedEvent += value; }
+            remove { sendAfficheCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event sendMailCompletedEventHandler sendMailCompleted {
-            add { ah += value; }
-            remove { ah -= value; }
+            add { sendMailCompletedEvent += value; }
+            remove { sendMailCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getClientMainPageCompletedEventHandler getClientMainPageCompleted {
-            add { ai += value; }
-            remove { ai -= value; }
+            add { getClientMainPageCompletedEvent += value; }
+            remove { getClientMainPageCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getObjectFunctionCompletedEventHandler getObjectFunctionCompleted {
-            add { aj += value; }
-            remove { aj -= value; }
+            add { getObjectFunctionCompletedEvent += value; }
+            remove { getObjectFunctionCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event delFilterCompletedEventHandler delFilterCompleted {
-            add { ak += value; }
-            remove { ak -= value; }
+            add { delFilterCompletedEvent += value; }
+            remove { delFilterCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event modifyFilterCompletedEventHandler modifyFilterCompleted {
-            add { al += value; }
-            remove { al -= value; }
+            add { modifyFilterCompletedEvent += value; }
+            remove { modifyFilterCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getDeptListCompletedEventHandler getDeptListCompleted {
-            add { am += value; }
-            remove { am -= value; }
+            add { getDeptListCompletedEvent += value; }
+            remove { getDeptListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getAllDeptAndUserCompletedEventHandler getAllDeptAndUserCompleted {
-            add { an += value; }
-            remove { an -= value; }
+            add { getAllDeptAndUserCompletedEvent += value; }
+            remove { getAllDeptAndUserCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getCommTableInfoCompletedEventHandler getCommTableInfoCompleted {
-            add { ao += value; }
-            remove { ao -= value; }
+            add { getCommTableInfoCompletedEvent += value; }
+            remove { getCommTableInfoCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event searchCommTableDataCompletedEventHandler searchCommTableDataCompleted {
-            add { ap += value; }
-            remove { ap -= value; }
+            add { searchCommTableDataCompletedEvent += value; }
+            remove { searchCommTableDataCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getCommTableDataByKeyCompletedEventHandler getCommTableDataByKeyCompleted {
-            add { aq += value; }
-            remove { aq -= value; }
+            add { getCommTableDataByKeyCompletedEvent += value; }
+            remove { getCommTableDataByKeyCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event commAddTableDataCompletedEventHandler commAddTableDataCompleted {
-            add { ar += value; }
-            remove { ar -= value; }
+            add { commAddTableDataCompletedEvent += value; }
+            remove { commAddTableDataCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event commModifyTableDataCompletedEventHandler commModifyTableDataCompleted {
-            add { at += value; }
-            remove { at -= value; }
+            add { commModifyTableDataCompletedEvent += value; }
+            remove { commModifyTableDataCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event commDeleteTableDataCompletedEventHandler commDeleteTableDataCompleted {
-            add { au += value; }
-            remove { au -= value; }
+            add { commDeleteTableDataCompletedEvent += value; }
+            remove { commDeleteTableDataCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event commAuditTableDataCompletedEventHandler commAuditTableDataCompleted {
-            add { av += value; }
-            remove { av -= value; }
+            add { commAuditTableDataCompletedEvent += value; }
+            remove { commAuditTableDataCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event commGetOldTableDataCompletedEventHandler commGetOldTableDataCompleted {
-            add { aw += value; }
-            remove { aw -= value; }
+            add { commGetOldTableDataCompletedEvent += value; }
+            remove { commGetOldTableDataCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event execSqlQueryCompletedEventHandler execSqlQueryCompleted {
-            add { ax += value; }
-            remove { ax -= value; }
+            add { execSqlQueryCompletedEvent += value; }
+            remove { execSqlQueryCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event execSqlUpdateCompletedEventHandler execSqlUpdateCompleted {
-            add { ay += value; }
-            remove { ay -= value; }
+            add { execSqlUpdateCompletedEvent += value; }
+            remove { execSqlUpdateCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event execSqlProcQueryCompletedEventHandler execSqlProcQueryCompleted {
-            add { az += value; }
-            remove { az -= value; }
+            add { execSqlProcQueryCompletedEvent += value; }
+            remove { execSqlProcQueryCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event execSqlProcUpdateCompletedEventHandler execSqlProcUpdateCompleted {
-            add { ba += value; }
-            remove { ba -= value; }
+            add { execSqlProcUpdateCompletedEvent += value; }
+            remove { execSqlProcUpdateCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event reportInfoAddCompletedEventHandler reportInfoAddCompleted {
-            add { bb += value; }
-            remove { bb -= value; }
+            add { reportInfoAddCompletedEvent += value; }
+            remove { reportInfoAddCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event reportInfoDelCompletedEventHandler reportInfoDelCompleted {
-            add { bc += value; }
-            remove { bc -= value; }
+            add { reportInfoDelCompletedEvent += value; }
+            remove { reportInfoDelCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getAlarmFunctionCompletedEventHandler getAlarmFunctionCompleted {
-            add { bd += value; }
-            remove { bd -= value; }
+            add { getAlarmFunctionCompletedEvent += value; }
+            remove { getAlarmFunctionCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getAlarmFuncListCompletedEventHandler getAlarmFuncListCompleted {
-            add { be += value; }
-            remove { be -= value; }
+            add { getAlarmFuncListCompletedEvent += value; }
+            remove { getAlarmFuncListCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event saveAlarmColumCompletedEventHandler saveAlarmColumCompleted {
-            add { bf += value; }
-            remove { bf -= value; }
+            add { saveAlarmColumCompletedEvent += value; }
+            remove { saveAlarmColumCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event setSelectCheckCompletedEventHandler setSelectCheckCompleted {
-            add { bg += value; }
-            remove { bg -= value; }
+            add { setSelectCheckCompletedEvent += value; }
+            remove { setSelectCheckCompletedEvent -= value; }
         }
     }
 }
