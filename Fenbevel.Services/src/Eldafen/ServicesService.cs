@@ -1,183 +1,271 @@
-namespace Fenbevel.Services.Eldafen {
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesSoapBinding", Namespace="http://127.0.0.1:8099/eldafen/services/Services")]
-    public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        /// <remarks/>
-        public event getNewGroupCompletedEventHandler getNewGroupCompleted {
-            add { getNewGroupCompletedEvent += value; }
-            remove { getNewGroupCompletedEvent -= value; }
+using System;
+using System.Threading;
+
+namespace Fenbevel.Services.Eldafen
+{
+    public partial class ServicesService : System.Web.Services.Protocols.SoapHttpClientProtocol
+    {
+        public ServicesService()
+        {
+            // The initial address comes from application settings; the Url setter below runs here
+            // with the base address not yet assigned.
+            this.Url = Fenbevel.Services.Properties.Settings.Default.Fenbevel_Services_Eldafen_ServicesService;
+            // Default credentials are turned on only for a local-file address, and the flag stays
+            // false so that a later move to a remote address can turn them off again.
+            if (this.IsLocalFileSystemWebService(this.Url))
+            {
+                this.UseDefaultCredentials = true;
+                this.useDefaultCredentialsSetExplicitly = false;
+            }
+            else
+            {
+                // For a non-local address nothing was enabled, so the flag is set to true and the
+                // Url setter will never clear the credentials.
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
         }
-        
-        /// <remarks/>
-        public event getNewMessageCompletedEventHandler getNewMessageCompleted {
-            add { getNewMessageCompletedEvent += value; }
-            remove { getNewMessageCompletedEvent -= value; }
+
+        /// <summary>
+        /// Hides the base property so that an address change can also adjust credential handling.
+        /// Assignments through a base-class reference skip this logic.
+        /// </summary>
+        public new string Url
+        {
+            get
+            {
+                return base.Url;
+            }
+            set
+            {
+                // Credentials are switched off only on a move from a local-file address to a
+                // non-local one, and only when the flag shows they were set implicitly for the
+                // local case. A caller's explicit choice survives any later address change.
+                if (this.IsLocalFileSystemWebService(base.Url)
+                    && !this.useDefaultCredentialsSetExplicitly
+                    && !this.IsLocalFileSystemWebService(value))
+                {
+                    base.UseDefaultCredentials = false;
+                }
+                base.Url = value;
+            }
         }
-        
-        /// <remarks/>
-        public event sendMessageCompletedEventHandler sendMessageCompleted {
-            add { sendMessageCompletedEvent += value; }
-            remove { sendMessageCompletedEvent -= value; }
+
+        /// <summary>
+        /// Hidden for the same reason as Url: it records that the caller chose a value, which the
+        /// Url setter then respects.
+        /// </summary>
+        public new bool UseDefaultCredentials
+        {
+            get
+            {
+                return base.UseDefaultCredentials;
+            }
+            set
+            {
+                base.UseDefaultCredentials = value;
+                // Any direct assignment, true or false, counts as explicit and stops the Url
+                // setter from overriding it later.
+                this.useDefaultCredentialsSetExplicitly = true;
+            }
         }
-        
-        /// <remarks/>
-        public event sendAfficheCompletedEventHandler sendAfficheCompleted {
-            add { sendAfficheCompletedEvent += value; }
-            remove { sendAfficheCompletedEvent -= value; }
+
+        /// <summary>
+        /// Each completion event stores its handlers in its own backing field and updates it
+        /// through ExchangeHandler, so subscribing and unsubscribing are safe from several threads.
+        /// All events below follow this pattern.
+        /// </summary>
+        public event getGroupCompletedEventHandler getGroupCompleted
+        {
+            add { ExchangeHandler(ref getGroupCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getGroupCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event sendMailCompletedEventHandler sendMailCompleted {
-            add { sendMailCompletedEvent += value; }
-            remove { sendMailCompletedEvent -= value; }
+
+        public event addFilterCompletedEventHandler addFilterCompleted
+        {
+            add { ExchangeHandler(ref addFilterCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref addFilterCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event getClientMainPageCompletedEventHandler getClientMainPageCompleted {
-            add { getClientMainPageCompletedEvent += value; }
-            remove { getClientMainPageCompletedEvent -= value; }
+
+        public event loginCompletedEventHandler loginCompleted
+        {
+            add { ExchangeHandler(ref loginCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref loginCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event getObjectFunctionCompletedEventHandler getObjectFunctionCompleted {
-            add { getObjectFunctionCompletedEvent += value; }
-            remove { getObjectFunctionCompletedEvent -= value; }
+
+        public event login1CompletedEventHandler login1Completed
+        {
+            add { ExchangeHandler(ref login1CompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref login1CompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event delFilterCompletedEventHandler delFilterCompleted {
-            add { delFilterCompletedEvent += value; }
-            remove { delFilterCompletedEvent -= value; }
+
+        public event logoutCompletedEventHandler logoutCompleted
+        {
+            add { ExchangeHandler(ref logoutCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref logoutCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event modifyFilterCompletedEventHandler modifyFilterCompleted {
-            add { modifyFilterCompletedEvent += value; }
-            remove { modifyFilterCompletedEvent -= value; }
+
+        public event lockUserCompletedEventHandler lockUserCompleted
+        {
+            add { ExchangeHandler(ref lockUserCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref lockUserCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event getDeptListCompletedEventHandler getDeptListCompleted {
-            add { getDeptListCompletedEvent += value; }
-            remove { getDeptListCompletedEvent -= value; }
+
+        public event getLoginUserIDCompletedEventHandler getLoginUserIDCompleted
+        {
+            add { ExchangeHandler(ref getLoginUserIDCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getLoginUserIDCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event getAllDeptAndUserCompletedEventHandler getAllDeptAndUserCompleted {
-            add { getAllDeptAndUserCompletedEvent += value; }
-            remove { getAllDeptAndUserCompletedEvent -= value; }
+
+        public event IsUserPasswordExpiredCompletedEventHandler IsUserPasswordExpiredCompleted
+        {
+            add { ExchangeHandler(ref IsUserPasswordExpiredCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref IsUserPasswordExpiredCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event getCommTableInfoCompletedEventHandler getCommTableInfoCompleted {
-            add { getCommTableInfoCompletedEvent += value; }
-            remove { getCommTableInfoCompletedEvent -= value; }
+
+        public event getDictionaryCompletedEventHandler getDictionaryCompleted
+        {
+            add { ExchangeHandler(ref getDictionaryCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getDictionaryCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event searchCommTableDataCompletedEventHandler searchCommTableDataCompleted {
-            add { searchCommTableDataCompletedEvent += value; }
-            remove { searchCommTableDataCompletedEvent -= value; }
+
+        public event getSysParamsDictCompletedEventHandler getSysParamsDictCompleted
+        {
+            add { ExchangeHandler(ref getSysParamsDictCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getSysParamsDictCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event getCommTableDataByKeyCompletedEventHandler getCommTableDataByKeyCompleted {
-            add { getCommTableDataByKeyCompletedEvent += value; }
-            remove { getCommTableDataByKeyCompletedEvent -= value; }
+
+        public event getInterFaceCompletedEventHandler getInterFaceCompleted
+        {
+            add { ExchangeHandler(ref getInterFaceCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getInterFaceCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event commAddTableDataCompletedEventHandler commAddTableDataCompleted {
-            add { commAddTableDataCompletedEvent += value; }
-            remove { commAddTableDataCompletedEvent -= value; }
+
+        public event getMenuCompletedEventHandler getMenuCompleted
+        {
+            add { ExchangeHandler(ref getMenuCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getMenuCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event commModifyTableDataCompletedEventHandler commModifyTableDataCompleted {
-            add { commModifyTableDataCompletedEvent += value; }
-            remove { commModifyTableDataCompletedEvent -= value; }
+
+        public event getPlugInCompletedEventHandler getPlugInCompleted
+        {
+            add { ExchangeHandler(ref getPlugInCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getPlugInCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event commDeleteTableDataCompletedEventHandler commDeleteTableDataCompleted {
-            add { commDeleteTableDataCompletedEvent += value; }
-            remove { commDeleteTableDataCompletedEvent -= value; }
+
+        public event getSearchResultCompletedEventHandler getSearchResultCompleted
+        {
+            add { ExchangeHandler(ref getSearchResultCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getSearchResultCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event commAuditTableDataCompletedEventHandler commAuditTableDataCompleted {
-            add { commAuditTableDataCompletedEvent += value; }
-            remove { commAuditTableDataCompletedEvent -= value; }
+
+        public event modifyResultFieldDataCompletedEventHandler modifyResultFieldDataCompleted
+        {
+            add { ExchangeHandler(ref modifyResultFieldDataCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref modifyResultFieldDataCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event commGetOldTableDataCompletedEventHandler commGetOldTableDataCompleted {
-            add { commGetOldTableDataCompletedEvent += value; }
-            remove { commGetOldTableDataCompletedEvent -= value; }
+
+        public event auditResultFieldDataCompletedEventHandler auditResultFieldDataCompleted
+        {
+            add { ExchangeHandler(ref auditResultFieldDataCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref auditResultFieldDataCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event execSqlQueryCompletedEventHandler execSqlQueryCompleted {
-            add { execSqlQueryCompletedEvent += value; }
-            remove { execSqlQueryCompletedEvent -= value; }
+
+        public event getAllUserAndRiskNameCompletedEventHandler getAllUserAndRiskNameCompleted
+        {
+            add { ExchangeHandler(ref getAllUserAndRiskNameCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getAllUserAndRiskNameCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event execSqlUpdateCompletedEventHandler execSqlUpdateCompleted {
-            add { execSqlUpdateCompletedEvent += value; }
-            remove { execSqlUpdateCompletedEvent -= value; }
+
+        public event getAllexplainUserCompletedEventHandler getAllexplainUserCompleted
+        {
+            add { ExchangeHandler(ref getAllexplainUserCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getAllexplainUserCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event execSqlProcQueryCompletedEventHandler execSqlProcQueryCompleted {
-            add { execSqlProcQueryCompletedEvent += value; }
-            remove { execSqlProcQueryCompletedEvent -= value; }
+
+        public event setPostilStatusCompletedEventHandler setPostilStatusCompleted
+        {
+            add { ExchangeHandler(ref setPostilStatusCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref setPostilStatusCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event execSqlProcUpdateCompletedEventHandler execSqlProcUpdateCompleted {
-            add { execSqlProcUpdateCompletedEvent += value; }
-            remove { execSqlProcUpdateCompletedEvent -= value; }
+
+        public event setPostilManualCompletedEventHandler setPostilManualCompleted
+        {
+            add { ExchangeHandler(ref setPostilManualCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref setPostilManualCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event reportInfoAddCompletedEventHandler reportInfoAddCompleted {
-            add { reportInfoAddCompletedEvent += value; }
-            remove { reportInfoAddCompletedEvent -= value; }
+
+        public event getNewRiskNameCompletedEventHandler getNewRiskNameCompleted
+        {
+            add { ExchangeHandler(ref getNewRiskNameCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getNewRiskNameCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event reportInfoDelCompletedEventHandler reportInfoDelCompleted {
-            add { reportInfoDelCompletedEvent += value; }
-            remove { reportInfoDelCompletedEvent -= value; }
+
+        public event modifyPostilCompletedEventHandler modifyPostilCompleted
+        {
+            add { ExchangeHandler(ref modifyPostilCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref modifyPostilCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event getAlarmFunctionCompletedEventHandler getAlarmFunctionCompleted {
-            add { getAlarmFunctionCompletedEvent += value; }
-            remove { getAlarmFunctionCompletedEvent -= value; }
+
+        public event modifyPostil1CompletedEventHandler modifyPostil1Completed
+        {
+            add { ExchangeHandler(ref modifyPostil1CompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref modifyPostil1CompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event getAlarmFuncListCompletedEventHandler getAlarmFuncListCompleted {
-            add { getAlarmFuncListCompletedEvent += value; }
-            remove { getAlarmFuncListCompletedEvent -= value; }
+
+        public event getRowIdPostilCompletedEventHandler getRowIdPostilCompleted
+        {
+            add { ExchangeHandler(ref getRowIdPostilCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getRowIdPostilCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event saveAlarmColumCompletedEventHandler saveAlarmColumCompleted {
-            add { saveAlarmColumCompletedEvent += value; }
-            remove { saveAlarmColumCompletedEvent -= value; }
+
+        public event getPostilByPostIDCompletedEventHandler getPostilByPostIDCompleted
+        {
+            add { ExchangeHandler(ref getPostilByPostIDCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getPostilByPostIDCompletedEvent, value, Delegate.Remove); }
         }
-        
-        /// <remarks/>
-        public event setSelectCheckCompletedEventHandler setSelectCheckCompleted {
-            add { setSelectCheckCompletedEvent += value; }
-            remove { setSelectCheckCompletedEvent -= value; }
+
+        public event getFiledataCompletedEventHandler getFiledataCompleted
+        {
+            add { ExchangeHandler(ref getFiledataCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getFiledataCompletedEvent, value, Delegate.Remove); }
+        }
+
+        public event getGroupAndMemberTypeCompletedEventHandler getGroupAndMemberTypeCompleted
+        {
+            add { ExchangeHandler(ref getGroupAndMemberTypeCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref getGroupAndMemberTypeCompletedEvent, value, Delegate.Remove); }
+        }
+
+        public event tempGroupUpdateCompletedEventHandler tempGroupUpdateCompleted
+        {
+            add { ExchangeHandler(ref tempGroupUpdateCompletedEvent, value, Delegate.Combine); }
+            remove { ExchangeHandler(ref tempGroupUpdateCompletedEvent, value, Delegate.Remove); }
+        }
+
+        /// <summary>
+        /// Atomically combines or removes a handler on a backing delegate field.
+        /// </summary>
+        private static void ExchangeHandler<T>(ref T field, T value, Func<Delegate, Delegate, Delegate> operation) where T : class
+        {
+            // Lock-free update: read the field, build the new delegate from that snapshot, and
+            // publish it only if the field still holds the snapshot. Concurrent add/remove calls
+            // therefore never lose each other's handlers, as a plain "field = field + value"
+            // could.
+            T current = field;
+            T previous;
+            do
+            {
+                previous = current;
+                // Delegates are immutable, so Combine and Remove return a new instance and the
+                // snapshot is never altered in place. Combine with a null field yields just the
+                // handler; removing the last handler yields null.
+                T updated = (T)(object)operation((Delegate)(object)previous, (Delegate)(object)value);
+                // CompareExchange returns the value it found; if another thread changed the field
+                // meanwhile, that value differs from the snapshot and the loop retries with it as
+                // the new base.
+                current = Interlocked.CompareExchange(ref field, updated, previous);
+            }
+            while (!ReferenceEquals(current, previous));
         }
     }
 }
