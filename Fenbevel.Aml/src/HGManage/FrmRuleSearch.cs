@@ -342,7 +342,7 @@ namespace Fenbevel.Aml.HGManage
         }
         private void backgroundWorkerMenu_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            StatusMessage.ShowStaticMessage(backgroundWorkerMenu.GetHashCode(), "就绪");
+            StatusMessage.ShowStaticMessage(backgroundWorkerMenu.GetHashCode(), StatusMessage.initMsg);
             if (e.Cancelled) return;
             if (e.Error != null)
             {
@@ -377,7 +377,7 @@ namespace Fenbevel.Aml.HGManage
                 // The running service call is not interrupted. Cancellation only makes DoWork flag
                 // the result as cancelled.
                 backgroundWorkerMenu.CancelAsync();
-                StatusMessage.ShowStaticMessage(backgroundWorkerMenu.GetHashCode(), "就绪");
+                StatusMessage.ShowStaticMessage(backgroundWorkerMenu.GetHashCode(), StatusMessage.initMsg);
             }
         }
     }

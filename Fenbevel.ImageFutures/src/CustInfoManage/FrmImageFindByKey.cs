@@ -432,7 +432,7 @@ namespace Fenbevel.ImageFutures.CustInfoManage
 
         private void backgroundWorkerSearch_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            StatusMessage.ShowStaticMessage(backgroundWorkerSearch.GetHashCode(), "就绪");
+            StatusMessage.ShowStaticMessage(backgroundWorkerSearch.GetHashCode(), StatusMessage.initMsg);
                 
             // A cancelled search shows nothing and does not touch the grid.
             if (e.Cancelled)
@@ -557,7 +557,7 @@ namespace Fenbevel.ImageFutures.CustInfoManage
                 // The close is not blocked. The worker only sees the cancel flag once the query
                 // call returns.
                 backgroundWorkerSearch.CancelAsync();
-                StatusMessage.ShowStaticMessage(backgroundWorkerSearch.GetHashCode(), "就绪");
+                StatusMessage.ShowStaticMessage(backgroundWorkerSearch.GetHashCode(), StatusMessage.initMsg);
             }
         }
     }

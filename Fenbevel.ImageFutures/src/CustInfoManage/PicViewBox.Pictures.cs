@@ -384,7 +384,7 @@ namespace Fenbevel.ImageFutures.CustInfoManage
 
         private void backgroundWorkerSave_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            StatusMessage.ShowStaticMessage(backgroundWorkerSave.GetHashCode(), "就绪");
+            StatusMessage.ShowStaticMessage(backgroundWorkerSave.GetHashCode(), StatusMessage.initMsg);
             // A cancel only comes from DisposeThread while the control is being disposed, so no
             // message is shown then.
             if (e.Cancelled)
