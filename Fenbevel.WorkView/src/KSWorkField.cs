@@ -475,7 +475,7 @@ namespace Fenbevel.WorkView
                 // converted from its string form; for example, "3.5" stored with DataType string
                 // gives 3.5 from GetValue<double>(). Any failure returns default(T), so a failed
                 // int conversion and a real 0 look the same.
-                T ret = typeof(T) != _dataType ? (_value != null ? (T)converter.ConvertFrom(((object)_value).ToString()) : default(T)) : (T)_value;
+                T ret = typeof(T) != _dataType ? (_value != null ? (T)converter.ConvertFrom(_value.ToString()) : default(T)) : (T)_value;
                 return ret;
             }
             catch
