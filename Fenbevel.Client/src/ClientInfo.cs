@@ -227,8 +227,7 @@ namespace Fenbevel.Client
             string path = AppPath + @"Resources\" + name;
             if (System.IO.File.Exists(path))
             {
-                Bitmap bitmap = new Bitmap(path);
-                return bitmap;
+                return new Bitmap(path);
             }
             else
             {

@@ -105,8 +105,7 @@ namespace Fenbevel.Data
 		/// <returns>DBConnect数据库访问类</returns>
 		public static DBConnect GetDBConnect(string strcon)
 		{
-			DBConnectAccess dbconnect = new DBConnectAccess(strcon);
-			return dbconnect;
+			return new DBConnectAccess(strcon);
 		}
 		#endregion
 
@@ -132,8 +131,7 @@ namespace Fenbevel.Data
 			{
 				throw new Exception("未设置数据库连接字符串");
 			}
-			OleDbConnection conn = new OleDbConnection(strcon);
-			return conn;
+			return new OleDbConnection(strcon);
 		}
 		#endregion
 
@@ -238,8 +236,7 @@ namespace Fenbevel.Data
 		{
 			if(SqlCmd==null)
 				throw new Exception("没有命令对象可以执行");
-			DataTable dt = ExecuteQuery(SqlCmd);
-			return dt;
+			return ExecuteQuery(SqlCmd);
 		}
 		/// <summary>
 		/// 执行一个SQL语句，只更新数据库相应数据

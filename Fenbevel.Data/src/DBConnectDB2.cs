@@ -115,8 +115,7 @@ namespace Fenbevel.Data
 		/// <returns>DBConnect数据库访问类</returns>
 		public static DBConnect GetDBConnect(string strcon)
 		{
-			DBConnectDB2 dbconnect = new DBConnectDB2(strcon);
-			return dbconnect;
+			return new DBConnectDB2(strcon);
 		}
 		#endregion
 
@@ -143,8 +142,7 @@ namespace Fenbevel.Data
 				throw new Exception("未设置数据库连接字符串");
 			}
 			// The connection is returned unopened; the caller owns opening and closing it.
-			DB2Connection conn = new DB2Connection(strcon);
-			return conn;
+			return new DB2Connection(strcon);
 		}
 		#endregion
 
@@ -253,8 +251,7 @@ namespace Fenbevel.Data
 				throw new Exception("没有命令对象可以执行");
 			// SqlCmd keeps its parameters after running, so output values stay readable through
 			// GetParameterValue.
-			DataTable dt = ExecuteQuery(SqlCmd);
-			return dt;
+			return ExecuteQuery(SqlCmd);
 		}
 		/// <summary>
 		/// 执行一个SQL语句，只更新数据库相应数据

@@ -56,8 +56,7 @@ namespace Fenbevel.Data
 			{
 				throw new Exception("未设置数据库连接字符串");
 			}
-			OdbcConnection DbConnection = new OdbcConnection(strcon);
-			return DbConnection;
+			return new OdbcConnection(strcon);
 		}
 		public OdbcCommand  GetCommand()
 		{

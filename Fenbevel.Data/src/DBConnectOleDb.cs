@@ -125,8 +125,7 @@ namespace Fenbevel.Data
             {
                 throw new Exception("未设置数据库连接字符串");
             }
-            OleDbConnection SqlConn = new OleDbConnection(strcon);
-            return SqlConn;
+            return new OleDbConnection(strcon);
         }
         #endregion
 
@@ -235,8 +234,7 @@ namespace Fenbevel.Data
         public DataTable ExecuteQuery()
         {
             if (this.SqlCmd == null) throw new Exception("没有命令对象可以执行");
-            DataTable dt = DBConnectOleDb.ExecuteQuery(this.SqlCmd);
-            return dt;
+            return DBConnectOleDb.ExecuteQuery(this.SqlCmd);
         }
         #endregion
 

@@ -119,8 +119,7 @@ namespace Fenbevel.Data
 		/// <returns>DBConnect数据库访问类</returns>
 		public static DBConnect GetDBConnect(string strcon)
 		{
-			DBConnectOracle dbconnect = new DBConnectOracle(strcon);
-			return dbconnect;
+			return new DBConnectOracle(strcon);
 		}
 		#endregion
 
@@ -148,8 +147,7 @@ namespace Fenbevel.Data
 				throw new Exception("未设置数据库连接字符串");
 			}
 			// The connection is returned unopened; callers must open it and close it themselves.
-			OracleConnection conn = new OracleConnection(strcon);
-			return conn;
+			return new OracleConnection(strcon);
 		}
 		#endregion
 
@@ -316,8 +314,7 @@ namespace Fenbevel.Data
 				throw new Exception("没有命令对象可以执行");
 			// The connection of SqlCmd is closed after the fill, so the command can be run again,
 			// but it reopens each time.
-			DataTable dt = ExecuteQuery(SqlCmd);
-			return dt;
+			return ExecuteQuery(SqlCmd);
 		}
 		/// <summary>
 		/// 执行一个SQL语句，只更新数据库相应数据

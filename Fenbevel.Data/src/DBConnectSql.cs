@@ -77,8 +77,7 @@ namespace Fenbevel.Data
 
         public static DBConnect GetDBConnect(string strcon)
         {
-            DBConnectSql dbc = new DBConnectSql(strcon);
-            return dbc;
+            return new DBConnectSql(strcon);
         }
         #region 数据库相关操作
 
@@ -103,8 +102,7 @@ namespace Fenbevel.Data
             {
                 throw new Exception("未设置数据库连接字符串");
             }
-            SqlConnection SqlConn = new SqlConnection(strcon);
-            return SqlConn;
+            return new SqlConnection(strcon);
         }
         #endregion
 
@@ -208,8 +206,7 @@ namespace Fenbevel.Data
         public override DataTable ExecuteQuery()
         {
             if (this.SqlCmd == null) throw new Exception("没有命令对象可以执行");
-            DataTable dt = DBConnectSql.ExecuteQuery(this.SqlCmd);
-            return dt;
+            return DBConnectSql.ExecuteQuery(this.SqlCmd);
         }
         #endregion
 

@@ -136,8 +136,7 @@ namespace Fenbevel.Services
         public override Boolean Login(String username, String password, String[] clientInfo)
         {
             CacheClientInfo = clientInfo;
-            Boolean ret = eldafenservice.login(username, password, clientInfo);
-            return ret;
+            return eldafenservice.login(username, password, clientInfo);
         }
 
         public override void Logout()

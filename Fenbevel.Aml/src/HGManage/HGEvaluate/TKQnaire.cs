@@ -267,8 +267,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
         /// <returns></returns>
         public DataRow[] GetAnswers(int titleNo, int subTitleNo)
         {
-            DataRow[] drs = TableAnswers.Select("title_no = " + titleNo + " and sub_title_no = " + subTitleNo);
-            return drs;
+            return TableAnswers.Select("title_no = " + titleNo + " and sub_title_no = " + subTitleNo);
         }
 
         public bool CheckExist(string custNo)

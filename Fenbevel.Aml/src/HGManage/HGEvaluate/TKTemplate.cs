@@ -665,8 +665,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
         #region Query
         public DataRow[] GetSubTitle(int titleNo)
         {
-            DataRow[] rows = TableSubTitle.Select("title_no = " + titleNo);
-            return rows;                
+            return TableSubTitle.Select("title_no = " + titleNo);
         }
 
         public DataRow GetSubTitle(int titleNo, int subTitleNo)
@@ -677,8 +676,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
 
         public DataRow[] GetAswerModel(int titleNo, int subTitleNo)
         {
-            DataRow[] rows = TableAnswerModel.Select("title_no = " + titleNo + " and sub_title_no = " + subTitleNo);
-            return rows;
+            return TableAnswerModel.Select("title_no = " + titleNo + " and sub_title_no = " + subTitleNo);
         }
         #endregion
         

@@ -1082,14 +1082,12 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
 
         public DataRow[] GetSubTitle(int titleNo)
         {
-            DataRow[] rows = TableSubTitle.Select("title_no = " + titleNo);
-            return rows;
+            return TableSubTitle.Select("title_no = " + titleNo);
         }
 
         public DataRow[] GetTrainSubTitle(int titleNo)
         {
-            DataRow[] rows = TrainTableSubTitle.Select("title_no = " + titleNo);
-            return rows;
+            return TrainTableSubTitle.Select("title_no = " + titleNo);
         }
 
         public DataRow GetTrainSubTitle(int titleNo, int subTitleNo)
@@ -1101,8 +1099,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
         #region 考试
         public DataRow[] GetTestSubTitle(int titleNo)
         {
-            DataRow[] rows = TestTableSubTitle.Select("title_no = " + titleNo);
-            return rows;
+            return TestTableSubTitle.Select("title_no = " + titleNo);
         }
         public DataRow GetTestSubTitle(int titleNo, int subTitleNo)
         {
@@ -1117,8 +1114,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
         public DataRow[] GetAllSubTitle(int titleNo)
         {
             // Returns every sub-title of every evaluate template. titleNo is not used.
-            DataRow[] rows = TableAllSubTitle.Select("1=1");
-            return rows;
+            return TableAllSubTitle.Select("1=1");
         }
         #endregion 考试
         /// <summary>
@@ -1141,20 +1137,17 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
         /// <returns></returns>
         public DataRow[] GetAswerModel(int titleNo, int subTitleNo)
         {
-            DataRow[] rows = TableAnswerModel.Select("title_no = " + titleNo + " and sub_title_no = " + subTitleNo);
-            return rows;
+            return TableAnswerModel.Select("title_no = " + titleNo + " and sub_title_no = " + subTitleNo);
         }
 
         public DataRow[] GetTrainAswerModel(int titleNo, int subTitleNo)
         {
-            DataRow[] rows = TrainTableAnswerModel.Select("title_no = " + titleNo + " and sub_title_no = " + subTitleNo);
-            return rows;
+            return TrainTableAnswerModel.Select("title_no = " + titleNo + " and sub_title_no = " + subTitleNo);
         }
         #region 考试
         public DataRow[] GetTestAswerModel(int titleNo, int subTitleNo)
         {
-            DataRow[] rows = TestTableAnswerModel.Select("title_no = " + titleNo + " and sub_title_no = " + subTitleNo);
-            return rows;
+            return TestTableAnswerModel.Select("title_no = " + titleNo + " and sub_title_no = " + subTitleNo);
         }
         #endregion 考试
         public bool CheckExist(string templateNo)
@@ -1175,24 +1168,21 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
             string testTemplateNo = "select template_no from  " + VersionInfo.TablePrefix + "tb_hg_version where test_flag=1 ";
             dbc.SetCommand(testTemplateNo);
             DataTable table = dbc.ExecuteQuery();
-            int no = int.Parse(table.Rows[0]["template_no"].ToString());
-            return no;
+            return int.Parse(table.Rows[0]["template_no"].ToString());
         }
         public string GetTestName()
         {
             string testTemplateNo = "select exam_name from    " + VersionInfo.TablePrefix + "tb_hg_exam where enable_flag=1";
             dbc.SetCommand(testTemplateNo);
             DataTable table = dbc.ExecuteQuery();
-            string no = table.Rows[0]["exam_name"].ToString();
-            return no;
+            return table.Rows[0]["exam_name"].ToString();
         }
         public string GetExamName(int exam_no)
         {
             string testTemplateNo = "select exam_name from  aml.tb_hg_exam where exam_no=" + exam_no;
             dbc.SetCommand(testTemplateNo);
             DataTable table = dbc.ExecuteQuery();
-            string no = table.Rows[0]["exam_name"].ToString();
-            return no;
+            return table.Rows[0]["exam_name"].ToString();
         }
 
         /// <summary>
@@ -1205,8 +1195,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
             string testNo = "select exam_no from    " + VersionInfo.TablePrefix + "tb_hg_exam where enable_flag=1";
             dbc.SetCommand(testNo);
             DataTable table = dbc.ExecuteQuery();
-            int no = int.Parse(table.Rows[0]["exam_no"].ToString());
-            return no;
+            return int.Parse(table.Rows[0]["exam_no"].ToString());
         }
 
         public bool IsTested()
@@ -1247,8 +1236,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
             string timeLimit = "select exam_min  from  " + VersionInfo.TablePrefix  + "tb_hg_exam where enable_flag=1  ";
             dbc.SetCommand(timeLimit);
             DataTable table = dbc.ExecuteQuery();
-            int t = int.Parse(table.Rows[0]["exam_min"].ToString());
-            return t;
+            return int.Parse(table.Rows[0]["exam_min"].ToString());
         }
 
         public string GetTestStartTime()
@@ -1256,8 +1244,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
             string timeLimit = "select to_date(test_date||' '||test_time,'yyyy-mm-dd hh24:mi:ss') as start_time  from  aml.tb_hg_exam where enable_flag=1  ";
             dbc.SetCommand(timeLimit);
             DataTable table = dbc.ExecuteQuery();
-            string t =  table.Rows[0]["start_time"].ToString();
-            return t;
+            return table.Rows[0]["start_time"].ToString();
         }
 
         /// <summary>

@@ -40,8 +40,7 @@ namespace Fenbevel.SecuritiesCrm.CommonFunc
                 cm.AddObj(this);
             }
             DataTable dict = DataSource.Tables[0];
-            DataTable dt = new DataView(dict, filter, "", DataViewRowState.CurrentRows).ToTable(false, "id", "name", "code", "type");
-            return dt;
+            return new DataView(dict, filter, "", DataViewRowState.CurrentRows).ToTable(false, "id", "name", "code", "type");
         }
 
         private static string Quote(string value)
