@@ -126,8 +126,7 @@ namespace Fenbevel.Data
 		{
 			if (SqlCmd==null)
 				throw new Exception("没有命令对象可以执行");
-			DataTable dTable=ExecuteQuery(SqlCmd);
-			return dTable;
+			return ExecuteQuery(SqlCmd);
 		}
 		public static void ExecuteUpdate(string Sql)
 		{

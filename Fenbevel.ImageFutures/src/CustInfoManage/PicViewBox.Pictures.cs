@@ -1294,7 +1294,7 @@ namespace Fenbevel.ImageFutures.CustInfoManage
                     // This only requests cancellation. DoWork checks the flag after an exception
                     // or when it finishes, and then reports the run as cancelled.
                     backgroundWorkerSave.CancelAsync();
-                    StatusMessage.ShowStaticMessage(backgroundWorkerSave.GetHashCode(), "就绪");
+                    StatusMessage.ShowStaticMessage(backgroundWorkerSave.GetHashCode(), StatusMessage.initMsg);
                 } 
             }
             catch (Exception ex)

@@ -1352,9 +1352,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
                  + VersionInfo.TablePrefix + "tb_hg_exam where enable_flag=1  ";
             dbc.SetCommand(testNo);
             DataTable table = dbc.ExecuteQuery();
-            int no = int.Parse(table.Rows[0]["timelimit"].ToString());
-
-            return no;
+            return int.Parse(table.Rows[0]["timelimit"].ToString());
         }
 
         public string GetTestEndTime()
@@ -1364,9 +1362,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
             string testNo = "select to_date(test_date||' '||test_time,'yyyy-mm-dd hh24:mi:ss') + exam_min*1/24/60 as end_time  from  aml.tb_hg_exam where enable_flag=1  ";
             dbc.SetCommand(testNo);
             DataTable table = dbc.ExecuteQuery();
-            string no = table.Rows[0]["end_time"].ToString();
-
-            return no;
+            return table.Rows[0]["end_time"].ToString();
         }
     }
 }
