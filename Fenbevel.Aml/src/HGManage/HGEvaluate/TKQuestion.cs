@@ -64,11 +64,8 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
 			DataRow[] dra = tableAnswer.Select("title_no = "+titleNo+" and sub_title_no = "+subTitleNo);
 			DataRow[] sub = tm.GetAswerModel(titleNo,subTitleNo); 
 	
-			// The radio factory is used for answer type "0" and for every other answer type.
-			if (drSubTitle["answer_type"].ToString() == "0")
-				qf = new QuestionRadioFactory();
-			else
-				qf = new QuestionRadioFactory();
+			// The radio factory serves answer type "0" and every other answer type.
+			qf = new QuestionRadioFactory();
 
 			labelSubTitle = qf.CreateLabel(drSubTitle["sub_title_name"].ToString()+drSubTitle["sub_title_content"].ToString());
 			panelMain.Controls.Add(labelSubTitle);
