@@ -41,14 +41,21 @@ static uint32_t band_colour(const char *path)
     return 0xFF808080u;
 }
 
+/* libgdiplus as System.Drawing has loaded it, opened once. */
+static void *gdiplus_library(void)
+{
+    static void *gdiplus = 0;
+    if (!gdiplus)
+        gdiplus = dlopen("libgdiplus.so.0", RTLD_LAZY);
+    return gdiplus;
+}
+
 uintptr_t SHGetFileInfo(const char *path, unsigned int attributes, SHFILEINFO *info, int size, unsigned int flags)
 {
     GpBitmap *icon = 0;
     uint32_t band = band_colour(path);
     int x, y;
-    static void *gdiplus = 0;
-    if (!gdiplus)
-        gdiplus = dlopen("libgdiplus.so.0", RTLD_LAZY);
+    void *gdiplus = gdiplus_library();
     CreateBitmapFn GdipCreateBitmapFromScan0 = gdiplus ? (CreateBitmapFn)dlsym(gdiplus, "GdipCreateBitmapFromScan0") : 0;
     SetPixelFn GdipBitmapSetPixel = gdiplus ? (SetPixelFn)dlsym(gdiplus, "GdipBitmapSetPixel") : 0;
     (void)attributes;
@@ -76,9 +83,7 @@ uintptr_t SHGetFileInfo(const char *path, unsigned int attributes, SHFILEINFO *i
 
 int DestroyIcon(void *icon)
 {
-    static void *gdiplus = 0;
-    if (!gdiplus)
-        gdiplus = dlopen("libgdiplus.so.0", RTLD_LAZY);
+    void *gdiplus = gdiplus_library();
     DisposeImageFn GdipDisposeImage = gdiplus ? (DisposeImageFn)dlsym(gdiplus, "GdipDisposeImage") : 0;
     return icon && GdipDisposeImage && GdipDisposeImage(icon) == 0;
 }
