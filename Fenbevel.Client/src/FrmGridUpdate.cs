@@ -292,13 +292,14 @@ namespace Fenbevel.Client {
                             } else {
                                 // Long columns must hold integers; other numeric columns must hold
                                 // a number.
-                                if (dr.Table.Columns[dgview.Columns[i].Name].DataType.Equals(System.Type.GetType("System.Int64"))) {
+                                Type columnType = dr.Table.Columns[dgview.Columns[i].Name].DataType;
+                                if (columnType.Equals(System.Type.GetType("System.Int64"))) {
                                     if (!ClientInfo.IsInt(GetInputValue(dgview.Columns[i]))) {
                                         ClientInfo.ShowInfo(dgview.Columns[i].HeaderText + "应为整型！");
                                         GetControl(dgview.Columns[i]).Focus();
                                         return;
                                     }
-                                } else if ((dr.Table.Columns[dgview.Columns[i].Name].DataType.IsPrimitive && dr.Table.Columns[dgview.Columns[i].Name].DataType != typeof(bool) && dr.Table.Columns[dgview.Columns[i].Name].DataType != typeof(char)) || dr.Table.Columns[dgview.Columns[i].Name].DataType == typeof(decimal)) {
+                                } else if ((columnType.IsPrimitive && columnType != typeof(bool) && columnType != typeof(char)) || columnType == typeof(decimal)) {
                                     if (!ClientInfo.IsNumber(GetInputValue(dgview.Columns[i]))) {
                                         ClientInfo.ShowInfo(dgview.Columns[i].HeaderText + " 应为数字型！");
                                         GetControl(dgview.Columns[i]).Focus();
