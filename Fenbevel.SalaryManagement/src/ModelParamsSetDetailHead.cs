@@ -108,6 +108,7 @@ namespace Fenbevel.SalaryManagement
                 }
                 DgvParams.DataSource = rtable;
                 DgvParams.Columns[0].DefaultCellStyle.BackColor = Color.Yellow;
+                is_zbparams = 1;
                 if (mif_attrib.Equals(trueFlag))//元素参数
                 {
                     label1.Visible = false;
@@ -306,8 +307,8 @@ namespace Fenbevel.SalaryManagement
                             return;
                         }
                         float FactValue = float.Parse(((HeadElementParamsItem)items[i]).InputControlValue[1].Trim());
-                        float min = float.Parse(((HeadElementParamsItem)items[i]).InputControlValue[3].Trim());
-                        float max = float.Parse(((HeadElementParamsItem)items[i]).InputControlValue[4].Trim());
+                        float min = ((HeadElementParamsItem)items[i]).InputControlValue[3].Trim().Length == 0 ? 0 : float.Parse(((HeadElementParamsItem)items[i]).InputControlValue[3].Trim());
+                        float max = ((HeadElementParamsItem)items[i]).InputControlValue[4].Trim().Length == 0 ? 0 : float.Parse(((HeadElementParamsItem)items[i]).InputControlValue[4].Trim());
                         if (FactValue > max && ((HeadElementParamsItem)items[i]).InputControlValue[4].Trim().Length != 0)
                         {
                             ClientInfo.ShowInfo("参数值不能大于总部最大值！");
@@ -357,8 +358,8 @@ namespace Fenbevel.SalaryManagement
                     if (is_zbparams == 1)
                     {
                         float FactValue = float.Parse(tbxParams.Text.ToString().Trim());
-                        float min =  float.Parse(textBox1.Text.ToString().Trim());
-                        float max = float.Parse(textBox2.Text.ToString().Trim());
+                        float min = textBox1.Text.ToString().Trim().Length == 0 ? 0 : float.Parse(textBox1.Text.ToString().Trim());
+                        float max = textBox2.Text.ToString().Trim().Length == 0 ? 0 : float.Parse(textBox2.Text.ToString().Trim());
 
                         if (FactValue > max && textBox2.Text.ToString().Trim().Length != 0)
                         {

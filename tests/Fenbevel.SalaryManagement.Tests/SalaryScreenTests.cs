@@ -532,13 +532,16 @@ public class SalaryScreenTests
             Assert.Equal("已经设置的最小值：0.1", tips.GetToolTip(Find<TextBox>(head, "textBox1")));
             Assert.Equal("已经设置的最大值：0.5", tips.GetToolTip(Find<TextBox>(head, "textBox2")));
             DataTable set = null;
-            Assert.Empty(Run(() => set = head.ShowDialog(), f =>
+            List<string> said = Run(() => set = head.ShowDialog(), f =>
             {
-                Find<TextBox>(f, "textBox1").Text = "0.2";
                 Find<TextBox>(f, "textBox2").Text = "0.6";
+                Find<TextBox>(f, "tbxParams").Text = "0.7";
+                Find<Button>(f, "btnOk").PerformClick();
+                Find<TextBox>(f, "textBox1").Text = "0.2";
                 Find<TextBox>(f, "tbxParams").Text = "0.35";
                 Find<Button>(f, "btnOk").PerformClick();
-            }));
+            });
+            Assert.Equal(new[] { "参数值不能大于总部最大值！" }, said);
             Assert.Equal("0.2|0.6|0.35|2894", string.Join("|", new[] { "MIN_PARAMS_VALUE", "MAX_PARAMS_VALUE", "PARAMS_VALUE", "CALC_VALUE" }
                 .Select(c => set.Rows[0][c])));
         }
