@@ -325,6 +325,22 @@ public class AmlTests
     }
 
     [Fact]
+    public void QnaireTKTemplate_IsDeletedAfterChangesWereDiscardedOnSwitching()
+    {
+        Form f = Open("01100008");
+        ComboBox cmb = Find<ComboBox>(f, "cmbTemplateNo");
+        Answer(() => Find<Button>(f, "btnAddTemplate").PerformClick(), Fill("txtName", "合规题库"));
+        string no = cmb.SelectedValue.ToString();
+        Answer(() => Find<Button>(f, "btnSave").PerformClick(), Press("OK"));
+        Answer(() => Find<Button>(f, "btnAddGroup").PerformClick(), Fill("txtName", "判断题", "numTitleNo", "3"));
+        Answer(() => cmb.SelectedIndex = 0, Press("No"));
+        cmb.SelectedIndex = cmb.Items.Count - 1;
+        Assert.Equal(new[] { "删除成功！" }, Answer(() => Find<Button>(f, "btnDeleteTemplate").PerformClick(), Press("OK"), Press("OK")).Skip(1));
+        Assert.Equal(0L, Sql("select count(*) from aml.tb_hg_version where template_no = " + no).Rows[0][0]);
+        f.Close();
+    }
+
+    [Fact]
     public void QnaireNew_AnswersAreSavedAndCountedByStatisticWhichExports()
     {
         Form f = Open("01100009");

@@ -242,7 +242,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
            dbc.SetCommand("delete from " + VersionInfo.TablePrefix + "tb_hg_answer_model where template_no = " + templateNo);
            dbc.ExecuteUpdate();
 
-            DataRow[] rows = tableVersion.Select("template_no = " + templateNo);
+            DataRow[] rows = TableVersion.Select("template_no = " + templateNo);
             for (int i = 0; i < rows.Length; i++)
             {
                 rows[i].Delete();
