@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using Fenbevel.Aml.HGManage;
 using Fenbevel.Aml.HGManage.HGEvaluate;
@@ -319,6 +320,8 @@ public class AmlTests
             "select v.template_name, v.relatefile_id, v.type_id, t.title_name, s.sub_title_name, a.answer_no, a.answer_content, a.answer_score, a.answer_flag"
             + " from aml.tb_hg_version v join aml.tb_hg_title t on t.template_no = v.template_no join aml.tb_hg_sub_title s on s.template_no = t.template_no and s.title_no = t.title_no"
             + " join aml.tb_hg_answer_model a on a.template_no = s.template_no and a.title_no = s.title_no and a.sub_title_no = s.sub_title_no where v.template_no = " + no).Rows[0].ItemArray));
+        string path = BaseService.service.UploadTemplateFile("bank.doc", Encoding.UTF8.GetBytes("题库文件"));
+        new TKTemplate(int.Parse(no)).UploadTemplate(no, path);
         Assert.Equal(new[] { "删除成功！" }, Answer(() => Find<Button>(f, "btnDeleteTemplate").PerformClick(), Press("OK"), Press("OK")).Skip(1));
         Assert.Equal(0L, Sql("select count(*) from aml.tb_hg_version where template_no = " + no).Rows[0][0]);
         f.Close();
