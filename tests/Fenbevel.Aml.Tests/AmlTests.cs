@@ -321,7 +321,10 @@ public class AmlTests
             + " from aml.tb_hg_version v join aml.tb_hg_title t on t.template_no = v.template_no join aml.tb_hg_sub_title s on s.template_no = t.template_no and s.title_no = t.title_no"
             + " join aml.tb_hg_answer_model a on a.template_no = s.template_no and a.title_no = s.title_no and a.sub_title_no = s.sub_title_no where v.template_no = " + no).Rows[0].ItemArray));
         string path = BaseService.service.UploadTemplateFile("bank.doc", Encoding.UTF8.GetBytes("题库文件"));
-        new TKTemplate(int.Parse(no)).UploadTemplate(no, path);
+        TKTemplate bank = new TKTemplate(int.Parse(no));
+        bank.UploadTemplate(no, path);
+        object[] file = bank.GetTemplate();
+        Assert.Equal(Path.GetFileName(path) + ",题库文件", file[0] + "," + Encoding.UTF8.GetString((byte[])file[1]));
         Assert.Equal(new[] { "删除成功！" }, Answer(() => Find<Button>(f, "btnDeleteTemplate").PerformClick(), Press("OK"), Press("OK")).Skip(1));
         Assert.Equal(0L, Sql("select count(*) from aml.tb_hg_version where template_no = " + no).Rows[0][0]);
         f.Close();

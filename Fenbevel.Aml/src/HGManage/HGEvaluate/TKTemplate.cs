@@ -96,7 +96,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
             {
                 if (tableVersion == null)
                 {
-                    dbc.SetCommand("select template_no,template_name,template_type,RELATEFILE_ID,TYPE_ID,client_type from " + VersionInfo.TablePrefix + "tb_hg_version  where test_flag is null order by template_no");
+                    dbc.SetCommand("select template_no,template_name,template_type,RELATEFILE_ID,TYPE_ID,client_type,template_file from " + VersionInfo.TablePrefix + "tb_hg_version  where test_flag is null order by template_no");
                     tableVersion = dbc.ExecuteQuery();
                 }
                 return tableVersion;
