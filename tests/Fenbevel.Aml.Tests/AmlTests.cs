@@ -301,7 +301,7 @@ public class AmlTests
     }
 
     [Fact]
-    public void QnaireTKTemplate_BankWithTypeQuestionAndOptionIsSavedAndDeleted()
+    public void QnaireTKTemplate_BankWithTypeQuestionOptionAndFileIsSavedRenamedAndDeleted()
     {
         Form f = Open("01100008");
         ComboBox cmb = Find<ComboBox>(f, "cmbTemplateNo");
@@ -325,6 +325,9 @@ public class AmlTests
         bank.UploadTemplate(no, path);
         object[] file = bank.GetTemplate();
         Assert.Equal(Path.GetFileName(path) + ",题库文件", file[0] + "," + Encoding.UTF8.GetString((byte[])file[1]));
+        Answer(() => Find<Button>(f, "button1").PerformClick(), Fill("txtName", "反洗钱题库"));
+        Assert.Equal(new[] { "保存成功！" }, Answer(() => Find<Button>(f, "btnSave").PerformClick(), Press("OK")));
+        Assert.Equal("反洗钱题库," + path, string.Join(",", Sql("select template_name, template_file from aml.tb_hg_version where template_no = " + no).Rows[0].ItemArray));
         Assert.Equal(new[] { "删除成功！" }, Answer(() => Find<Button>(f, "btnDeleteTemplate").PerformClick(), Press("OK"), Press("OK")).Skip(1));
         Assert.Equal(0L, Sql("select count(*) from aml.tb_hg_version where template_no = " + no).Rows[0][0]);
         f.Close();

@@ -96,7 +96,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
             {
                 if (tableVersion == null)
                 {
-                    dbc.SetCommand("select template_no,template_name,template_type,RELATEFILE_ID,TYPE_ID,client_type,template_file from " + VersionInfo.TablePrefix + "tb_hg_version  where test_flag is null order by template_no");
+                    dbc.SetCommand("select template_no,template_name,template_type,RELATEFILE_ID,TYPE_ID,client_type,template_file,template_content from " + VersionInfo.TablePrefix + "tb_hg_version  where test_flag is null order by template_no");
                     tableVersion = dbc.ExecuteQuery();
                 }
                 return tableVersion;
@@ -379,7 +379,7 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
             if (modifyTable != null)
             {
                 string sqlDelete = "delete from " + VersionInfo.TablePrefix + "tb_hg_version where template_no = ";
-                sql = "insert into "+VersionInfo.TablePrefix+"tb_hg_version(TEMPLATE_NO,TEMPLATE_NAME,TEMPLATE_TYPE,RELATEFILE_ID,TYPE_ID)  values(";
+                sql = "insert into "+VersionInfo.TablePrefix+"tb_hg_version(TEMPLATE_NO,TEMPLATE_NAME,TEMPLATE_TYPE,RELATEFILE_ID,TYPE_ID,CLIENT_TYPE,TEMPLATE_FILE,TEMPLATE_CONTENT)  values(";
                  for (int i = 0; i < modifyTable.Rows.Count; i++)
                  {
                      dbc.SetCommand(sqlDelete + modifyTable.Rows[i]["template_no"].ToString());
@@ -391,6 +391,9 @@ namespace Fenbevel.Aml.HGManage.HGEvaluate
                      fieldList = fieldList + ",'" + EscapeSql(modifyTable.Rows[i]["TEMPLATE_TYPE"].ToString()) + "'";
                      fieldList = fieldList + ",'" + EscapeSql(modifyTable.Rows[i]["RELATEFILE_ID"].ToString()) + "'";
                      fieldList = fieldList + ",'" + EscapeSql(modifyTable.Rows[i]["TYPE_ID"].ToString()) + "'";
+                     fieldList = fieldList + ",'" + EscapeSql(modifyTable.Rows[i]["CLIENT_TYPE"].ToString()) + "'";
+                     fieldList = fieldList + ",'" + EscapeSql(modifyTable.Rows[i]["TEMPLATE_FILE"].ToString()) + "'";
+                     fieldList = fieldList + ",'" + EscapeSql(modifyTable.Rows[i]["TEMPLATE_CONTENT"].ToString()) + "'";
 
                      dbc.SetCommand(sql + fieldList.Substring(1) + ")");
                      dbc.ExecuteUpdate();
