@@ -575,6 +575,7 @@ namespace Fenbevel.Client
                 // A repeated login while logged in does nothing; a locked session does not count
                 // as logged in here.
                 if (_loginState == LoginState.IsLogin) return;
+                bool visible = Visible;
                 Hide();
                 // The token is reused when one exists and recreated after a logout has cleared it.
                 if (_userToken == null) _userToken = new UserToken();
@@ -613,9 +614,9 @@ namespace Fenbevel.Client
                 finally
                 {
                     if (_loginState != LoginState.IsLogin) DialogResult = DialogResult.Cancel;
-                    // Only the exact value "true" shows the window again here; otherwise it stays
-                    // hidden after login.
-                    if (!_isAbort && ConfigureService.TryGet("ShowSettingBeforeLogin") == "true")
+                    // A window that was shown before (a login again after 注销) is shown again; at
+                    // the start only the exact value "true" shows it here, otherwise Application.Run does.
+                    if (!_isAbort && (visible || ConfigureService.TryGet("ShowSettingBeforeLogin") == "true"))
                     {
 
                         Show();

@@ -337,6 +337,21 @@ public class ClientTests : IDisposable
     }
 
     [Fact]
+    public void LoginAgain_WithoutShowSettingBeforeLogin_ShowsTheWindowAgain()
+    {
+        ConfigureService.Set("LoginPlugIn", "Fenbevel.Client.Tests.dll?TestLoginPlugIn");
+        ConfigureService.Set("ShowSettingBeforeLogin", "false");
+        FrmMain frm = new FrmMain();
+        frm.CreateControl();
+        Answering(frm.Initialize, f => { });                    // the logo closes by itself
+        frm.Show();                                             // as Application.Run does
+        Answering(() => Menu(frm, "注销").PerformClick(), f => Answer(f, DialogResult.OK));
+        Answering(() => Menu(frm, "登录").PerformClick(), f => { });
+        Assert.True(frm.Visible);
+        Exit(frm);
+    }
+
+    [Fact]
     public void PlugIns_LogInInvokeAndFinalize_AndCommand110ClosesTheWorkbench()
     {
         ConfigureService.Set("LoginPlugIn", "Fenbevel.Client.Tests.dll?TestLoginPlugIn");
