@@ -632,7 +632,7 @@ namespace Fenbevel.Client
         /// </summary>
         private void CallLogout()
         {
-            if (SystemContext.PiContent.LoginPlugIn.PlugIn == null)
+            if (SystemContext.PiContent.LoginPlugIn == null || SystemContext.PiContent.LoginPlugIn.PlugIn == null)
             {
                 MessageBox.Show("请先配置登录认证插件", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }

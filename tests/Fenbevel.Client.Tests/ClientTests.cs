@@ -143,6 +143,7 @@ public class ClientTests : IDisposable
         Assert.Equal(DialogResult.None, frm.DialogResult);      // Main goes on to Application.Run
         Assert.True(Menu(frm, "登录").Enabled);
         Assert.False(Menu(frm, "锁定").Enabled);
+        Assert.Equal("请先配置登录认证插件", MessageOf(Assert.Single(Answering(() => Menu(frm, "注销").PerformClick(), f => Answer(f, DialogResult.OK)))));
         Signal task = new Signal();
         TaskService.AddTask(task);
         Assert.True(task.Ran.WaitOne(3000));
