@@ -863,6 +863,7 @@ namespace Fenbevel.Client
             // which hides the screens; at the first build its window was created last and lies on
             // top. It is brought to the front, where it is seen then.
             foreach (Control control in Controls) if (control is MdiClient) { control.BringToFront(); break; }
+            InitializeResource();
             InitializeUI();
         }
         #endregion

@@ -311,10 +311,15 @@ public class ClientTests : IDisposable
     }
 
     [Fact]
-    public void LoginAfterLogout_BringsBackTheLockBox_AndDrawsTheScreensItOpens()
+    public void LoginAfterLogout_BringsBackTheLockBoxAndImages_AndDrawsTheScreensItOpens()
     {
         ConfigureService.Set("LoginPlugIn", "Fenbevel.Client.Tests.dll?TestLoginPlugIn");
         ConfigureService.Set("LockState", "true");
+        string image = Path.GetTempFileName(), resources = Path.GetTempFileName();
+        using (Bitmap bmp = new Bitmap(8, 8)) bmp.Save(image, System.Drawing.Imaging.ImageFormat.Png);
+        File.WriteAllText(resources, "<ResourceContent><ResourceDescriptors><ResourceDescriptor><ResourceKey>btn_2</ResourceKey><ResourceValue>" + image + "</ResourceValue></ResourceDescriptor></ResourceDescriptors></ResourceContent>");
+        ResourceService.InitializeService(resources, "zh-CN");
+        ResourceService.Load();
         FrmMain frm = new FrmMain();
         frm.CreateControl();
         Answering(frm.Initialize, f => { });                    // the logo closes by itself
@@ -325,6 +330,7 @@ public class ClientTests : IDisposable
         Assert.Single(frm.GetToolStrip().Items.OfType<ToolStripControlHost>(), h => h.Control.Text.EndsWith("秒后自动锁定"));
         Assert.False(firstCountdown.Enabled);                   // one countdown a login
         Assert.True(((System.Windows.Forms.Timer)timer.GetValue(frm)).Enabled);
+        Assert.Same(ResourceService.TryGetBmp("btn_2"), frm.GetToolStrip().Items["toolStripBtnLogin"].Image);
         Form screen = new Form();
         ClientInfo.InvokePlusIn(screen, frm, "Show");
         Pump(() => false, 500);
@@ -335,6 +341,10 @@ public class ClientTests : IDisposable
             Assert.Equal(screen.BackColor.ToArgb(), shot.GetPixel(0, 0).ToArgb());   // the screen is drawn, not the empty main area
         }
         Exit(frm);
+        ResourceService.InitializeService(Path.Combine(Base, "Config", "ResourceConfigure.xml"), "zh-CN");
+        ResourceService.Load();
+        File.Delete(image);
+        File.Delete(resources);
     }
 
     [Fact]
