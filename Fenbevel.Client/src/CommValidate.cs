@@ -50,6 +50,8 @@ namespace Fenbevel.Client
                     {
                         al.Remove(kstxtbox);
                         kstxtbox.ValidateStateChanged -= CommValidate_ValidateStateChanged;
+                        kstxtbox.GotFocus -= kstxtbox_GotFocus;
+                        kstxtbox.LostFocus -= kstxtbox_LostFocus;
                     }
                 }
             }
@@ -73,6 +75,8 @@ namespace Fenbevel.Client
                         {
                             al.Remove(kstxtbox);
                             kstxtbox.ValidateStateChanged -= CommValidate_ValidateStateChanged;
+                            kstxtbox.GotFocus -= kstxtbox_GotFocus;
+                            kstxtbox.LostFocus -= kstxtbox_LostFocus;
                         }
                     }
                     else if (ctr is Panel || ctr is GroupBox || ctr is UserControl || ctr is TabControl || ctr is TabPage)

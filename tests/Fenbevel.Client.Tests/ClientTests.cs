@@ -363,6 +363,29 @@ public class ClientTests : IDisposable
     }
 
     [Fact]
+    public void CommValidate_AfterRemoveEvent_LeavesTheOkButtonAlone()
+    {
+        Form form = new Form();
+        Panel panel = new Panel();
+        Fenbevel.Common.KSTextBox box = new Fenbevel.Common.KSTextBox { ValidateExpression = ".+" };
+        TextBox other = new TextBox();
+        Button ok = new Button();
+        panel.Controls.Add(box);
+        form.Controls.AddRange(new Control[] { panel, other, ok });
+        form.Show();
+        CommValidate validate = new CommValidate(panel, ok);
+        box.Text = "x";
+        box.Text = "";                                          // required box left empty
+        Assert.False(ok.Enabled);
+        validate.RemoveEvent();
+        box.Focus();
+        other.Focus();
+        Assert.True(Pump(() => other.Focused));
+        Assert.False(ok.Enabled);
+        form.Dispose();
+    }
+
+    [Fact]
     public void PlugIns_LogInInvokeAndFinalize_AndCommand110ClosesTheWorkbench()
     {
         ConfigureService.Set("LoginPlugIn", "Fenbevel.Client.Tests.dll?TestLoginPlugIn");
