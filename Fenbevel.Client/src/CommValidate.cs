@@ -15,6 +15,7 @@ namespace Fenbevel.Client
         private Button BtnOk = null;
         private ArrayList al = new ArrayList();
         private ArrayList cv = new ArrayList();
+        private ArrayList cc = new ArrayList();
         private bool inputValidateSuccess = true;
         private bool compValidateSuccess = true;
 
@@ -93,8 +94,10 @@ namespace Fenbevel.Client
         public void AddCompareValidate(Control ctl, string compare, object obj)
         { 
             cv.Add(new CompareValidate(ctl, compare, obj));
+            cc.Add(ctl);
             ctl.TextChanged += ctl_TextChanged;
             if (obj is Control) { 
+                cc.Add(obj);
                 ((Control)obj).TextChanged += ctl_TextChanged;
             }
         }
@@ -137,6 +140,9 @@ namespace Fenbevel.Client
         /// </summary>
         public void RemoveCompareValidate()
         {
+            foreach (Control c in cc)
+                c.TextChanged -= ctl_TextChanged;
+            this.cc.Clear();
             this.cv.Clear();
             this.compValidateSuccess = true;
         }

@@ -386,6 +386,19 @@ public class ClientTests : IDisposable
     }
 
     [Fact]
+    public void CommValidate_AfterRemoveCompareValidate_LeavesTheOkButtonAlone()
+    {
+        TextBox password = new TextBox(), again = new TextBox();
+        Button ok = new Button();
+        CommValidate validate = new CommValidate(new Panel(), ok);
+        validate.AddCompareValidate(again, "=", password);
+        validate.RemoveCompareValidate();
+        ok.Enabled = false;
+        again.Text = "x";
+        Assert.False(ok.Enabled);
+    }
+
+    [Fact]
     public void PlugIns_LogInInvokeAndFinalize_AndCommand110ClosesTheWorkbench()
     {
         ConfigureService.Set("LoginPlugIn", "Fenbevel.Client.Tests.dll?TestLoginPlugIn");
