@@ -2,7 +2,7 @@ namespace Fenbevel.Task
 {
     /// <summary>
     /// A task that runs every Interval seconds, measured from when its checker was created or last
-    /// fired.
+    /// fired, and only between StartTime and StopTime (times of day as in PlanTask) where they are set.
     /// </summary>
     public class IntervalTask : BaseTask
     {

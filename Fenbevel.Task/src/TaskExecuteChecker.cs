@@ -56,8 +56,10 @@ namespace Fenbevel.Task
             if (_task is IntervalTask)
             {
                 IntervalTask task = (IntervalTask)_task;
-                //比较时间
-                if (GetTimeSpan(_lastDateTime, DateTime.Now) >= task.Interval * 1000)
+                //比较时间, 有开始/结束时间时只在其间执行
+                if (GetTimeSpan(_lastDateTime, DateTime.Now) >= task.Interval * 1000
+                    && (task.StartTime == null || DateTime.Now >= Convert.ToDateTime(task.StartTime))
+                    && (task.StopTime == null || DateTime.Now <= Convert.ToDateTime(task.StopTime)))
                 {
                     //时间间隔执行
                     isExec = true;

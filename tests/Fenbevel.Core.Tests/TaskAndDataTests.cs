@@ -25,11 +25,14 @@ public class TaskAndDataTests
         try
         {
             CountingInterval interval = new CountingInterval();
+            // A window from one to two hours ahead (wrapped past midnight: already over) is closed now.
+            CountingInterval closed = new CountingInterval { StartTime = DateTime.Now.AddHours(1).ToString("HH:mm"), StopTime = DateTime.Now.AddHours(2).ToString("HH:mm") };
             CountingPlan plan = new CountingPlan();
             plan.Times.Add(DateTime.Now.AddHours(3).ToString("HH:mm"));
             plan.Times.Add(DateTime.Now.ToString("HH:mm"));
             CountingSeries series = new CountingSeries();
             TaskService.AddTask(interval);
+            TaskService.AddTask(closed);
             TaskService.AddTask(plan);
             TaskService.AddTask(series);
 
@@ -37,6 +40,7 @@ public class TaskAndDataTests
             Assert.Equal(0, interval.Runs);     // first run one interval after adding
             Thread.Sleep(2000);
             Assert.InRange(interval.Runs, 1, 3);
+            Assert.Equal(0, closed.Runs);       // not outside its StartTime-StopTime window
             Assert.Equal(1, plan.Runs);         // a planned time fires once in its minute
             Assert.Equal(1, series.Runs);       // a series task runs once
             Assert.Equal("", output.ToString()); // an empty queue writes nothing
