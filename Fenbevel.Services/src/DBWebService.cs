@@ -119,9 +119,9 @@ namespace Fenbevel.Services
         /// <summary>
         /// 执行带有参数的数据库查询命令
         /// </summary>
-        public static void ExecSqlProcQuery(string sql, string[] inout, int[] dbtype, string[] values)
+        public static DataSet ExecSqlProcQuery(string sql, string[] inout, int[] dbtype, string[] values)
         {
-            BaseService.service.ExecSqlProcQuery(sql, inout, dbtype, values);
+            return BaseService.service.ExecSqlProcQuery(sql, inout, dbtype, values);
         }
 
         /// <summary>
