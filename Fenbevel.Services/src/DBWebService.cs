@@ -127,9 +127,9 @@ namespace Fenbevel.Services
         /// <summary>
         /// 执行带有参数的数据库更新命令
         /// </summary>
-        public static void ExecSqlProcUpdate(string sql, string[] inout, int[] dbtype, string[] values)
+        public static string[] ExecSqlProcUpdate(string sql, string[] inout, int[] dbtype, string[] values)
         {
-            BaseService.service.ExecSqlProcUpdate(sql, inout, dbtype, values);            
+            return BaseService.service.ExecSqlProcUpdate(sql, inout, dbtype, values);            
         }
              
         /// <summary>
