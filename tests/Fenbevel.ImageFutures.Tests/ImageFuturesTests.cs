@@ -651,6 +651,12 @@ public class ImageFuturesTests : IDisposable
         DragEventArgs drop = new DragEventArgs(new DataObject(Find<Label>(box, "PicBoxView1").Tag), 0, to.X, to.Y, DragDropEffects.Move, DragDropEffects.Move);
         Run(() => typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree, new object[] { drop }));
         Assert.Equal(new[] { "该类别已经达到最大的上传数量了", "其他资料(1/0)" }, new[] { messages.Last(), Node(tree, "其他资料").Text });
+        // Nor can it go to a category with room: it is not a picture, so there is nothing converted to add there.
+        at = Node(tree, "身份证反面").Bounds;
+        to = tree.PointToScreen(new Point(at.X + 5, at.Y + at.Height / 2));
+        drop = new DragEventArgs(new DataObject(Find<Label>(box, "PicBoxView1").Tag), 0, to.X, to.Y, DragDropEffects.Move, DragDropEffects.Move);
+        Run(() => typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree, new object[] { drop }));
+        Assert.Equal(new[] { "该文件不是图片,不能移到身份证反面", "其他资料(1/0)" }, new[] { messages.Last(), Node(tree, "其他资料").Text });
         Run(() => file.Text = big);
         // Closing with pictures unsaved, answered Cancel: the form stays open with them.
         Run(() => import.Close(), f =>
@@ -660,8 +666,8 @@ public class ImageFuturesTests : IDisposable
             return true;
         });
         Assert.False(import.IsDisposed);
-        Run(() => { Find<Button>(import, "BtnUpload").PerformClick(); Pump(() => messages.Count > 4); });
-        Assert.Equal(new[] { "其他资料的文件大小不能超过100KB", "资料保存成功,总共上传了2个文档!" }, messages.Skip(3));
+        Run(() => { Find<Button>(import, "BtnUpload").PerformClick(); Pump(() => messages.Count > 5); });
+        Assert.Equal(new[] { "其他资料的文件大小不能超过100KB", "资料保存成功,总共上传了2个文档!" }, messages.Skip(4));
         object[] stored = BaseService.service.ImgFutCustBaseInfoPicQuery("00012345", "3");
         Assert.Equal(".pdf", ((DataSet)stored[0]).Tables[0].Rows.Cast<DataRow>().Single()["FILEEXT"]);
         Assert.Equal(File.ReadAllBytes(pdf), (byte[])((object[])stored[1])[0]);

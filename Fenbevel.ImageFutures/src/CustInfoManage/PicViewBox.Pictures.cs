@@ -581,6 +581,9 @@ namespace Fenbevel.ImageFutures.CustInfoManage
 						// A full category is refused here: AddPic's own check would come after DeletePic.
 						if (item.MAX_AMOUNT > 0 && this.ImageInfoTypeTree.ImageUploadAmount(info_type) >= item.MAX_AMOUNT)
 							throw new Exception("该类别已经达到最大的上传数量了");
+						// A file that is not a picture has no converted copy to add, so it is refused before DeletePic too.
+						if (!ele.IsPicture)
+							throw new Exception("该文件不是图片,不能移到" + item.TYPE_NAME);
 						if (System.Windows.Forms.MessageBox.Show("确实要把该图片移到" + item.TYPE_NAME + "吗?", "询问", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question).Equals(System.Windows.Forms.DialogResult.OK))
 						{
 							// This must run before the node changes, because DeletePic removes
