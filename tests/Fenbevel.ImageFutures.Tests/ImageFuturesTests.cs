@@ -174,6 +174,15 @@ public class ImageFuturesTests : IDisposable
         return Nodes(tree.Nodes).First(n => n.Text.StartsWith(name));
     }
 
+    // Drops the item onto the named category's node, as a drag from the picture box ends.
+    static void DropOn(TreeView tree, object item, string name)
+    {
+        Rectangle at = Node(tree, name).Bounds;
+        Point to = tree.PointToScreen(new Point(at.X + 5, at.Y + at.Height / 2));
+        typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(tree, new object[] { new DragEventArgs(new DataObject(item), 0, to.X, to.Y, DragDropEffects.Move, DragDropEffects.Move) });
+    }
+
     static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
     {
         foreach (TreeNode n in nodes)
@@ -594,10 +603,7 @@ public class ImageFuturesTests : IDisposable
 
         // Dragged onto the identity card's category, then all uploaded, then one deleted.
         TreeNode card = Node(tree, "身份证正面");
-        Rectangle at = card.Bounds;
-        DragEventArgs drop = new DragEventArgs(new DataObject(pic.Tag), 0, tree.PointToScreen(new Point(at.X + 5, at.Y + at.Height / 2)).X,
-            tree.PointToScreen(new Point(at.X + 5, at.Y + at.Height / 2)).Y, DragDropEffects.Move, DragDropEffects.Move);
-        Run(() => typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree, new object[] { drop }));
+        Run(() => DropOn(tree, pic.Tag, "身份证正面"));
         Assert.Equal("确实要把该图片移到身份证正面吗?", messages.Last());
         Assert.Equal(new[] { "身份证正面(1/1)", "其他资料(2/0)" }, new[] { card.Text, Node(tree, "其他资料").Text });
         Run(() => { Find<Button>(import, "BtnUpload").PerformClick(); Pump(() => messages.Count > 2); });
@@ -646,16 +652,10 @@ public class ImageFuturesTests : IDisposable
         Assert.Equal("", Find<Label>(box, "LabXiS").Text);
         Assert.Equal(new Size(32, 32), Find<Label>(box, "PicBoxView1").Image.Size);
         // Dragged onto the full identity card's category, it is refused and stays in other documents.
-        Rectangle at = Node(tree, "身份证正面").Bounds;
-        Point to = tree.PointToScreen(new Point(at.X + 5, at.Y + at.Height / 2));
-        DragEventArgs drop = new DragEventArgs(new DataObject(Find<Label>(box, "PicBoxView1").Tag), 0, to.X, to.Y, DragDropEffects.Move, DragDropEffects.Move);
-        Run(() => typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree, new object[] { drop }));
+        Run(() => DropOn(tree, Find<Label>(box, "PicBoxView1").Tag, "身份证正面"));
         Assert.Equal(new[] { "该类别已经达到最大的上传数量了", "其他资料(1/0)" }, new[] { messages.Last(), Node(tree, "其他资料").Text });
         // Nor can it go to a category with room: it is not a picture, so there is nothing converted to add there.
-        at = Node(tree, "身份证反面").Bounds;
-        to = tree.PointToScreen(new Point(at.X + 5, at.Y + at.Height / 2));
-        drop = new DragEventArgs(new DataObject(Find<Label>(box, "PicBoxView1").Tag), 0, to.X, to.Y, DragDropEffects.Move, DragDropEffects.Move);
-        Run(() => typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tree, new object[] { drop }));
+        Run(() => DropOn(tree, Find<Label>(box, "PicBoxView1").Tag, "身份证反面"));
         Assert.Equal(new[] { "该文件不是图片,不能移到身份证反面", "其他资料(1/0)" }, new[] { messages.Last(), Node(tree, "其他资料").Text });
         Run(() => file.Text = big);
         // Closing with pictures unsaved, answered Cancel: the form stays open with them.
